@@ -1,0 +1,8 @@
+/// <summary>
+/// Center positions automatically; Manual leaves placement to the user.
+/// </summary>
+public enum AlignmentMode
+{
+	Center,
+	Manual
+}

@@ -1,0 +1,14 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Markup;
+using System.Windows.Media.Animation;
+using System.Windows.Threading;
+
+public partial class BlockEditorControl : UserControl, IComponentConnector
+{
+	/// <summary>
+	/// Named element wired up from XAML through IComponentConnector.
+	/// </summary>
+	internal BlockHeaderControl HeaderBlock;
+	private bool _contentLoaded;
+}

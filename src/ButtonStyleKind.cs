@@ -1,0 +1,14 @@
+/// <summary>
+/// Preset button styles; None applies no preset.
+/// </summary>
+public enum ButtonStyleKind
+{
+    None,
+    Style1,
+    Style2,
+    Style3,
+    Style4,
+    Style5,
+    Style6,
+    Style7
+}

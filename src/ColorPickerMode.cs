@@ -1,0 +1,6 @@
+public enum ColorPickerMode : int
+{
+    Angle,
+    Transparency,
+    Other
+}

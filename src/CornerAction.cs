@@ -1,0 +1,8 @@
+/// <summary>
+/// Corner treatment: a straight cut or a rounded radius.
+/// </summary>
+public enum CornerAction
+{
+    Cut,
+    Radius
+}

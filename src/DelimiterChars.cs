@@ -1,0 +1,6 @@
+/// <summary>
+/// Quote is a private const double-quote, usable only inside this class.
+/// </summary>
+public static class DelimiterChars {
+    const char Quote = '\"';
+}

@@ -1,0 +1,132 @@
+using System.Collections.ObjectModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Input;
+using System.Windows.Media;
+
+
+/// <summary>
+/// FontPickerWindow
+/// </summary>
+public partial class FontPickerWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector {
+    
+    /// <summary>
+    /// Registered without metadata, so each command defaults to null. Callers binding to these
+    /// commands must assign them first.
+    /// </summary>
+    public static readonly System.Windows.DependencyProperty CustomBrowseCommandProperty = System.Windows.DependencyProperty.Register("CustomBrowseCommand", typeof(System.Windows.Input.ICommand), typeof(FontPickerWindow));
+    
+    public static readonly System.Windows.DependencyProperty CustomFontDeleteCommandProperty = System.Windows.DependencyProperty.Register("CustomFontDeleteCommand", typeof(System.Windows.Input.ICommand), typeof(FontPickerWindow));
+    
+    public static readonly System.Windows.DependencyProperty GoogleBrowseCommandProperty = System.Windows.DependencyProperty.Register("GoogleBrowseCommand", typeof(System.Windows.Input.ICommand), typeof(FontPickerWindow));
+    
+    public static readonly System.Windows.DependencyProperty GoogleFontDeleteCommandProperty = System.Windows.DependencyProperty.Register("GoogleFontDeleteCommand", typeof(System.Windows.Input.ICommand), typeof(FontPickerWindow));
+    
+    /// <summary>
+    /// This defaults to null, so no font family is set until one is assigned.
+    /// </summary>
+    public static readonly System.Windows.DependencyProperty RichFontFamilyProperty = System.Windows.DependencyProperty.Register("RichFontFamily", typeof(System.Windows.Media.FontFamily), typeof(FontPickerWindow));
+    
+    /// <summary>
+    /// Style and weight are held as strings, not as FontStyle or FontWeight, so they must be
+    /// converted before use on text elements.
+    /// </summary>
+    public static readonly System.Windows.DependencyProperty TextFontStyleProperty = System.Windows.DependencyProperty.Register("TextFontStyle", typeof(string), typeof(FontPickerWindow));
+    
+    public static readonly System.Windows.DependencyProperty TextFontWeightProperty = System.Windows.DependencyProperty.Register("TextFontWeight", typeof(string), typeof(FontPickerWindow));
+    
+    /// <summary>
+    /// This is static readonly, so it can only be assigned in a static constructor or initializer,
+    /// and it is shared by every window instance.
+    /// </summary>
+    private static readonly string fontListAddress;
+    
+    /// <summary>
+    /// These lists are readonly references. Their contents can change, but the instances themselves
+    /// cannot be replaced after construction.
+    /// </summary>
+    private readonly System.Collections.ObjectModel.ObservableCollection<object> customFonts;
+    
+    private readonly System.Collections.ObjectModel.ObservableCollection<object> googleFonts;
+    
+    private readonly System.Collections.ObjectModel.ObservableCollection<string> fontWeights;
+    
+    private readonly System.Collections.ObjectModel.ObservableCollection<string> fontStyles;
+    
+    private readonly System.Collections.ObjectModel.ObservableCollection<string> fontNames;
+    
+    internal System.Windows.Controls.Grid fontPickerRoot;
+    
+    internal System.Windows.Controls.StackPanel customFontPanel;
+    
+    internal System.Windows.Controls.TextBox customFontSearch;
+    
+    internal System.Windows.Controls.ListBox customFontList;
+    
+    internal System.Windows.Controls.Button customBrowseButton;
+    
+    internal System.Windows.Controls.Image customFontPreview;
+    
+    internal System.Windows.Controls.StackPanel googleFontPanel;
+    
+    internal System.Windows.Controls.TextBox googleFontSearch;
+    
+    internal System.Windows.Controls.ListBox googleFontList;
+    
+    internal System.Windows.Controls.Button googleBrowseButton;
+    
+    internal System.Windows.Controls.Image googleFontPreview;
+    
+    internal System.Windows.Controls.StackPanel fontWeightPanel;
+    
+    internal System.Windows.Controls.TextBox fontWeightSearch;
+    
+    internal System.Windows.Controls.ListBox fontWeightList;
+    
+    internal System.Windows.Controls.TextBox fontStyleSearch;
+    
+    internal System.Windows.Controls.ListBox fontStyleList;
+    
+    internal System.Windows.Controls.Button applyFontButton;
+    
+    private bool _contentLoaded;
+    
+    /// <summary>
+    /// These accessors keep their own storage and bypass the registered dependency properties.
+    /// </summary>
+    public System.Windows.Input.ICommand CustomBrowseCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand CustomFontDeleteCommand {
+        get;
+        set;
+    }
+    
+    public System.Windows.Input.ICommand GoogleBrowseCommand {
+        get;
+        set;
+    }
+    
+    public System.Windows.Input.ICommand GoogleFontDeleteCommand {
+        get;
+        set;
+    }
+    
+    public System.Windows.Media.FontFamily RichFontFamily {
+        get;
+        set;
+    }
+    
+    public string TextFontStyle {
+        get;
+        set;
+    }
+    
+    public string TextFontWeight {
+        get;
+        set;
+    }
+}

@@ -1,0 +1,1369 @@
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media;
+using System.Windows.Media.Animation;
+using System.Windows.Media.Effects;
+using System.IO.Compression;
+using ValteNix.Core;
+using ValteNix.UserControls;
+using ValteNix.TTUserControls;
+using CSharpAnalytics;
+using ICSharpCode.SharpZipLib.Zip;
+using CSharpAnalytics.Protocols;
+
+/// <summary>
+/// Interaction logic for Header.xaml
+/// </summary>
+public partial class HeaderControl : UserControl, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector, IHeaderSettings
+{
+    #region Declaration
+
+    /// <summary>
+    /// on-load variable is used to check whether the control is rendered for the first time or not
+    /// </summary>
+    private int _onLoad;
+    private ValteNix.Core.DrawImage rect1;
+    private bool _isLoaded;
+    private double? _previousWidth;
+    private ValteNix.Core.TextBoxImage rrect1;
+    private Point _startPoint;
+
+    internal HeaderControl ParentControl;
+    internal StackPanel HeaderPanel;
+    internal StackPanel SlideShowPanel;
+    internal ItemsControl HeaderItemsList;
+    internal Grid SlideShowGrid;
+    internal MediaElement SlideShowMediaElement;
+    internal ContentPresenter HeaderContentPresenter;
+    internal TransitionContentControl SlideShowHostControl;
+    internal Border SlideShowBorder;
+    public Grid RootGrid;
+    public FooterItemModel LeftItemPosition;
+    public FooterItemModel RightItemPosition;
+    public SelectionCanvas ButtonStyleResource;
+    public ArrowButton ArrowButtonElement;
+    internal CanvasItem ElementBrushResource;
+    public ListBox PositionListBox;
+    public ArrowButton ListItemTemplateSlot;
+    internal CanvasItem ElementBrushSlot;
+    internal BlockHeaderControl ElementLayoutSlot;
+    internal CanvasItem ElementBrushSlotTwo;
+    internal BlockHeaderControl ElementLayoutSlotTwo;
+    internal CanvasItem ElementBrushSlotThree;
+    internal CanvasItem ElementBrushSlotFour;
+    internal StackPanel LogoPanel;
+    internal AlignedPanel LogoContentSlot;
+    internal StackPanel TitlePanel;
+    internal System.Windows.Controls.Image LogoImage;
+    internal ValteNix.CustomControls.ButtonControl HeaderMenu;
+    internal Separator MenuSeparator;
+    internal System.Windows.Controls.Image FacebookImage;
+    internal System.Windows.Controls.Image TwitterImage;
+    internal System.Windows.Controls.Image GooglePlusImage;
+    internal CanvasItem SearchBoxElement;
+    internal SearchBoxControl SloganContentSlot;
+    internal CanvasItem SloganBrushSlot;
+    internal BlockHeaderControl SloganLayoutSlot;
+    internal CanvasItem CartBrushSlot;
+    internal ContentControl CartContentControl;
+    internal CanvasItem CartBrushSlotTwo;
+    internal SloganContent CartContentSlot;
+    internal CanvasItem CartBrushSlotThree;
+    internal CurrencyControl PaginationContentSlot;
+    internal StackPanel PaginationPanel;
+    internal ItemsControl PaginationItemsList;
+
+    #endregion Declaration
+
+    /// <summary>
+    /// This is a plain auto-property with no registered key. It does not take part in binding or
+    /// the dependency property store.
+    /// </summary>
+    public double HeaderActualWidth { get; set; }
+
+    #region MediaProperty
+
+    /// <summary>
+    /// Nullable visibility and flag settings use null to mean "not set". This is why they are
+    /// declared Visibility? and bool? instead of plain values.
+    /// </summary>
+    public Visibility? HeaderVideoVisibility
+    {
+        get; set;
+    }
+
+    public object VideoControl
+    {
+        get; set;
+    }
+    public MediaElement SlideShowVideo
+    {
+        get; set;
+    }
+
+    public Object SlideShowYouTube
+    {
+        get; set;
+    }
+
+    public string VideoSource
+    {
+        get; set;
+    }
+
+    public bool? IsSlideShowSelected
+    {
+        get; set;
+    }
+
+    #endregion
+
+    #region HeaderCart
+
+    public Visibility? HeaderCartControlVisibility
+    {
+        get; set;
+    }
+    public bool? VideoMute
+    {
+        get; set;
+    }
+
+    public double? SearchBoxWidth
+    {
+        get; set;
+    }
+
+    public TextTypography HeaderCartFontTypography
+    {
+        get; set;
+    }
+    public TextTypography HeaderCartFocusFontTypography
+    {
+        get; set;
+    }
+
+    public BackgroundStructure HeaderCartBackgroundStructure
+    {
+        get; set;
+    }
+    public BorderProperties HeaderCartBorder
+    {
+        get; set;
+    }
+    public IconProperties HeaderCartIcon
+    {
+        get; set;
+    }
+    public ImageStructure CartControlPost
+    {
+        get; set;
+    }
+
+    #endregion
+
+    #region Slideshow Properties
+
+    public bool? HeaderFitToScreen
+    {
+        get; set;
+    }
+
+    /// <summary>
+    /// SlideShowDuration and SlideShowBeginTime are nullable TimeSpans. A null value means no
+    /// duration or begin time was given, which is different from TimeSpan.Zero.
+    /// </summary>
+    public TimeSpan? SlideShowDuration
+    {
+        get; set;
+    }
+    public TimeSpan? SlideShowBeginTime
+    {
+        get; set;
+    }
+
+    public string HeaderDefaultText
+    {
+        get; set;
+    }
+    /// <summary>
+    /// The above and below position bar collections are separate observable collections, and both
+    /// default to null. Callers must create a collection before adding items.
+    /// </summary>
+    public ObservableCollection<PositionBarItem> AbovePositionBarCollection
+    {
+        get; set;
+    }
+
+    public MediaState? VideoLoadedBehaviour { get; set; }
+
+    /// <summary>
+    /// Gets or sets the opacity.
+    /// </summary>
+    public double? VideoOpacity { get; set; }
+
+    /// <summary>
+    /// Gets or sets the video vertical alignment.
+    /// </summary>
+    public VerticalAlignment? VideoVerticalAlignment { get; set; }
+
+    /// <summary>
+    /// Gets or sets the video horizontal alignment.
+    /// </summary>
+    public HorizontalAlignment? VideoHorizontalAlignment { get; set; }
+
+    /// <summary>
+    /// Gets or sets the video URI.
+    /// </summary>
+    public Uri VideoUri { get; set; }
+
+    /// <summary>
+    /// Gets or sets the video fall back.
+    /// </summary>
+    /// <value>The video fall back.</value>
+    public BackgroundStructure VideoFallBackBackground { get; set; }
+
+    /// <summary>
+    /// Gets or sets a value indicating whether [video repeat].
+    /// </summary>
+    /// <value><c>true</c> if [video repeat]; otherwise, <c>false</c>.</value>
+    public bool? VideoRepeat { get; set; }
+
+    /// <summary>
+    /// Gets or sets the video stretch.
+    /// </summary>
+    /// <value>The video stretch.</value>
+    public Stretch? VideoStretch { get; set; }
+
+    #endregion Slideshow Properties
+
+    #region Social Image Structure
+
+    public ImageStructure HeaderRssImageStructure
+    {
+        get; set;
+    }
+
+    public ImageStructure HeaderFacebookImageStructure
+    {
+        get; set;
+    }
+
+    public ImageStructure HeaderGooglePlusImageStructure
+    {
+        get;set;
+    }
+
+    public ImageStructure HeaderYouTubeImageStructure
+    {
+        get; set;
+    }
+
+    public ImageStructure HeaderLinkedlnImageStructure
+    {
+        get; set;
+    }
+
+    public ImageStructure HeaderTwitterImageStructure
+    {
+        get; set;
+    }      
+
+    #endregion Social Image Structure
+
+    #region Social Link Properties
+
+    public string HeaderFacebookLink
+    {
+        get; set;
+    }
+    public string HeaderFacebookTargetWindow
+    {
+        get; set;
+    }
+
+    public string HeaderLinkedlnLink
+    {
+        get; set;
+    }
+
+    #endregion
+
+    #region Header Datasources
+
+    /// <summary>
+    /// The sticky collections default to null like the other collections. Code adding text boxes or
+    /// foreground images must allocate them first.
+    /// </summary>
+    public ObservableCollection<ValteNix.Core.TextBoxImage> StickyTextBoxCollection
+    {
+        get; set;
+    }
+    public bool? IsFallBackColor
+    {
+        get; set;
+    }
+    public ObservableCollection<ValteNix.Core.ImageStructure> StickyForegroundCollection
+    {
+        get; set;
+    }
+
+    #endregion
+
+    #region Selected Social properties
+
+    public string HeaderLinkedInTargetWindow
+    {
+        get; set;
+    }
+    public string HeaderTwitterLink
+    {
+        get; set;
+    }
+    public string HeaderTwitterTargetWindow
+    {
+        get; set;
+    }
+
+    #endregion
+
+    #region HeaderCurrency
+    public ImageStructure CurrencyControlPost
+    {
+        get; set;
+    }
+    #endregion
+
+    #region Social link properties
+
+    public string HeaderGooglePlusLink
+    {
+        get; set;
+    }
+    public string HeaderGooglePlusTargetWindow
+    {
+        get; set;
+    }
+
+    #endregion
+
+    public Visibility? HeaderTitleVisibility
+    {
+        get; set;
+    }
+
+    public Visibility? HeaderDefaultTextBoxVisibility
+    {
+        get; set;
+    }
+
+    public Visibility? SearchBoxVisibility
+    {
+        get; set;
+    }
+
+    public Visibility? HeaderLinksVisibility
+    {
+        get; set;
+    }
+    public Visibility? HeaderSloganVisibility
+    {
+        get; set;
+    }
+
+    public Visibility? HeaderLogoTextVisibility
+    {
+        get; set;
+    }
+    public LayoutType HeaderControlLayout
+    {
+        get; set;
+    }
+
+    public IMenuSettings Menu
+    {
+        get; set;
+    }
+
+    public int? SetPosition
+    {
+        get; set;
+    }
+
+    public string HeaderLogoTargetWindow
+    {
+        get; set;
+    }
+
+    public string HeaderForegroundTargetWindow
+    {
+        get; set;
+    }
+
+    public string SlideshowForegroundTargetWindow
+    {
+        get; set;
+    }
+
+    public string SlideshowLogoTargetWindow
+    {
+        get; set;
+    }
+
+    public TextTypography ActiveLinkTypography
+    {
+        get; set;
+    }
+    public TextTypography SlideShowNavigationTypography
+    {
+        get; set;
+    }
+
+    public TextTypography HoverLinkTypography
+    {
+        get; set;
+    }
+
+    public ImageStructure HeaderLinkPos
+    {
+        get; set;
+    }
+    /// <summary>
+    /// ArrowBackground holds a Brush, while ArrowBackground1 holds a BackgroundStructure. They are
+    /// distinct registered keys of different types and are not interchangeable.
+    /// </summary>
+    public Brush ArrowBackground
+    {
+        get; set;
+    }
+    public BackgroundStructure ArrowBackground1
+    {
+        get; set;
+    }
+    public TextTypography HeaderTitleTypography
+    {
+        get; set;
+    }
+
+    public TextTypography HeaderDefaultTextboxTypography
+    {
+        get; set;
+    }
+
+    public TextTypography VisitedLinkTypography
+    {
+        get; set;
+    }
+
+    #region Layout properties
+
+    public Visibility? SlideShowTextVisibility
+    {
+        get; set;
+    }
+
+    public TextTypography HeaderSloganTypography
+    {
+        get; set;
+    }
+
+    public TextTypography HeaderLogoTypography
+    {
+        get; set;
+    }
+
+    public DropShadowModel HeaderButtonBorderShadow
+    {
+        get; set;
+    }
+    public Visibility? ArrowButtonVisibility
+    {
+        get; set;
+    }
+
+    /// <summary>
+    /// ArrowColor and ArrowColor1 differ in type in the same way: one is a Brush and the other is a
+    /// BackgroundStructure.
+    /// </summary>
+    public Brush ArrowColor
+    {
+        get; set;
+    }
+
+    public bool? IsStopAnimation
+    {
+        get; set;
+    }
+    public BackgroundStructure ArrowColor1
+    {
+        get; set;
+    }
+
+    /// <summary>
+    /// Hidden tells the designer serializer to skip this property. Arrow positions are not written
+    /// out with the rest of the header settings.
+    /// </summary>
+    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+    public ImageStructure ArrowLeftButtonPos
+    {
+        get; set;
+    }
+
+    /// <summary>
+    /// This is hidden from designer serialization for the same reason as the left arrow position.
+    /// </summary>
+    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+    public ImageStructure ArrowRightButtonPos
+    {
+        get; set;
+    }
+    public double? ArrowThickness
+    {
+        get; set;
+    }
+
+    public ObservableCollection<PositionBarItem> BelowPositionBarCollection
+    {
+        get; set;
+    }
+
+    public double? ControlMaxWidth
+    {
+        get; set;
+    }
+
+    #endregion Layout properties
+
+    #region Commands
+
+    public bool? DrawPositionDecision
+    {
+        get; set;
+    }
+    public ICommand HeaderForegroundDeleteCommand
+    {
+        get; set;
+    }
+    public ICommand HeaderForegroundCopyCommand
+    {
+        get; set;
+    }
+    public ICommand SlideShowForegroundDeleteCommand
+    {
+        get; set;
+    }
+    public ICommand SlideShowForegroundCopyCommand
+    {
+        get;
+        set;
+    }
+    public ICommand SelectionChangeCommand
+    {
+        get; set;
+    }
+    public ICommand SlideShowForegroundResizeCommand
+    {
+        get; set;
+    }
+    public ICommand SlideShowForegroundCommand
+    {
+        get; set;
+    }
+    public ICommand SlideShowForegroundMoveCommand
+    {
+        get; set;
+    }
+
+    public ICommand ForegroundMoveCommand
+    {
+        get; set;
+    }
+
+    public ICommand HeaderLogoDeleteCommand
+    {
+        get; set;
+    }
+    public ICommand SlideShowLogoDeleteCommand
+    {
+        get; set;
+    }
+    public ICommand SlideShowLogoCopyCommand { get; set; }
+    public ICommand SlideShowLogoResizeCommand { get; set; }
+    public ICommand SlideShowLogoMoveCommand { get; set; }
+    public ICommand HeaderLogoCopyCommand { get; set; }
+    public ICommand HeaderLogoResizeCommand { get; set; }
+    public ICommand HeaderLogoMoveCommand { get; set; }
+
+    public ICommand DrawPositionContextCommand
+    {
+        get; set;
+    }
+    public ICommand EditPositionContextCommand
+    {
+        get; set;
+    }
+
+    public ICommand SlideshowEditPositionContextCommand
+    {
+        get;
+        set;
+    }
+
+    public ICommand DrawTextBoxContextCommand
+    {
+        get; set;
+    }
+    public ICommand ForegroundCommand
+    {
+        get; set;
+    }
+    public ICommand ResizeCommand
+    {
+        get; set;
+    }
+
+    public ICommand DrawPositionTranslationCommand
+    {
+        get; set;
+    }
+
+    public ICommand DrawTextboxTranslationCommand
+    {
+        get; set;
+    }
+
+    #endregion Commands
+
+    #region StyleProperties
+
+    public HorizontalAlignment? HAlignment
+    {
+        get; set;
+    }
+
+    public BackgroundStructure HeaderButtonBackground
+    {
+        get; set;
+    }
+
+    public BorderProperties HeaderButtonBorder
+    {
+        get; set;
+    }
+    public double? HeaderButtonHeight
+    {
+        get; set;
+    }
+    public double? HeaderButtonWidth
+    {
+        get; set;
+    }
+    public HeaderCollection HeaderContent
+    {
+        get; set;
+    }
+    public double? HeaderHeight
+    {
+        get; set;
+    }
+
+    public bool? DrawPositionTextBox
+    {
+        get; set;
+    }
+    public bool? DrawTextBoxDecision
+    {
+        get; set;
+    }
+    /// <summary>
+    /// This list box position is hidden from designer serialization.
+    /// </summary>
+    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+    public ImageStructure HeaderListBoxPos
+    {
+        get; set;
+    }
+           
+
+    /// <summary>
+    /// The logo structure is hidden from designer serialization, but HeaderLogoLink and
+    /// HeaderLogoTargetWindow are not.
+    /// </summary>
+    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+    public ImageStructure HeaderLogo
+    {
+        get; set;
+    }
+    public string HeaderLogoLink
+    {
+        get; set;
+    }
+
+    public Orientation? HeaderLogoTextOrientation
+    {
+        get; set;
+    }
+    public TextAlignment? LogoTextHorAlignment
+    {
+        get; set;
+    }
+    public VerticalAlignment? LogoTextVerAlignment
+    {
+        get; set;
+    }
+
+    public ButtonStyleKind? HeaderPaginationStyle
+    {
+        get; set;
+    }
+
+    public string HeaderSlogan
+    {
+        get; set;
+    }
+    public string LogoText
+    {
+        get; set;
+    }
+
+    public string HeaderSloganHeadingType
+    {
+        get; set;
+    }
+
+    /// <summary>
+    /// The slogan position is hidden from designer serialization, while HeaderSlogan and its
+    /// heading type are serialized.
+    /// </summary>
+    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+    public ImageStructure HeaderSloganPos
+    {
+        get; set;
+    }
+
+    public string HeaderTitle
+    {
+        get; set;
+    }
+
+    public string HeaderTitleHeadingType
+    {
+        get; set;
+    }
+
+    /// <summary>
+    /// The title position is hidden from designer serialization, while HeaderTitle and
+    /// HeaderTitleHeadingType are serialized.
+    /// </summary>
+    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+    public ImageStructure HeaderTitlePos
+    {
+        get; set;
+    }
+
+    public ImageStructure HeaderDefaultTextboxPos
+    {
+        get; set;
+    }
+    public ImageStructure MenuPos
+    {
+        get; set;
+    }
+
+    /// <summary>
+    /// The search box position is hidden from designer serialization. SearchBoxWidth and
+    /// SearchBoxVisibility are still serialized.
+    /// </summary>
+    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+    public ImageStructure SearchBoxPos
+    {
+        get; set;
+    }
+
+    public ControlWidth HeaderWidth
+    {
+        get; set;
+    }
+
+    public bool? IsSelected
+    {
+        get; set;
+    }
+    public bool? ShowHeaderInTabMobile
+    {
+        get; set;
+    }
+
+    public bool? ShowSlideShowInTabMobile
+    {
+        get; set;
+    }
+
+    public BackgroundStructure ItemBackground
+    {
+        get; set;
+    }
+
+    public BorderProperties ItemBorder
+    {
+        get; set;
+    }
+    public TextTypography HeaderCurrencyItemHoverTypo
+    {
+        get; set;
+    }
+    public BorderProperties MenuLinkSeparator
+    {
+        get; set;
+    }
+
+    public ObservableCollection<DrawImage> PositionBarDrawingCollection
+    {
+        get; set;
+    }
+    public Visibility? PositionBarVisibility
+    {
+        get; set;
+    }
+
+    /// <summary>
+    /// RandomPosition is the only int? setting whose registered default is 0 rather than null.
+    /// </summary>
+    public int? RandomPosition
+    {
+        get; set;
+    }
+
+    public BackgroundStructure SelectedItemBackground
+    {
+        get; set;
+    }
+
+    public BorderProperties SelectedItemBorder
+    {
+        get; set;
+    }
+
+    public Visibility? SlideShowImageVisibility
+    {
+        get; set;
+    }
+
+    /// <summary>
+    /// IsApplyOnAll defaults to false through its registration, not null.
+    /// </summary>
+    public bool? IsApplyOnAll
+    {
+        get; set;
+    }
+
+    public TransitionEffectKind? TransitionEffect
+    {
+        get; set;
+    }
+
+    public VerticalAlignment? VAlignment
+    {
+        get; set;
+    }
+
+    public bool? Isheadercanvas
+    {
+        get; set;
+    }
+
+    public bool? Isheaderforegroundcanvas
+    {
+        get; set;
+    }
+
+    public bool? IsSlideShowCanvas
+    {
+        get; set;
+    }
+
+    public bool? IsHeaderTextBoxCanvas
+    {
+        get; set;
+    }
+
+    public bool? IsHeaderDesignerCanvas
+    {
+        get; set;
+    }
+
+    public BorderProperties HeaderBorder
+    {
+        get; set;
+    }
+
+    public string Hname
+    {
+        get; set;
+    }
+    public IconProperties PhoneIcon
+    {
+        get; set;
+    }
+    public IconProperties AccountIcon
+    {
+        get; set;
+    }
+    public IconProperties WishlistIcon
+    {
+        get; set;
+    }
+    public IconProperties CartIcon
+    {
+        get; set;
+    }
+    public IconProperties CheckoutIcon
+    {
+        get; set;
+    }
+    public Visibility? HeaderCurrencyControlVisibility
+    {
+        get; set;
+    }
+    public TextTypography HeaderCurrencyItemTypo
+    {
+        get; set;
+    }
+    public TextTypography HeaderCurrencyHeadingHoverTypo
+    {
+        get; set;
+    }
+    public BorderProperties HeaderCurrencyControlBorder
+    {
+        get; set;
+    }
+    public BorderProperties HeaderCurrencyItemBorder
+    {
+        get; set;
+    }
+    public TextTypography HeaderCurrencyHeadingTypo
+    {
+        get; set;
+    }
+    public BackgroundStructure HeaderCurrencyItemBackground
+    {
+        get; set;
+    }
+    public BackgroundStructure HeaderCurrencyHoverBackground
+    {
+        get; set;
+    }
+    public BackgroundStructure HeaderCurrencyControlBackground
+    {
+        get; set;
+    }
+
+    #endregion StyleProperties
+
+    #region DependencyProperties
+
+    /// <summary>
+    /// Each Register call below is keyed by its name string and owner type, not by the field name.
+    /// Registering the same name twice for HeaderControl throws ArgumentException while the type
+    /// initializes, so a copied line must get a new name. The DependencyPropertyNN fields can be
+    /// renumbered freely, but the strings cannot.
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty01 = DependencyProperty.Register("VideoControl", typeof(object), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty02 = DependencyProperty.Register("SearchBoxWidth", typeof(double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty03 = DependencyProperty.Register("HeaderCartFontTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty04 = DependencyProperty.Register("HeaderCartFocusFontTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty05 = DependencyProperty.Register("HeaderCartBackgroundStructure", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty06 = DependencyProperty.Register("HeaderCartBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty07 = DependencyProperty.Register("HeaderCartIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty08 = DependencyProperty.Register("CartControlPost", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty09 = DependencyProperty.Register("HeaderFitToScreen", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty10 = DependencyProperty.Register("SlideShowDuration", typeof(TimeSpan?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty11 = DependencyProperty.Register("SlideShowBeginTime", typeof(TimeSpan?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty12 = DependencyProperty.Register("HeaderDefaultText", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty13 = DependencyProperty.Register("AbovePositionBarCollection", typeof(ObservableCollection<PositionBarItem>), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty14 = DependencyProperty.Register("VideoLoadedBehaviour", typeof(MediaState?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty15 = DependencyProperty.Register("VideoOpacity", typeof(double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty16 = DependencyProperty.Register("VideoVerticalAlignment", typeof(VerticalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty17 = DependencyProperty.Register("VideoHorizontalAlignment", typeof(HorizontalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty18 = DependencyProperty.Register("VideoUri", typeof(Uri), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty19 = DependencyProperty.Register("VideoFallBackBackground", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty20 = DependencyProperty.Register("VideoRepeat", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty21 = DependencyProperty.Register("VideoStretch", typeof(Stretch?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty22 = DependencyProperty.Register("HeaderRssImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty23 = DependencyProperty.Register("HeaderFacebookImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty24 = DependencyProperty.Register("HeaderGooglePlusImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty25 = DependencyProperty.Register("HeaderYouTubeImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty26 = DependencyProperty.Register("HeaderLinkedlnImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty27 = DependencyProperty.Register("HeaderTwitterImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty28 = DependencyProperty.Register("HeaderFacebookLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty29 = DependencyProperty.Register("HeaderFacebookTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty30 = DependencyProperty.Register("HeaderLinkedlnLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty31 = DependencyProperty.Register("StickyTextBoxCollection", typeof(ObservableCollection<TextBoxImage>), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    /// <summary>
+    /// IsFallBackColor defaults to false rather than null. Reading the dependency property without
+    /// setting it yields a boxed false, so callers never see null for this key.
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty32 = DependencyProperty.Register("IsFallBackColor", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
+
+    public static readonly DependencyProperty DependencyProperty33 = DependencyProperty.Register("StickyForegroundCollection", typeof(ObservableCollection<ImageStructure>), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty34 = DependencyProperty.Register("HeaderLinkedInTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty35 = DependencyProperty.Register("HeaderTwitterLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty36 = DependencyProperty.Register("HeaderTwitterTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty37 = DependencyProperty.Register("CurrencyControlPost", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty38 = DependencyProperty.Register("HeaderGooglePlusLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty39 = DependencyProperty.Register("HeaderGooglePlusTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty40 = DependencyProperty.Register("HeaderTitleVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty41 = DependencyProperty.Register("HeaderDefaultTextBoxVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty42 = DependencyProperty.Register("SearchBoxVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty43 = DependencyProperty.Register("HeaderLinksVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty44 = DependencyProperty.Register("HeaderSloganVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty45 = DependencyProperty.Register("HeaderLogoTextVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    /// <summary>
+    /// LayoutType is registered with a null default. That default is only valid if LayoutType
+    /// accepts null; a non-nullable value type here would make Register throw when the type
+    /// initializes.
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty46 = DependencyProperty.Register("HeaderControlLayout", typeof(LayoutType), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty47 = DependencyProperty.Register("Menu", typeof(IMenuSettings), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty48 = DependencyProperty.Register("SetPosition", typeof(int?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty49 = DependencyProperty.Register("HeaderLogoTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty50 = DependencyProperty.Register("HeaderForegroundTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty51 = DependencyProperty.Register("SlideshowForegroundTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty52 = DependencyProperty.Register("SlideshowLogoTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty53 = DependencyProperty.Register("ActiveLinkTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty54 = DependencyProperty.Register("SlideShowNavigationTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty55 = DependencyProperty.Register("HoverLinkTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty56 = DependencyProperty.Register("HeaderLinkPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty57 = DependencyProperty.Register("ArrowBackground", typeof(Brush), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty58 = DependencyProperty.Register("ArrowBackground1", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty59 = DependencyProperty.Register("HeaderTitleTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty60 = DependencyProperty.Register("HeaderDefaultTextboxTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty61 = DependencyProperty.Register("VisitedLinkTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty62 = DependencyProperty.Register("SlideShowTextVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty63 = DependencyProperty.Register("HeaderSloganTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty64 = DependencyProperty.Register("HeaderLogoTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty65 = DependencyProperty.Register("HeaderButtonBorderShadow", typeof(DropShadowModel), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty66 = DependencyProperty.Register("ArrowButtonVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty67 = DependencyProperty.Register("ArrowColor", typeof(Brush), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    /// <summary>
+    /// Boolean? and bool? are the same type, so this registration matches the bool? IsStopAnimation
+    /// property.
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty68 = DependencyProperty.Register("IsStopAnimation", typeof(Boolean?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty69 = DependencyProperty.Register("ArrowColor1", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty70 = DependencyProperty.Register("ArrowLeftButtonPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty71 = DependencyProperty.Register("ArrowRightButtonPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    /// <summary>
+    /// Double? is the same type as double?, so the mixed spellings across these registrations have
+    /// no effect on the types.
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty72 = DependencyProperty.Register("ArrowThickness", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty73 = DependencyProperty.Register("BelowPositionBarCollection", typeof(ObservableCollection<PositionBarItem>), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty74 = DependencyProperty.Register("ControlMaxWidth", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty75 = DependencyProperty.Register("DrawPositionDecision", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty76 = DependencyProperty.Register("HeaderForegroundDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty77 = DependencyProperty.Register("HeaderForegroundCopyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty78 = DependencyProperty.Register("SlideShowForegroundDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty79 = DependencyProperty.Register("SlideShowForegroundCopyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty80 = DependencyProperty.Register("SelectionChangeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty81 = DependencyProperty.Register("SlideShowForegroundResizeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty82 = DependencyProperty.Register("SlideShowForegroundCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty83 = DependencyProperty.Register("SlideShowForegroundMoveCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty84 = DependencyProperty.Register("ForegroundMoveCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty85 = DependencyProperty.Register("HeaderLogoDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty86 = DependencyProperty.Register("SlideShowLogoDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    /// <summary>
+    /// These currency and cart command keys are registered under the owner type like the others.
+    /// Their names must stay unique within HeaderControl.
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty87 = DependencyProperty.Register("CurrencyControlDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty88 = DependencyProperty.Register("CurrencyControlCopyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty89 = DependencyProperty.Register("CurrencyControlResizeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty90 = DependencyProperty.Register("CurrencyControlMoveCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty91 = DependencyProperty.Register("CurrencyControlCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty92 = DependencyProperty.Register("CartControlDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty93 = DependencyProperty.Register("CartControlCopyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty94 = DependencyProperty.Register("CartControlResizeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty95 = DependencyProperty.Register("CartControlMoveCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty96 = DependencyProperty.Register("CartControlCancelCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty97 = DependencyProperty.Register("CartControlApplyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty98 = DependencyProperty.Register("DrawPositionContextCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty99 = DependencyProperty.Register("EditPositionContextCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty100 = DependencyProperty.Register("SlideshowEditPositionContextCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty101 = DependencyProperty.Register("DrawTextBoxContextCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty102 = DependencyProperty.Register("ForegroundCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty103 = DependencyProperty.Register("ResizeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty104 = DependencyProperty.Register("HAlignment", typeof(HorizontalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty105 = DependencyProperty.Register("HeaderButtonBackground", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty106 = DependencyProperty.Register("HeaderButtonBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty107 = DependencyProperty.Register("HeaderButtonHeight", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty108 = DependencyProperty.Register("HeaderButtonWidth", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty109 = DependencyProperty.Register("HeaderContent", typeof(HeaderCollection), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty110 = DependencyProperty.Register("HeaderHeight", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty111 = DependencyProperty.Register("DrawPositionTextBox", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty112 = DependencyProperty.Register("DrawTextBoxDecision", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    /// <summary>
+    /// This key stores the list box position, which has the same ImageStructure type as the other
+    /// position keys.
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty113 = DependencyProperty.Register("HeaderListBoxPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty114 = DependencyProperty.Register("HeaderLogo", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty115 = DependencyProperty.Register("HeaderLogoLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    /// <summary>
+    /// This also uses plain PropertyMetadata. A null default is valid here because the registered
+    /// type is Orientation?.
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty116 = DependencyProperty.Register("HeaderLogoTextOrientation", typeof(Orientation?), typeof(HeaderControl), new PropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty117 = DependencyProperty.Register("LogoTextHorAlignment", typeof(TextAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    /// <summary>
+    /// The default is null, so the vertical alignment is unset until it is assigned.
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty118 = DependencyProperty.Register("LogoTextVerAlignment", typeof(VerticalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty119 = DependencyProperty.Register("HeaderPaginationStyle", typeof(ButtonStyleKind?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty120 = DependencyProperty.Register("HeaderSlogan", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty121 = DependencyProperty.Register("LogoText", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty122 = DependencyProperty.Register("HeaderSloganHeadingType", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty123 = DependencyProperty.Register("HeaderSloganPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty124 = DependencyProperty.Register("HeaderTitle", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty125 = DependencyProperty.Register("HeaderTitleHeadingType", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty126 = DependencyProperty.Register("HeaderTitlePos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty127 = DependencyProperty.Register("HeaderDefaultTextboxPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty128 = DependencyProperty.Register("MenuPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty129 = DependencyProperty.Register("SearchBoxPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty130 = DependencyProperty.Register("HeaderWidth", typeof(ControlWidth), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty131 = DependencyProperty.Register("DrawPositionTranslationCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty132 = DependencyProperty.Register("DrawTextboxTranslationCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    /// <summary>
+    /// IsSelected is the one flag that defaults to true. A fresh header reads as selected through
+    /// this key until something sets it to false.
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty133 = DependencyProperty.Register("IsSelected", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(true));
+
+    public static readonly DependencyProperty DependencyProperty134 = DependencyProperty.Register("ShowHeaderInTabMobile", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty135 = DependencyProperty.Register("ShowSlideShowInTabMobile", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty136 = DependencyProperty.Register("ItemBackground", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty137 = DependencyProperty.Register("ItemBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty  DependencyProperty138 = DependencyProperty.Register("HeaderCurrencyItemHoverTypo", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty139 = DependencyProperty.Register("MenuLinkSeparator", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty140 = DependencyProperty.Register("PositionBarDrawingCollection", typeof(ObservableCollection<DrawImage>), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty141 = DependencyProperty.Register("PositionBarVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    /// <summary>
+    /// The boxed int 0 is accepted because a boxed int unboxes to int?. Reading the dependency
+    /// property gives 0, not null, until it is set.
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty142 = DependencyProperty.Register("RandomPosition", typeof(int?), typeof(HeaderControl), new UIPropertyMetadata(0));
+
+    public static readonly DependencyProperty DependencyProperty143 = DependencyProperty.Register("SelectedItemBackground", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty144 = DependencyProperty.Register("SelectedItemBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty145 = DependencyProperty.Register("SlideShowImageVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    /// <summary>
+    /// This uses PropertyMetadata instead of UIPropertyMetadata. The only difference is that
+    /// UIPropertyMetadata also carries an animation-prohibited switch, so the default false behaves
+    /// the same either way.
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty146 = DependencyProperty.Register("IsApplyOnAll", typeof(Boolean?), typeof(HeaderControl), new PropertyMetadata(false));
+
+    public static readonly DependencyProperty DependencyProperty147 = DependencyProperty.Register("TransitionEffect", typeof(TransitionEffectKind?), typeof(HeaderControl), new PropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty148 = DependencyProperty.Register("VAlignment", typeof(VerticalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    /// <summary>
+    /// These canvas flags default to false, not null. The dependency property reads false for every
+    /// canvas kind until one is turned on.
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty149 = DependencyProperty.Register("headercanvas", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
+
+    /// <summary>
+    /// This key is registered as "headerforegroundcanvas", and the same lookup rule applies as for
+    /// "headercanvas".
+    /// </summary>
+    public static readonly DependencyProperty DependencyProperty150 = DependencyProperty.Register("headerforegroundcanvas", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
+
+    public static readonly DependencyProperty DependencyProperty151 = DependencyProperty.Register("IsSlideShowCanvas", typeof(Boolean?), typeof(HeaderControl), new UIPropertyMetadata(false));
+
+    public static readonly DependencyProperty DependencyProperty152 = DependencyProperty.Register("IsHeaderTextBoxCanvas", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
+
+    public static readonly DependencyProperty DependencyProperty153 = DependencyProperty.Register("IsHeaderDesignerCanvas", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
+
+    public static readonly DependencyProperty DependencyProperty154 = DependencyProperty.Register("HeaderBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty155 = DependencyProperty.Register("Hname", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty156 = DependencyProperty.Register("PhoneIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty157 = DependencyProperty.Register("AccountIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty158 = DependencyProperty.Register("WishlistIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty159 = DependencyProperty.Register("CartIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty160 = DependencyProperty.Register("CheckoutIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty161 = DependencyProperty.Register("HeaderCurrencyControlVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty162 = DependencyProperty.Register("HeaderCurrencyItemTypo", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty163 = DependencyProperty.Register("HeaderCurrencyHeadingHoverTypo", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty164 = DependencyProperty.Register("HeaderCurrencyControlBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    public static readonly DependencyProperty DependencyProperty165 = DependencyProperty.Register("HeaderCurrencyItemBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+
+    private bool _isSlideShowSelected;
+    private Visibility? _headerCartControlVisibility;
+    private ICommand _headerVideoVisibilityCommand;
+    private ICommand _slideShowVideoCommand;
+    private ICommand _slideShowYouTubeCommand;
+    private ICommand _videoSourceCommand;
+    private ICommand _videoMuteCommand;
+
+    private ICommand _headerCartFontTypographyCommand;
+
+    #endregion DependencyProperties
+}

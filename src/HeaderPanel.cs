@@ -1,0 +1,7 @@
+using System.Windows.Controls;
+
+/// <summary>
+/// Declares no members; all behaviour comes from UserControl.
+/// </summary>
+public class HeaderPanel : UserControl {
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// Height rule for a section.
+/// </summary>
+public enum HeightMode
+{
+    FullHeight,
+    EqualsToContentHeight
+}

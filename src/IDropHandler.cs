@@ -1,0 +1,6 @@
+internal interface IDropHandler
+{
+    bool CanDrop(DragInfo dragInfo, DropInfo dropInfo);
+
+    void Drop(DragInfo dragInfo, DropInfo dropInfo);
+}

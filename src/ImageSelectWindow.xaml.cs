@@ -1,0 +1,75 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using Microsoft.Win32;
+using ValteNix.Core;
+using ValteNix.Core.Model.Ribbon;
+
+public partial class ThemePreviewWindow : Window
+{
+    /// <summary>
+    /// Every registration uses default metadata, so the visibility starts as Visible, the images
+    /// and texts start null, and the website type starts at its enum default.
+    /// </summary>
+    public static readonly DependencyProperty JoomlaThumbnailVisibilityProperty = DependencyProperty.Register("JoomlaThumbnailVisibility", typeof(Visibility), typeof(ThemePreviewWindow));
+
+    public static readonly DependencyProperty ThumbnailSourceProperty = DependencyProperty.Register("ThumbnailSource", typeof(ImageSource), typeof(ThemePreviewWindow));
+
+    public static readonly DependencyProperty ThumbnailSource1Property = DependencyProperty.Register("ThumbnailSource1", typeof(ImageSource), typeof(ThemePreviewWindow));
+
+    public static readonly DependencyProperty ThemeScreenshotsProperty = DependencyProperty.Register("ThemeScreenshots", typeof(ThemeScreenShortModel), typeof(ThemePreviewWindow));
+
+    public static readonly DependencyProperty RecommendedTextProperty = DependencyProperty.Register("RecommendedText", typeof(string), typeof(ThemePreviewWindow));
+
+    public static readonly DependencyProperty RecommendedText1Property = DependencyProperty.Register("RecommendedText1", typeof(string), typeof(ThemePreviewWindow));
+
+    public static readonly DependencyProperty ThemeWebsiteTypeProperty = DependencyProperty.Register("ThemeWebsiteType", typeof(WebsiteType), typeof(ThemePreviewWindow));
+    private static readonly string BadPathTemplate;
+
+    /// <summary>
+    /// These flags and cached images are static, so their state carries over to later instances of
+    /// this window.
+    /// </summary>
+    private static bool _isThumbnailOpened;
+
+    private static bool _isThumbnail1Opened;
+
+    private static ImageSource _thumbnailImage;
+
+    private static ImageSource _thumbnailImage1;
+
+    private static string _thumb = "Thumb.png";
+
+    private static string _thumbImage = "ThemeImage.png";
+
+    /// <summary>
+    /// Two fixed sizes with the same width of 791; this one is 450 high and the other is 321 high.
+    /// </summary>
+    private static Size _size1 = new Size(791, 450);
+
+    private static Size _size = new Size(791, 321);
+
+    private Uri _thumbnailUri;
+
+    private Uri _thumbnail1Uri;
+
+    private RegistryKey _registryKey;
+
+    private string _themePath;
+
+    private string _themeName;
+
+    private bool _isDownloaded;
+
+    private bool _isApplied;
+
+    private string _selectedTheme;
+    public ImageSource ThumbnailSource { get; set; }
+    public ImageSource ThumbnailSource1 { get; set; }
+    public ThemeScreenShortModel ThemeScreenshots { get; set; }
+    public string RecommendedText { get; set; }
+    public string RecommendedText1 { get; set; }
+    public Visibility JoomlaThumbnailVisibility { get; set; }
+    public WebsiteType ThemeWebsiteType { get; set; }
+}

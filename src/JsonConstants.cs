@@ -1,0 +1,4 @@
+public static class JsonConstants
+{
+    private const char Quote = '"';
+}

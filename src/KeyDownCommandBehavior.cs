@@ -1,0 +1,34 @@
+using System.Windows;
+using System.Windows.Input;
+using System.Windows.Interactivity;
+
+/// <summary>
+/// A command that when done on 
+/// i. WPF Element triggers a ViewModel method implementation 
+/// ii. in one ViewModel triggeres a method in self or other ViewModel.
+/// CommandAction ensures the ViewModel method execution whenever the 
+/// target element is the source of UI Event.
+/// With this CommandAction we no more need the button's Click event to be handled in code behind , 
+/// we just need to configure the button's command to point command declared in any of
+/// a View or View Model.
+/// </summary>
+public class KeyDownCommandBehavior : Behavior<UIElement>
+{
+    #region Public Static Fields
+    /// <summary>
+    /// DependecyProperty holding Viewmodel command implemetation 
+    /// </summary>
+    public static readonly DependencyProperty KeyDownCommandProperty =
+        DependencyProperty.Register("KeyDownCommand",
+        typeof(ICommand),
+        typeof(KeyDownCommandBehavior),
+        new PropertyMetadata(null));
+    #endregion
+
+    #region Public Properties
+    /// <summary>
+    /// Gets or sets KeyDownCommand for Behavior
+    /// </summary>
+    public ICommand KeyDownCommand { get; set; }
+    #endregion
+}

@@ -1,0 +1,444 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Forms;
+using System.Windows.Ink;
+using System.Windows.Input;
+using System.Windows.Markup;
+using System.Windows.Media;
+using System.Windows.Media.Animation;
+using System.Windows.Media.Effects;
+using System.Windows.Media.TextFormatting;
+using ValteNix.CustomControls;
+
+
+/// <summary>
+/// ModulePositionBar
+/// </summary>
+public partial class ModulePositionBar : ValteNix.CustomControls.TTBorder, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector, PositionBarItem {
+    
+    /// <summary>
+    /// Each registration here passes no PropertyMetadata, so reference-typed properties default to
+    /// null and there are no change callbacks or coercion. Registering the same name twice for this
+    /// owner type throws when the type is initialised.
+    /// </summary>
+    public static readonly System.Windows.DependencyProperty PostInnerBorderProperty = System.Windows.DependencyProperty.Register("PostInnerBorder", typeof(ValteNix.Core.BorderProperties), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty PostOuterBorderProperty = System.Windows.DependencyProperty.Register("PostOuterBorder", typeof(ValteNix.Core.BorderProperties), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty DrawingNameProperty = System.Windows.DependencyProperty.Register("DrawingName", typeof(string), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty SectionNameProperty = System.Windows.DependencyProperty.Register("SectionName", typeof(string), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty PositionbarNameProperty = System.Windows.DependencyProperty.Register("PositionbarName", typeof(string), typeof(ModulePositionBar));
+    
+    /// <summary>
+    /// This is a plain int, so the default is 0, which cannot be told apart from an explicit first
+    /// position.
+    /// </summary>
+    public static readonly System.Windows.DependencyProperty PositionIndexProperty = System.Windows.DependencyProperty.Register("PositionIndex", typeof(int), typeof(ModulePositionBar));
+    
+    /// <summary>
+    /// A nullable bool defaults to null, not false, so readers must treat null as a third state
+    /// distinct from false.
+    /// </summary>
+    public static readonly System.Windows.DependencyProperty IsTabSelectedProperty = System.Windows.DependencyProperty.Register("IsTabSelected", typeof(Nullable<bool>), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty IsTextboxReadableProperty = System.Windows.DependencyProperty.Register("IsTextboxReadable", typeof(bool), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty IsSelectedProperty = System.Windows.DependencyProperty.Register("IsSelected", typeof(Nullable<bool>), typeof(ModulePositionBar));
+    
+    /// <summary>
+    /// A null default means no collection instance is shared between bars. Callers must assign a
+    /// collection before adding cells.
+    /// </summary>
+    public static readonly System.Windows.DependencyProperty ColumnsProperty = System.Windows.DependencyProperty.Register("Columns", typeof(System.Collections.ObjectModel.ObservableCollection<ValteNix.Core.Cell>), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty PositionBarBorderProperty = System.Windows.DependencyProperty.Register("PositionBarBorder", typeof(ValteNix.Core.BorderProperties), typeof(ModulePositionBar));
+    
+    /// <summary>
+    /// Nothing here ties ColumnsCount to Columns.Count, so the two can differ and each must be set
+    /// separately.
+    /// </summary>
+    public static readonly System.Windows.DependencyProperty ColumnsCountProperty = System.Windows.DependencyProperty.Register("ColumnsCount", typeof(Nullable<int>), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty PositionOuterBackgroundProperty = System.Windows.DependencyProperty.Register("PositionOuterBackground", typeof(ValteNix.Core.BackgroundStructure), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty PositionBarBackgroundProperty = System.Windows.DependencyProperty.Register("PositionBarBackground", typeof(ValteNix.Core.BackgroundStructure), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty PositionBarGlareProperty = System.Windows.DependencyProperty.Register("PositionBarGlare", typeof(System.Windows.Media.VisualBrush), typeof(ModulePositionBar));
+    
+    /// <summary>
+    /// A null default means no height has been set. Treat it as separate from 0.
+    /// </summary>
+    public static readonly System.Windows.DependencyProperty PositionBarHeightProperty = System.Windows.DependencyProperty.Register("PositionBarHeight", typeof(Nullable<double>), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty PositionBarMarginProperty = System.Windows.DependencyProperty.Register("PositionBarMargin", typeof(Nullable<System.Windows.Thickness>), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty PositionOuterLayoutProperty = System.Windows.DependencyProperty.Register("PositionOuterLayout", typeof(ValteNix.Core.LayoutType), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty PositionBarTextureProperty = System.Windows.DependencyProperty.Register("PositionBarTexture", typeof(System.Windows.Media.VisualBrush), typeof(ModulePositionBar));
+    
+    /// <summary>
+    /// This is a nullable int, so an empty selection is null rather than -1.
+    /// </summary>
+    public static readonly System.Windows.DependencyProperty SelectedIndexProperty = System.Windows.DependencyProperty.Register("SelectedIndex", typeof(Nullable<int>), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty TargetControlProperty = System.Windows.DependencyProperty.Register("TargetControl", typeof(System.Windows.UIElement), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty IsEditButtonVisibilityProperty = System.Windows.DependencyProperty.Register("IsEditButtonVisibility", typeof(Nullable<bool>), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty IsPositionBarProperty = System.Windows.DependencyProperty.Register("IsPositionBar", typeof(Nullable<bool>), typeof(ModulePositionBar));
+    
+    /// <summary>
+    /// The three visibility properties are nullable, so null is a fourth state beside Visible,
+    /// Hidden and Collapsed.
+    /// </summary>
+    public static readonly System.Windows.DependencyProperty PositionBarVisibilityProperty = System.Windows.DependencyProperty.Register("PositionBarVisibility", typeof(Nullable<System.Windows.Visibility>), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty UpButtonVisibilityProperty = System.Windows.DependencyProperty.Register("UpButtonVisibility", typeof(Nullable<System.Windows.Visibility>), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty DownButtonVisibilityProperty = System.Windows.DependencyProperty.Register("DownButtonVisibility", typeof(Nullable<System.Windows.Visibility>), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty ModulePosBarResponsiveViewProperty = System.Windows.DependencyProperty.Register("ModulePosBarResponsiveView", typeof(ValteNix.Core.ResponsiveLayout), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty PositionBarCellIndexProperty = System.Windows.DependencyProperty.Register("PositionBarCellIndex", typeof(Nullable<int>), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty PositionBarWidthProperty = System.Windows.DependencyProperty.Register("PositionBarWidth", typeof(ValteNix.Core.ControlWidth), typeof(ModulePositionBar));
+    
+    public static readonly System.Windows.DependencyProperty PositionTypeProperty = System.Windows.DependencyProperty.Register("PositionType", typeof(string), typeof(ModulePositionBar));
+    
+    /// <summary>
+    /// Despite its name, this field holds the same type as this class.
+    /// </summary>
+    internal ModulePositionBar parentModule;
+    
+    internal System.Windows.Controls.Grid positionBarGrid;
+    
+    internal System.Windows.Controls.ListBox columnsList;
+    
+    internal System.Windows.Controls.Grid positionBarContainer;
+    
+    private bool _contentLoaded;
+    
+    private string menuTitle;
+    
+    private string menuId;
+    
+    private System.Windows.Input.ICommand moveUpCommand;
+    
+    private System.Windows.Input.ICommand moveDownCommand;
+    
+    private System.Windows.Input.ICommand addCellCommand;
+    
+    private System.Windows.Input.ICommand removeCellCommand;
+    
+    private System.Windows.Input.ICommand editCommand;
+    
+    private System.Windows.Input.ICommand saveCommand;
+    
+    private System.Windows.Input.ICommand cancelCommand;
+    
+    private System.Windows.Input.ICommand resetCommand;
+    
+    private System.Windows.Input.ICommand applyBorderCommand;
+    
+    private System.Windows.Input.ICommand applyBackgroundCommand;
+    
+    private System.Windows.Input.ICommand selectCommand;
+    
+    private System.Windows.Input.ICommand deselectCommand;
+    
+    private System.Windows.Input.ICommand showColumnsCommand;
+    
+    private System.Windows.Input.ICommand hideColumnsCommand;
+    
+    private System.Windows.Input.ICommand increaseWidthCommand;
+    
+    private System.Windows.Input.ICommand backgroundCommand;
+    
+    private System.Windows.Input.ICommand decreaseWidthCommand;
+    
+    private System.Windows.Input.ICommand toggleVisibilityCommand;
+    
+    private System.Windows.Input.ICommand duplicateCommand;
+    
+    private System.Windows.Input.ICommand deleteCommand;
+    
+    private System.Windows.Input.ICommand exportCommand;
+    
+    /// <summary>
+    /// These CLR properties are auto-implemented and never call GetValue or SetValue, so setting
+    /// them in code leaves the registered dependency property values unchanged.
+    /// </summary>
+    public ValteNix.Core.BorderProperties PostInnerBorder {
+        get;
+        set;
+    }
+
+    public ValteNix.Core.BorderProperties PostOuterBorder {
+        get;
+        set;
+    }
+
+    public string DrawingName {
+        get;
+        set;
+    }
+
+    public string SectionName {
+        get;
+        set;
+    }
+
+    public string PositionbarName {
+        get;
+        set;
+    }
+
+    public int PositionIndex {
+        get;
+        set;
+    }
+
+    public Nullable<bool> IsTabSelected {
+        get;
+        set;
+    }
+
+    public bool IsTextboxReadable {
+        get;
+        set;
+    }
+
+    public Nullable<bool> IsSelected {
+        get;
+        set;
+    }
+    
+    public System.Collections.ObjectModel.ObservableCollection<ValteNix.Core.Cell> Columns {
+        get;
+        set;
+    }
+    
+    public ValteNix.Core.BorderProperties PositionBarBorder {
+        get;
+        set;
+    }
+    
+    public Nullable<int> ColumnsCount {
+        get;
+        set;
+    }
+    
+    public ValteNix.Core.BackgroundStructure PositionOuterBackground {
+        get;
+        set;
+    }
+    
+    public ValteNix.Core.BackgroundStructure PositionBarBackground {
+        get;
+        set;
+    }
+    
+    public System.Windows.Media.VisualBrush PositionBarGlare {
+        get;
+        set;
+    }
+    
+    public Nullable<double> PositionBarHeight {
+        get;
+        set;
+    }
+    
+    public Nullable<System.Windows.Thickness> PositionBarMargin {
+        get;
+        set;
+    }
+    
+    public ValteNix.Core.LayoutType PositionOuterLayout {
+        get;
+        set;
+    }
+    
+    public System.Windows.Media.VisualBrush PositionBarTexture {
+        get;
+        set;
+    }
+
+    public Nullable<int> SelectedIndex {
+        get;
+        set;
+    }
+
+    public System.Windows.UIElement TargetControl {
+        get;
+        set;
+    }
+
+    public Nullable<bool> IsEditButtonVisibility {
+        get;
+        set;
+    }
+    
+    public Nullable<bool> IsPositionBar {
+        get;
+        set;
+    }
+    
+    public Nullable<System.Windows.Visibility> PositionBarVisibility {
+        get;
+        set;
+    }
+    
+    public Nullable<System.Windows.Visibility> UpButtonVisibility {
+        get;
+        set;
+    }
+    
+    public Nullable<System.Windows.Visibility> DownButtonVisibility {
+        get;
+        set;
+    }
+    
+    public ValteNix.Core.ResponsiveLayout ModulePosBarResponsiveView {
+        get;
+        set;
+    }
+
+    public Nullable<int> PositionBarCellIndex {
+        get;
+        set;
+    }
+
+    public ValteNix.Core.ControlWidth PositionBarWidth {
+        get;
+        set;
+    }
+    
+    public string PositionType {
+        get;
+        set;
+    }
+
+    public string MenuTitle {
+        get;
+        set;
+    }
+
+    public string MenuId {
+        get;
+        set;
+    }
+
+    /// <summary>
+    /// The command properties have their own storage and do not read the private fields of the same
+    /// name above.
+    /// </summary>
+    public System.Windows.Input.ICommand MoveUpCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand MoveDownCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand AddCellCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand RemoveCellCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand EditCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand SaveCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand CancelCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand ResetCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand ApplyBorderCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand ApplyBackgroundCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand SelectCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand DeselectCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand ShowColumnsCommand {
+        get;
+        set;
+    }
+    
+    public System.Windows.Input.ICommand HideColumnsCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand IncreaseWidthCommand {
+        get;
+        set;
+    }
+    
+    public System.Windows.Input.ICommand BackgroundCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand DecreaseWidthCommand {
+        get;
+        set;
+    }
+    
+    public System.Windows.Input.ICommand ToggleVisibilityCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand DuplicateCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand DeleteCommand {
+        get;
+        set;
+    }
+
+    public System.Windows.Input.ICommand ExportCommand {
+        get;
+        set;
+    }
+}

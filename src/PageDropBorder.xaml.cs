@@ -1,0 +1,107 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Windows;
+using GongSolutions.Wpf.DragDrop;
+using ValteNix.Core;
+using ValteNix.CustomControls;
+
+public partial class PageDropBorder : TTBorder, IDropTarget, ContentProperties
+{
+    /// <summary>
+    /// Each property below is registered as a dependency property, but its CLR wrapper is an
+    /// auto-property that does not call GetValue or SetValue, so bindings and code update separate
+    /// storage.
+    /// </summary>
+    public static readonly DependencyProperty IsScaleAllProperty = DependencyProperty.Register(nameof(IsScaleAll), typeof(bool), typeof(PageDropBorder));
+    /// <summary>
+    /// Nullable so that "no margin set" differs from a zero Thickness.
+    /// </summary>
+    public static readonly DependencyProperty FormMarginProperty = DependencyProperty.Register(nameof(FormMargin), typeof(Thickness?), typeof(PageDropBorder));
+    public static readonly DependencyProperty HtmlContentBorderProperty = DependencyProperty.Register(nameof(HtmlContentBorder), typeof(BorderProperties), typeof(PageDropBorder));
+    public static readonly DependencyProperty HtmlContentBodyGlareProperty = DependencyProperty.Register(nameof(HtmlContentBodyGlare), typeof(GlareStruct), typeof(PageDropBorder));
+    public static readonly DependencyProperty HtmlContentBodyTextureProperty = DependencyProperty.Register(nameof(HtmlContentBodyTexture), typeof(TextureStruct), typeof(PageDropBorder));
+    public static readonly DependencyProperty HtmlContentBackgroundProperty = DependencyProperty.Register(nameof(HtmlContentBackground), typeof(BackgroundStructure), typeof(PageDropBorder));
+    public static readonly DependencyProperty HtmlContentSelectedbarProperty = DependencyProperty.Register(nameof(HtmlContentSelectedbar), typeof(PositionBarItem), typeof(PageDropBorder));
+    /// <summary>
+    /// The registration has no default value, so the collection is null until assigned, and a
+    /// default instance would be shared across all controls anyway.
+    /// </summary>
+    public static readonly DependencyProperty HtmlContentBarCollectionProperty = DependencyProperty.Register(nameof(HtmlContentBarCollection), typeof(ObservableCollection<PositionBarItem>), typeof(PageDropBorder));
+    public static readonly DependencyProperty HtmlContentControlLayoutProperty = DependencyProperty.Register(nameof(HtmlContentControlLayout), typeof(LayoutType), typeof(PageDropBorder));
+    /// <summary>
+    /// Three-state selection: null is a valid value apart from true and false.
+    /// </summary>
+    public static readonly DependencyProperty IsSelectedProperty = DependencyProperty.Register(nameof(IsSelected), typeof(bool?), typeof(PageDropBorder));
+    /// <summary>
+    /// Nullable counts; null means no value was given, not zero.
+    /// </summary>
+    public static readonly DependencyProperty HtmlColumnsProperty = DependencyProperty.Register(nameof(HtmlColumns), typeof(int?), typeof(PageDropBorder));
+    public static readonly DependencyProperty HtmlFeaturedPostsProperty = DependencyProperty.Register(nameof(HtmlFeaturedPosts), typeof(int?), typeof(PageDropBorder));
+    public static readonly DependencyProperty TargetControlProperty = DependencyProperty.Register(nameof(TargetControl), typeof(IInputElement), typeof(PageDropBorder));
+    public static readonly DependencyProperty ContactFormWidthProperty = DependencyProperty.Register(nameof(ContactFormWidth), typeof(double?), typeof(PageDropBorder));
+    public static readonly DependencyProperty BrowseTextTypographyProperty = DependencyProperty.Register(nameof(BrowseTextTypography), typeof(TextTypography), typeof(PageDropBorder));
+    public static readonly DependencyProperty CFormTypographyProperty = DependencyProperty.Register(nameof(CFormTypography), typeof(TextTypography), typeof(PageDropBorder));
+    public static readonly DependencyProperty AdminMailProperty = DependencyProperty.Register(nameof(AdminMail), typeof(string), typeof(PageDropBorder));
+    public static readonly DependencyProperty MailMessageProperty = DependencyProperty.Register(nameof(MailMessage), typeof(string), typeof(PageDropBorder));
+    public static readonly DependencyProperty ContactFormButtonTypeProperty = DependencyProperty.Register(nameof(ContactFormButtonType), typeof(BootstrapButtonType), typeof(PageDropBorder));
+    public static readonly DependencyProperty ContactFormButtonSizeProperty = DependencyProperty.Register(nameof(ContactFormButtonSize), typeof(ButtonSize), typeof(PageDropBorder));
+    public static readonly DependencyProperty ContactFormButtonHeaderProperty = DependencyProperty.Register(nameof(ContactFormButtonHeader), typeof(string), typeof(PageDropBorder));
+    /// <summary>
+    /// Each property name matches its type name, so the nameof string and the type argument must
+    /// stay in step when renaming.
+    /// </summary>
+    public static readonly DependencyProperty SMTPModelProperty = DependencyProperty.Register(nameof(SMTPModel), typeof(SMTPModel), typeof(PageDropBorder));
+    public static readonly DependencyProperty RecaptchaModelProperty = DependencyProperty.Register(nameof(RecaptchaModel), typeof(RecaptchaModel), typeof(PageDropBorder));
+
+    private static Action _emptyDelegate;
+
+    /// <summary>
+    /// Auto-property; setting it in code does not change IsScaleAllProperty, so bindings to the
+    /// dependency property will not see the value.
+    /// </summary>
+    public bool IsScaleAll { get; set; }
+
+    public Thickness? FormMargin { get; set; }
+
+    public BorderProperties HtmlContentBorder { get; set; }
+
+    public GlareStruct HtmlContentBodyGlare { get; set; }
+
+    public TextureStruct HtmlContentBodyTexture { get; set; }
+
+    public BackgroundStructure HtmlContentBackground { get; set; }
+
+    public PositionBarItem HtmlContentSelectedbar { get; set; }
+
+    public ObservableCollection<PositionBarItem> HtmlContentBarCollection { get; set; }
+
+    public LayoutType HtmlContentControlLayout { get; set; }
+
+    public bool? IsSelected { get; set; }
+
+    public int? HtmlColumns { get; set; }
+
+    public int? HtmlFeaturedPosts { get; set; }
+
+    public IInputElement TargetControl { get; set; }
+
+    public double? ContactFormWidth { get; set; }
+
+    public TextTypography BrowseTextTypography { get; set; }
+
+    public TextTypography CFormTypography { get; set; }
+
+    public string AdminMail { get; set; }
+
+    public string MailMessage { get; set; }
+
+    public BootstrapButtonType ContactFormButtonType { get; set; }
+
+    public ButtonSize ContactFormButtonSize { get; set; }
+
+    public string ContactFormButtonHeader { get; set; }
+
+    public SMTPModel SMTPModel { get; set; }
+
+    public RecaptchaModel RecaptchaModel { get; set; }
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// Distinguishes the inner page from the outer page.
+/// </summary>
+public enum PageScope
+{
+    InnerPage,
+    OuterPage
+}

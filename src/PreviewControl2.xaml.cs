@@ -1,0 +1,7 @@
+using System.Windows;
+using System.Windows.Controls;
+using ValteNix.CustomControls;
+
+public partial class PreviewControl2 : UserControl
+{
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Holds the double-quote character used when building quoted text.
+/// </summary>
+public static class QuoteCharacterHolderB
+{
+	private const char QuoteChar = '"';
+}

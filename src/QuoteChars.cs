@@ -1,0 +1,7 @@
+public static class QuoteChars
+{
+	/// <summary>
+	/// A char, not a string, so it compares against single characters.
+	/// </summary>
+	private const char DoubleQuote = '"';
+}

@@ -1,0 +1,5 @@
+using System.Windows.Controls;
+
+public partial class SettingsService : UserControl
+{
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Fluid, fixed or no sizing.
+/// </summary>
+public enum SizingMode
+{
+    Fluid,
+    Fixed,
+    None
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+
+public class StartupApplication : Application {
+    /// <summary>
+    /// Each application object has its own counter, starting at zero.
+    /// </summary>
+    private int _counter;
+}

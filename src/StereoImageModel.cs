@@ -1,0 +1,18 @@
+using System;
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls;
+
+/// <summary>
+/// Holds a left and right image pair and raises change notifications for binding.
+/// </summary>
+public class StereoImageModel : INotifyPropertyChanged
+{
+    private Uri _leftImage;
+    private Uri _rightImage;
+
+    public event PropertyChangedEventHandler PropertyChanged;
+
+    public Uri LeftImage { get; set; }
+    public Uri RightImage { get; set; }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Markup;
+
+public class StringValueSerializer : ValueSerializer
+{
+    /// <summary>
+    /// Readonly, so it is set only in a constructor or an initializer.
+    /// </summary>
+    private readonly string _valueName;
+}

@@ -1,0 +1,10 @@
+using System.Windows;
+using System.Windows.Markup;
+
+/// <summary>
+/// Value serializer that keeps its text in a read-only field.
+/// </summary>
+public class StringValueSerializer : ValueSerializer
+{
+	private readonly string _text;
+}

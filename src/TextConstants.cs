@@ -1,0 +1,5 @@
+public static class TextConstants
+{
+    private const char Quote = '"';
+    private static readonly string _pattern;
+}

@@ -1,0 +1,11 @@
+using System.ComponentModel;
+using System.Dynamic;
+using System.Windows;
+
+/// <summary>
+/// _format is readonly and is set per converter instance.
+/// </summary>
+public class TextTypeConverter : TypeConverter
+{
+    private readonly string _format;
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// A two-state open or close flag.
+/// </summary>
+public enum ToggleState
+{
+    Open,
+    Close
+}

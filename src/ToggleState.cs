@@ -1,0 +1,8 @@
+/// <summary>
+/// Open or closed state of a toggle.
+/// </summary>
+public enum ToggleState
+{
+	Open,
+	Close
+}

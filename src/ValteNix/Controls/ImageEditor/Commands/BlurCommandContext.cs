@@ -1,0 +1,28 @@
+namespace ValteNix.Controls.ImageEditor.Commands
+{
+    using System.Windows;
+
+    /// <summary>
+    /// Both setters are private, so values can only change inside this class.
+    /// </summary>
+    public class BlurCommandContext
+    {
+        private double amount;
+        private Size inputSize;
+
+        public double Amount
+        {
+            get;
+            private set;
+        }
+
+        /// <summary>
+        /// System.Windows.Size throws ArgumentException for a negative width or height.
+        /// </summary>
+        public Size InputSize
+        {
+            get;
+            private set;
+        }
+    }
+}

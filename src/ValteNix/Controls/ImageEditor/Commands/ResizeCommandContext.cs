@@ -1,0 +1,23 @@
+namespace ValteNix.Controls.ImageEditor.Commands
+{
+    /// <summary>
+    /// Private setters. Zero or negative sizes are not rejected here.
+    /// </summary>
+    public class ResizeCommandContext
+    {
+        private int newHeight;
+        private int newWidth;
+
+        public int NewHeight
+        {
+            get;
+            private set;
+        }
+
+        public int NewWidth
+        {
+            get;
+            private set;
+        }
+    }
+}

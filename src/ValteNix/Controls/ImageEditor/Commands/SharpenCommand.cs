@@ -1,0 +1,14 @@
+using System.Windows;
+using ValteNix.Controls.ImageEditor.ShaderEffects;
+
+namespace ValteNix.Controls.ImageEditor.Commands {
+    /// <summary>
+    ///     Performs a sharpen action on a RadImage.
+    /// </summary>
+    public partial class SharpenCommand : EffectCommandBase {
+        /// <summary>
+        /// One effect instance is kept and reused by each call to SetupEffect.
+        /// </summary>
+        private SharpenEffect effect;
+    }
+}

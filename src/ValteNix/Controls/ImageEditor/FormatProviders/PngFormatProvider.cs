@@ -1,0 +1,38 @@
+using RegisteredUser.Models;
+using System.Collections.Generic;
+
+namespace ValteNix.Controls.ImageEditor.FormatProviders
+{
+    public class PngFormatProvider : ImageFormatProviderBase
+    {
+        #region Fields
+        /// <summary>
+        /// The array is static and shared by every instance, so callers must not modify it.
+        /// </summary>
+        private static readonly string[] TestSUPPORTEDEXTENSIONS = new string[] { ".png" };
+        #endregion
+
+        #region Properties
+        public override System.Collections.Generic.IEnumerable<string> SupportedExtensions
+        {
+            get
+            {
+                return TestSUPPORTEDEXTENSIONS;
+            }
+        }
+
+        /// <summary>
+        /// This provider both reads and writes .png files.
+        /// </summary>
+        public override bool CanImport
+        {
+            get { return true; }
+        }
+
+        public override bool CanExport
+        {
+            get { return true; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,121 @@
+using RegisteredUser.Models;
+using System.Windows.Input;
+
+namespace ValteNix.Controls.ImageEditor.ImageEditorCommands.RoutedCommands
+{
+    /// <summary>
+    /// Static routed commands, one for each command in ImageEditorCommands. They are exposed as
+    /// RoutedCommand, so bindings see only the base type.
+    /// </summary>
+    public static class ImageEditorRoutedCommands
+    {
+        #region Fields
+        private static ImageEditorRoutedCommand executeTool;
+        private static ImageEditorRoutedCommand flipHorizontal;
+        private static ImageEditorRoutedCommand flipVertical;
+        private static ImageEditorRoutedCommand invertColors;
+        private static ImageEditorRoutedCommand open;
+        private static ImageEditorRoutedCommand redo;
+        private static ImageEditorRoutedCommand rotate180;
+        private static ImageEditorRoutedCommand rotate90Clockwise;
+        private static ImageEditorRoutedCommand rotate90Counterclockwise;
+        private static ImageEditorRoutedCommand save;
+        private static ImageEditorRoutedCommand undo;
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// Each property returns its static field as it stands, which is null until that field is
+        /// assigned.
+        /// </summary>
+        public static RoutedCommand ExecuteTool
+        {
+            get
+            {
+                return executeTool;
+            }
+        }
+
+        public static RoutedCommand FlipHorizontal
+        {
+            get
+            {
+                return flipHorizontal;
+            }
+        }
+
+        public static RoutedCommand FlipVertical
+        {
+            get
+            {
+                return flipVertical;
+            }
+        }
+
+        public static RoutedCommand InvertColors
+        {
+            get
+            {
+                return invertColors;
+            }
+        }
+
+        public static RoutedCommand Open
+        {
+            get
+            {
+                return open;
+            }
+        }
+
+        public static RoutedCommand Redo
+        {
+            get
+            {
+                return redo;
+            }
+        }
+
+        public static RoutedCommand Rotate180
+        {
+            get
+            {
+                return rotate180;
+            }
+        }
+
+        public static RoutedCommand Rotate90Clockwise
+        {
+            get
+            {
+                return rotate90Clockwise;
+            }
+        }
+
+        public static RoutedCommand Rotate90Counterclockwise
+        {
+            get
+            {
+                return rotate90Counterclockwise;
+            }
+        }
+
+        public static RoutedCommand Save
+        {
+            get
+            {
+                return save;
+            }
+        }
+
+        public static RoutedCommand Undo
+        {
+            get
+            {
+                return undo;
+            }
+        }
+        #endregion
+    }
+}

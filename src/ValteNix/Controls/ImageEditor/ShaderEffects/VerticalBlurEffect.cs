@@ -1,0 +1,47 @@
+using RegisteredUser.Models;
+using System.Windows;
+using System.Windows.Media;
+
+namespace ValteNix.Controls.ImageEditor.ShaderEffects
+{
+    public class VerticalBlurEffect : ShaderEffectBase
+    {
+        #region Fields
+        /// <summary>
+        /// The image being processed is bound to sampler register 0.
+        /// </summary>
+        public static readonly DependencyProperty InputProperty = Utilities.RegisterPixelShaderSamplerProperty(
+            "Input",
+            0);
+
+        /// <summary>
+        /// Offset defaults to 5. No range is given in this registration.
+        /// </summary>
+        public static readonly DependencyProperty OffsetProperty = Utilities.RegisterPixelShaderScalarProperty(
+            "Offset",
+            5);
+        #endregion
+
+        #region Properties
+        public Brush Input
+        {
+            get { return (Brush)this.GetValue(InputProperty); }
+            set { this.SetValue(InputProperty, value); }
+        }
+
+        public override string Name
+        {
+            get
+            {
+                return "Gaussian Vertical Blur";
+            }
+        }
+
+        public double Offset
+        {
+            get { return (double)this.GetValue(OffsetProperty); }
+            set { this.SetValue(OffsetProperty, value); }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,1147 @@
+#region Using Directives
+
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Runtime.Serialization.Json;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media;
+using System.Xml.Serialization;
+using ValteNix.Core;
+using ValteNix.Core.Model.Ribbon;
+using ValteNix.CustomControls.Controller;
+using ValteNix.UserControls;
+
+#endregion
+
+namespace ValteNix.CustomControls
+{
+    [TemplatePart(Name = "Part_MenuBelowItemsControl", Type = typeof (ItemsControl))]
+    [TemplatePart(Name = "ttborder", Type = typeof (TTBorder))]
+    [TemplatePart(Name = "Part_DrawTextBoxTTItemsControl", Type = typeof (FooterItemModel))]
+    [TemplatePart(Name = "Part_MenuTTItemsControl", Type = typeof (FooterItemModel))]
+    [TemplatePart(Name = "Part_MenuCanvasGrid", Type = typeof (Grid))]
+    [TemplatePart(Name = "Part_MenuAboveItemsControl", Type = typeof (ItemsControl))]
+    public partial class TTMenu : System.Windows.Controls.Menu
+    {
+        #region Variables
+
+        #region Constants
+
+        #endregion
+
+        #region Attributes
+
+        /// <summary>
+        /// Every property below is registered with TTMenu as owner under the same name as its CLR
+        /// property. A XAML binding or style setter resolves by that string, so renaming one side
+        /// without the other silently breaks the link.
+        /// </summary>
+        public static readonly DependencyProperty IsLayoutChangeProperty =
+            DependencyProperty.Register("IsLayoutChange", typeof (bool), typeof (TTMenu));
+
+        public static readonly DependencyProperty MobileMenuListProperty =
+            DependencyProperty.Register("MobileMenuList", typeof (ObservableCollection<MenuItemModel>), typeof (TTMenu));
+
+        /// <summary>
+        /// The callback runs only when the effective value actually changes. Setting the same
+        /// DefaultValuesModel instance again does not call it.
+        /// </summary>
+        public static readonly DependencyProperty DefaultValuesModelProperty =
+            DependencyProperty.Register("DefaultValuesModel", typeof (DefaultValuesModel), typeof (TTMenu),
+                new PropertyMetadata(null, DefaultValuesModelChanged));
+
+        /// <summary>
+        /// BindsTwoWayByDefault makes a plain binding push changes back to its source without
+        /// Mode=TwoWay. A view model bound here sees toggle-open changes made by the control
+        /// itself.
+        /// </summary>
+        public static readonly DependencyProperty ToggleMenuOpenProperty =
+            DependencyProperty.Register("ToggleMenuOpen", typeof (ToggleMenuOpenState?), typeof (TTMenu),
+                new FrameworkPropertyMetadata(ToggleMenuOpenChanged)
+                {
+                    BindsTwoWayByDefault = true
+                });
+
+        /// <summary>
+        /// Also two-way by default, like ToggleMenuOpen. An open/close change made inside the
+        /// control flows back to the bound source.
+        /// </summary>
+        public static readonly DependencyProperty MenuItemOpenCloseProperty =
+            DependencyProperty.Register("MenuItemOpenClose", typeof (ToggleState?), typeof (TTMenu),
+                new FrameworkPropertyMetadata(MenuItemOpenCloseChanged)
+                {
+                    BindsTwoWayByDefault = true
+                });
+
+        /// <summary>
+        /// Two-way by default. A text-style change made by the control is written back to the bound
+        /// source.
+        /// </summary>
+        public static readonly DependencyProperty MenuTextStyleProperty =
+            DependencyProperty.Register("MenuTextStyle", typeof (TextStyle?), typeof (TTMenu),
+                new FrameworkPropertyMetadata(MenuTextStyleChanged)
+                {
+                    BindsTwoWayByDefault = true
+                });
+
+        public static readonly DependencyProperty FirstLevelMenuChildControlLayoutProperty =
+            DependencyProperty.Register("FirstLevelMenuChildControlLayout", typeof (LayoutType), typeof (TTMenu),
+                new PropertyMetadata(null, FirstLevelMenuChildControlLayoutChanged));
+
+        /// <summary>
+        /// A nullable enum with a default of null, so "not set" stays distinct from any real
+        /// WebsiteType value.
+        /// </summary>
+        public static readonly DependencyProperty WebsiteTypeProperty =
+            DependencyProperty.Register("WebsiteType", typeof (WebsiteType?), typeof (TTMenu));
+
+        public static readonly DependencyProperty ForegroundContextCommandProperty =
+            DependencyProperty.Register("ForegroundContextCommand", typeof (ICommand), typeof (TTMenu));
+
+        public static readonly DependencyProperty ForegroundCopyCommandProperty =
+            DependencyProperty.Register("ForegroundCopyCommand", typeof (ICommand), typeof (TTMenu));
+
+        public static readonly DependencyProperty DrawTextBoxDecisionProperty =
+            DependencyProperty.Register("DrawTextBoxDecision", typeof (bool), typeof (TTMenu));
+
+        public static readonly DependencyProperty DrawPositionTextBoxProperty =
+            DependencyProperty.Register("DrawPositionTextBox", typeof (bool), typeof (TTMenu));
+
+        public static readonly DependencyProperty DrawTextBoxCollectionProperty =
+            DependencyProperty.Register("DrawTextBoxCollection", typeof(ObservableCollection<TextBoxImage>), typeof (TTMenu));
+
+        public static readonly DependencyProperty DrawTextBoxContextCommandProperty =
+            DependencyProperty.Register("DrawTextBoxContextCommand", typeof (ICommand), typeof (TTMenu));
+
+        public static readonly DependencyProperty DrawTextboxTranslationCommandProperty =
+            DependencyProperty.Register("DrawTextboxTranslationCommand", typeof (ICommand), typeof (TTMenu));
+
+        public static readonly DependencyProperty MenuChildControlLayoutProperty =
+            DependencyProperty.Register("MenuChildControlLayout", typeof (LayoutType), typeof (TTMenu),
+                new PropertyMetadata(null, ChildControlLayoutChanged));
+
+        public static readonly DependencyProperty MenuItemControlLayoutProperty =
+            DependencyProperty.Register("MenuItemControlLayout", typeof (LayoutType), typeof (TTMenu),
+                new PropertyMetadata(null, ItemControlLayoutChanged));
+
+        public static readonly DependencyProperty ForegroundTranslationCommandProperty =
+            DependencyProperty.Register("ForegroundTranslationCommand", typeof (ICommand), typeof (TTMenu));
+
+        public static readonly DependencyProperty ForegroundMoveCommandProperty =
+            DependencyProperty.Register("ForegroundMoveCommand", typeof (ICommand), typeof (TTMenu));
+
+        public static readonly DependencyProperty ForegroundResizeCommandProperty =
+            DependencyProperty.Register("ForegroundResizeCommand", typeof (ICommand), typeof (TTMenu));
+
+        public static readonly DependencyProperty MenuBorderControlLayoutProperty =
+            DependencyProperty.Register("MenuBorderControlLayout", typeof (LayoutType), typeof (TTMenu),
+                new PropertyMetadata(null, BorderControlLayoutChanged));
+
+        /// <summary>
+        /// Changing a member inside the current ImageStructure does not raise this callback. It
+        /// fires only when a different object, or null, is assigned to the property.
+        /// </summary>
+        public static readonly DependencyProperty MenuLogoProperty =
+            DependencyProperty.Register("MenuLogo", typeof (ImageStructure), typeof (TTMenu),
+                new PropertyMetadata(null, LogoChanged));
+
+        /// <summary>
+        /// Null is the default and stands for "not chosen". It differs from Visibility.Collapsed,
+        /// so null must be handled separately from the real enum values.
+        /// </summary>
+        public static readonly DependencyProperty MenuLogoTextVisibilityProperty =
+            DependencyProperty.Register("MenuLogoTextVisibility", typeof (Visibility?), typeof (TTMenu),
+                new PropertyMetadata(null, LogoTextVisibilityChanged));
+
+        public static readonly DependencyProperty MenuLogoTypographyProperty =
+            DependencyProperty.Register("MenuLogoTypography", typeof (TextTypography), typeof (TTMenu),
+                new PropertyMetadata(null, LogoTypographyChanged));
+
+        public static readonly DependencyProperty MenuLogoTextOrientationProperty =
+            DependencyProperty.Register("MenuLogoTextOrientation", typeof (Orientation?), typeof (TTMenu));
+
+        public static readonly DependencyProperty LogoTextHorAlignmentProperty =
+            DependencyProperty.Register("LogoTextHorAlignment", typeof (TextAlignment?), typeof (TTMenu));
+
+        public static readonly DependencyProperty LogoTextVerAlignmentProperty =
+            DependencyProperty.Register("LogoTextVerAlignment", typeof (VerticalAlignment?), typeof (TTMenu));
+
+        public static readonly DependencyProperty LogoTextProperty =
+            DependencyProperty.Register("LogoText", typeof (string), typeof (TTMenu));
+
+        public static readonly DependencyProperty MenuLogoLinkProperty =
+            DependencyProperty.Register("MenuLogoLink", typeof (string), typeof (TTMenu),
+                new PropertyMetadata(null, LogoLinkChanged));
+
+        public static readonly DependencyProperty MenuChildHoverTypographyProperty =
+            DependencyProperty.Register("MenuChildHoverTypography", typeof (TextTypography), typeof (TTMenu),
+                new PropertyMetadata(null, MenuChildHoverTypographyChanged));
+
+        public static readonly DependencyProperty MenuChildTypographyProperty =
+            DependencyProperty.Register("MenuChildTypography", typeof (TextTypography), typeof (TTMenu),
+                new PropertyMetadata(null, MenuChildTypographyChanged));
+
+        public static readonly DependencyProperty MenuActiveTypographyProperty =
+            DependencyProperty.Register("MenuActiveTypography", typeof (TextTypography), typeof (TTMenu),
+                new PropertyMetadata(null, MenuActiveTypographyChanged));
+
+        public static readonly DependencyProperty MenuFirstLevelChildHoverTypographyProperty =
+            DependencyProperty.Register("MenuFirstLevelChildHoverTypography", typeof (TextTypography), typeof (TTMenu),
+                new PropertyMetadata(null, MenuFirstLevelChildHoverTypographyChanged));
+
+        public static readonly DependencyProperty MenuFirstLevelChildSeparatorProperty =
+            DependencyProperty.Register("MenuFirstLevelChildSeparator", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, FirstLevelChildSeparatorChanged));
+
+        /// <summary>
+        /// Null means no height was chosen, which is different from a height of 0. Both nullable
+        /// size properties share this rule.
+        /// </summary>
+        public static readonly DependencyProperty MenuFirstLevelChildHeightProperty =
+            DependencyProperty.Register("MenuFirstLevelChildHeight", typeof (double?), typeof (TTMenu),
+                new PropertyMetadata(null, MenuFirstLevelChildHeightChanged));
+
+        public static readonly DependencyProperty MenuFirstLevelChildWidthProperty =
+            DependencyProperty.Register("MenuFirstLevelChildWidth", typeof (double?), typeof (TTMenu),
+                new PropertyMetadata(null, MenuFirstLevelChildWidthChanged));
+
+        public static readonly DependencyProperty MenuFirstLevelChildTypographyProperty =
+            DependencyProperty.Register("MenuFirstLevelChildTypography", typeof (TextTypography), typeof (TTMenu),
+                new PropertyMetadata(null, MenuFirstLevelChildTypographyChanged));
+
+        public static readonly DependencyProperty MenuHoverTypographyProperty =
+            DependencyProperty.Register("MenuHoverTypography", typeof (TextTypography), typeof (TTMenu),
+                new PropertyMetadata(null, MenuHoverTypographyChanged));
+
+        public static readonly DependencyProperty MenuItemTypographyProperty =
+            DependencyProperty.Register("MenuItemTypography", typeof (TextTypography), typeof (TTMenu),
+                new PropertyMetadata(null, MenuItemTypographyChanged));
+
+        /// <summary>
+        /// Non-nullable double with default 0.0 and no callback. Writes are stored and seen only
+        /// through bindings or reads.
+        /// </summary>
+        public static readonly DependencyProperty MenuActualWidthProperty =
+            DependencyProperty.Register("MenuActualWidth", typeof (double), typeof (TTMenu));
+
+        /// <summary>
+        /// Same shape as MenuActualWidth: default 0.0 and no change callback.
+        /// </summary>
+        public static readonly DependencyProperty TtMenuActualWidthProperty =
+            DependencyProperty.Register("TtMenuActualWidth", typeof (double), typeof (TTMenu));
+
+        public static readonly DependencyProperty IsMenuPositioncanvasProperty =
+            DependencyProperty.Register("IsMenuPositioncanvas", typeof (bool?), typeof (TTMenu));
+
+        public static readonly DependencyProperty MenuBorderProperty =
+            DependencyProperty.Register("MenuBorder", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, BorderChanged));
+
+        public static readonly DependencyProperty HamMenuBorderProperty =
+            DependencyProperty.Register("HamMenuBorder", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, HamMenuBorderChanged));
+
+        /// <summary>
+        /// Only replacing the whole collection raises this callback. Adding or removing items in
+        /// the existing ObservableCollection does not, so item-level changes would need its
+        /// CollectionChanged event.
+        /// </summary>
+        public static readonly DependencyProperty AbovePositionBarCollectionProperty =
+            DependencyProperty.Register("AbovePositionBarCollection",
+                typeof(ObservableCollection<PositionBarItem>), typeof (TTMenu),
+                new PropertyMetadata(null, AbovePositionBarChanged));
+
+        public static readonly DependencyProperty PositionBarVisibilityProperty =
+            DependencyProperty.Register("PositionBarVisibility", typeof (Visibility?), typeof (TTMenu),
+                new PropertyMetadata(null, PositionBarVisibilityChanged));
+
+        public static readonly DependencyProperty ArrowActiveColor1Property =
+            DependencyProperty.Register("ArrowActiveColor1", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, ArrowActiveColor1Changed));
+
+        public static readonly DependencyProperty ArrowChildColor1Property =
+            DependencyProperty.Register("ArrowChildColor1", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, ArrowChildColor1Changed));
+
+        public static readonly DependencyProperty ArrowChildHoverColor1Property =
+            DependencyProperty.Register("ArrowChildHoverColor1", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, ArrowChildHoverColor1Changed));
+
+        public static readonly DependencyProperty ArrowHoverColor1Property =
+            DependencyProperty.Register("ArrowHoverColor1", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, ArrowHoverColor1Changed));
+
+        public static readonly DependencyProperty ArrowItemColor1Property =
+            DependencyProperty.Register("ArrowItemColor1", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, ArrowItemColor1Changed));
+
+        public static readonly DependencyProperty ArrowStrokeThicknessProperty =
+            DependencyProperty.Register("ArrowStrokeThickness", typeof (double?), typeof (TTMenu),
+                new PropertyMetadata(null, ArrowStrokeThicknessChanged));
+
+        /// <summary>
+        /// Same as the above-bar collection: the callback runs on reassignment of the collection,
+        /// not on changes to its items.
+        /// </summary>
+        public static readonly DependencyProperty BelowPositionBarCollectionProperty =
+            DependencyProperty.Register("BelowPositionBarCollection",
+                typeof(ObservableCollection<PositionBarItem>), typeof (TTMenu),
+                new PropertyMetadata(null, BelowPositionBarChanged));
+
+        public static readonly DependencyProperty MenuChildHoverBulletImageSourceProperty =
+            DependencyProperty.Register("MenuChildHoverBulletImageSource", typeof (ImageSource), typeof (TTMenu));
+
+        public static readonly DependencyProperty MenuChildBulletImageSourceProperty =
+            DependencyProperty.Register("MenuChildBulletImageSource", typeof (ImageSource), typeof (TTMenu));
+
+        public static readonly DependencyProperty MenuFirstLevelChildBulletImageSourceProperty =
+            DependencyProperty.Register("MenuFirstLevelChildBulletImageSource", typeof (ImageSource), typeof (TTMenu));
+
+        public static readonly DependencyProperty MenuFirstLevelChildHoverBulletImageSourceProperty =
+            DependencyProperty.Register("MenuFirstLevelChildHoverBulletImageSource", typeof (ImageSource),
+                typeof (TTMenu));
+
+        public static readonly DependencyProperty BulletWritableImageSourceProperty =
+            DependencyProperty.Register("BulletWritableImageSource", typeof (ImageSource), typeof (TTMenu));
+
+        public static readonly DependencyProperty ChildArrowStrokeThicknessProperty =
+            DependencyProperty.Register("ChildArrowStrokeThickness", typeof (double?), typeof (TTMenu));
+
+        public static readonly DependencyProperty ChildOrientationProperty =
+            DependencyProperty.Register("ChildOrientation", typeof (Orientation?), typeof (TTMenu),
+                new PropertyMetadata(null, ChildOrientationChanged));
+
+        public static readonly DependencyProperty ChildOuterBorderColorProperty =
+            DependencyProperty.Register("ChildOuterBorderColor", typeof (Brush), typeof (TTMenu));
+
+        /// <summary>
+        /// default(CornerRadius) is zero on all four corners. A callback therefore fires on the
+        /// first set to any non-zero radius, but not when setting zero.
+        /// </summary>
+        public static readonly DependencyProperty ChildOuterBorderRadiusProperty =
+            DependencyProperty.Register("ChildOuterBorderRadius", typeof (CornerRadius), typeof (TTMenu),
+                new PropertyMetadata(default(CornerRadius), ChildOuterBorderRadiusChanged));
+
+        /// <summary>
+        /// default(Thickness) is zero on every side. Assigning a zero thickness raises no change
+        /// callback because the value does not differ.
+        /// </summary>
+        public static readonly DependencyProperty ChildOuterBorderWidthProperty =
+            DependencyProperty.Register("ChildOuterBorderWidth", typeof (Thickness), typeof (TTMenu),
+                new PropertyMetadata(default(Thickness), ChildOuterBorderWidthChanged));
+
+        public static readonly DependencyProperty ChildStripBackgroundProperty =
+            DependencyProperty.Register("ChildStripBackground", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, ChildStripBackgroundChanged));
+
+        /// <summary>
+        /// Non-nullable double, so the unset value is 0.0 rather than null.
+        /// </summary>
+        public static readonly DependencyProperty ControlMaxWidthProperty =
+            DependencyProperty.Register("ControlMaxWidth", typeof (double), typeof (TTMenu));
+
+        public static readonly DependencyProperty IsMenuForegroundCanvasProperty =
+            DependencyProperty.Register("IsMenuForegroundCanvas", typeof (bool?), typeof (TTMenu));
+
+        public static readonly DependencyProperty DrawPositionTranslationCommandProperty =
+            DependencyProperty.Register("DrawPositionTranslationCommand", typeof (ICommand), typeof (TTMenu));
+
+        public static readonly DependencyProperty DrawPositionDecisionProperty =
+            DependencyProperty.Register("DrawPositionDecision", typeof (bool), typeof (TTMenu));
+
+        public static readonly DependencyProperty DrawPositionContextCommandProperty =
+            DependencyProperty.Register("DrawPositionContextCommand", typeof (ICommand), typeof (TTMenu));
+
+        public static readonly DependencyProperty IsMagazineMenuProperty =
+            DependencyProperty.Register("IsMagazineMenu", typeof (bool?), typeof (TTMenu),
+                new PropertyMetadata(null, IsMagazineMenuChanged));
+
+        /// <summary>
+        /// Plain bool with default false and no callback. Setting it only stores the value.
+        /// </summary>
+        public static readonly DependencyProperty IsSelectedProperty =
+            DependencyProperty.Register("IsSelected", typeof (bool), typeof (TTMenu));
+
+        public static readonly DependencyProperty ItemDesignProperty =
+            DependencyProperty.Register("ItemDesign", typeof (CornerProperties), typeof (TTMenu),
+                new PropertyMetadata(null, ItemDesignChanged));
+
+        public static readonly DependencyProperty MenuActiveBackgroundStructureProperty =
+            DependencyProperty.Register("MenuActiveBackgroundStructure", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, MenuActiveBackgroundStructureChanged));
+
+        public static readonly DependencyProperty MenuActiveBulletImageSourceProperty =
+            DependencyProperty.Register("MenuActiveBulletImageSource", typeof (ImageSource), typeof (TTMenu));
+
+        public static readonly DependencyProperty MenuActiveTextureStructureProperty =
+            DependencyProperty.Register("MenuActiveTextureStructure", typeof (TextureStruct), typeof (TTMenu),
+                new PropertyMetadata(null, MenuActiveTextureStructureChanged));
+
+        public static readonly DependencyProperty MenuBackgroundStructureProperty =
+            DependencyProperty.Register("MenuBackgroundStructure", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, MenuBackgroundStructureChanged));
+
+        public static readonly DependencyProperty HamBugMenuBackgroundStructureProperty =
+            DependencyProperty.Register("HamBugMenuBackgroundStructure", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, HamBugMenuBackgroundStructureChanged));
+
+        public static readonly DependencyProperty MenuChildOuterBorderProperty =
+            DependencyProperty.Register("MenuChildOuterBorder", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, ChildOuterBorderChanged));
+
+        public static readonly DependencyProperty MenuFirstLevelChildBorderProperty =
+            DependencyProperty.Register("MenuFirstLevelChildBorder", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, FirstLevelChildBorderChanged));
+
+        public static readonly DependencyProperty MenuFirstLevelChildHoverBorderProperty =
+            DependencyProperty.Register("MenuFirstLevelChildHoverBorder", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, FirstLevelChildHoverBorderChanged));
+
+        public static readonly DependencyProperty MenuChildBorderProperty =
+            DependencyProperty.Register("MenuChildBorder", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, ChildBorderChanged));
+
+        public static readonly DependencyProperty MenuChildHoverBorderProperty =
+            DependencyProperty.Register("MenuChildHoverBorder", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, ChildHoverBorderChanged));
+
+        public static readonly DependencyProperty MenuChildBackgroundProperty =
+            DependencyProperty.Register("MenuChildBackground", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, ChildBackgroundChanged));
+
+        public static readonly DependencyProperty MenuChildHeightProperty =
+            DependencyProperty.Register("MenuChildHeight", typeof (double?), typeof (TTMenu),
+                new PropertyMetadata(null, ChildHeightChanged));
+
+        public static readonly DependencyProperty MenuChildHoverBackgroundProperty =
+            DependencyProperty.Register("MenuChildHoverBackground", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, ChildHoverBackgroundChanged));
+
+        public static readonly DependencyProperty MenuFirstLevelChildHoverBackgroundStructureProperty =
+            DependencyProperty.Register("MenuFirstLevelChildHoverBackgroundStructure", typeof (BackgroundStructure),
+                typeof (TTMenu), new PropertyMetadata(null, FirstLevelChildHoverBackgroundChanged));
+
+        public static readonly DependencyProperty MenuFirstLevelChildBackgroundStructureProperty =
+            DependencyProperty.Register("MenuFirstLevelChildBackgroundStructure", typeof (BackgroundStructure),
+                typeof (TTMenu), new PropertyMetadata(null, FirstLevelChildBackgroundChanged));
+
+        public static readonly DependencyProperty MenuChildWidthProperty =
+            DependencyProperty.Register("MenuChildWidth", typeof (double?), typeof (TTMenu),
+                new PropertyMetadata(null, ChildWidthChanged));
+
+        public static readonly DependencyProperty MenuHeightProperty =
+            DependencyProperty.Register("MenuHeight", typeof (double?), typeof (TTMenu),
+                new PropertyMetadata(null, menuHeightChanged));
+
+        /// <summary>
+        /// As with the position-bar collections, only a new collection instance triggers the
+        /// callback, not items added to the current one.
+        /// </summary>
+        public static readonly DependencyProperty MenuForegroundImagesProperty =
+            DependencyProperty.Register("MenuForegroundImages",
+                typeof(ObservableCollection<ImageStructure>), typeof (TTMenu),
+                new PropertyMetadata(null, MenuForegroundImagesChanged));
+
+        public static readonly DependencyProperty MenuHoverBackgroundStructureProperty =
+            DependencyProperty.Register("MenuHoverBackgroundStructure", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, MenuHoverBackgroundStructureChanged));
+
+        public static readonly DependencyProperty MenuHoverBulletImageSourceProperty =
+            DependencyProperty.Register("MenuHoverBulletImageSource", typeof (ImageSource), typeof (TTMenu));
+
+        public static readonly DependencyProperty MenuHoverTextureStructureProperty =
+            DependencyProperty.Register("MenuHoverTextureStructure", typeof (TextureStruct), typeof (TTMenu),
+                new PropertyMetadata(null, MenuHoverTextureStructureChanged));
+
+        public static readonly DependencyProperty MenuItemBackgroundStructureProperty =
+            DependencyProperty.Register("MenuItemBackgroundStructure", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, MenuItemBackgroundStructureChanged));
+
+        public static readonly DependencyProperty MenuItemBorderProperty =
+            DependencyProperty.Register("MenuItemBorder", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, MenuItemBorderChanged));
+
+        public static readonly DependencyProperty MenuItemActiveBorderProperty =
+            DependencyProperty.Register("MenuItemActiveBorder", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, MenuItemActiveBorderChanged));
+
+        public static readonly DependencyProperty MenuItemHoverBorderProperty =
+            DependencyProperty.Register("MenuItemHoverBorder", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, MenuItemHoverBorderChanged));
+
+        public static readonly DependencyProperty MenuActiveButtonTextShadowProperty =
+            DependencyProperty.Register("MenuActiveButtonTextShadow", typeof (DropShadowModel), typeof (TTMenu),
+                new PropertyMetadata(null, MenuActiveButtonTextShadowChanged));
+
+        public static readonly DependencyProperty MenuHoverButtonTextShadowProperty =
+            DependencyProperty.Register("MenuHoverButtonTextShadow", typeof (DropShadowModel), typeof (TTMenu),
+                new PropertyMetadata(null, MenuHoverButtonTextShadowChanged));
+
+        public static readonly DependencyProperty MenuItemButtonTextShadowProperty =
+            DependencyProperty.Register("MenuItemButtonTextShadow", typeof (DropShadowModel), typeof (TTMenu),
+                new PropertyMetadata(null, MenuItemButtonTextShadowChanged));
+
+        public static readonly DependencyProperty ChildNormalButtonTextShadowProperty =
+            DependencyProperty.Register("ChildNormalButtonTextShadow", typeof (DropShadowModel), typeof (TTMenu),
+                new PropertyMetadata(null, NormalChildButtonTextShadowChanged));
+
+        public static readonly DependencyProperty ChildHoverButtonTextShadowProperty =
+            DependencyProperty.Register("ChildHoverButtonTextShadow", typeof (DropShadowModel), typeof (TTMenu),
+                new PropertyMetadata(null, HoverChildButtonTextShadowChanged));
+
+        public static readonly DependencyProperty MenuItemHeightProperty =
+            DependencyProperty.Register("MenuItemHeight", typeof (double?), typeof (TTMenu),
+                new PropertyMetadata(null, MenuItemsButtonsHeightChanged));
+
+        public static readonly DependencyProperty MenubuttonHorizontalAlignmentProperty =
+            DependencyProperty.Register("MenubuttonHorizontalAlignment", typeof (HorizontalPlacement?), typeof (TTMenu),
+                new PropertyMetadata(null, MenubuttonHorizontalAlignmentChanged));
+
+        public static readonly DependencyProperty MenuItemHoverBorderColorProperty =
+            DependencyProperty.Register("MenuItemHoverBorderColor", typeof (Brush), typeof (TTMenu),
+                new PropertyMetadata(null, MenuItemsButtonsHeightChanged));
+
+        public static readonly DependencyProperty MenuChildSeparatorProperty =
+            DependencyProperty.Register("MenuChildSeparator", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, ChildSeparatorChanged));
+
+        public static readonly DependencyProperty MenuItemSeparatorProperty =
+            DependencyProperty.Register("MenuItemSeparator", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, MenuItemSeparatorChanged));
+
+        public static readonly DependencyProperty MenuItemTextureStructureProperty =
+            DependencyProperty.Register("MenuItemTextureStructure", typeof (TextureStruct), typeof (TTMenu),
+                new PropertyMetadata(null, MenuItemTextureStructureChanged));
+
+        public static readonly DependencyProperty MenuSpecialEffectStructureProperty =
+            DependencyProperty.Register("MenuSpecialEffectStructure", typeof (GlareStruct), typeof (TTMenu),
+                new PropertyMetadata(null, GlareChanged));
+
+        public static readonly DependencyProperty MenuTextureStructureProperty =
+            DependencyProperty.Register("MenuTextureStructure", typeof (TextureStruct), typeof (TTMenu),
+                new PropertyMetadata(null, MenuTextureStructureChanged));
+
+        public static readonly DependencyProperty MenuWidthProperty =
+            DependencyProperty.Register("MenuWidth", typeof (ControlWidth), typeof (TTMenu),
+                new PropertyMetadata(null, MenuWidthChanged));
+
+        public static readonly DependencyProperty ChildMenuWidthProperty =
+            DependencyProperty.Register("ChildMenuWidth", typeof (ControlWidth), typeof (TTMenu),
+                new PropertyMetadata(null, ChildMenuWidthChanged));
+
+        public static readonly DependencyProperty OrientationProperty =
+            DependencyProperty.Register("Orientation", typeof (Orientation?), typeof (TTMenu),
+                new PropertyMetadata(null, OrientationChanged));
+
+        public static readonly DependencyProperty PositionBarDrawingCollectionProperty =
+            DependencyProperty.Register("PositionBarDrawingCollection",
+                typeof(ObservableCollection<DrawImage>), typeof (TTMenu));
+
+        public static readonly DependencyProperty SidebarMenuItemWidthProperty =
+            DependencyProperty.Register("SidebarMenuItemWidth", typeof (double?), typeof (TTMenu),
+                new PropertyMetadata(null, SidebarMenuItemWidthChanged));
+
+        public static readonly DependencyProperty SidebarMenuStyleProperty =
+            DependencyProperty.Register("SidebarMenuStyle", typeof (string), typeof (TTMenu));
+
+        public static readonly DependencyProperty MenuOpenProperty =
+            DependencyProperty.Register("MenuOpen", typeof (MenuOpenState?), typeof (TTMenu),
+                new PropertyMetadata(null, MenuOpenChanged));
+
+        public static readonly DependencyProperty MenuResponsiveViewProperty =
+            DependencyProperty.Register("MenuResponsiveView", typeof (ResponsiveLayout), typeof (TTMenu),
+                new PropertyMetadata(null, MenuResponsiveViewChanged));
+
+        public static readonly DependencyProperty ToggleButtonBackgroundProperty =
+            DependencyProperty.Register("ToggleButtonBackground", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleButtonBackgroundChanged));
+
+        public static readonly DependencyProperty ToggleButtonBorderProperty =
+            DependencyProperty.Register("ToggleButtonBorder", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleButtonBorderChanged));
+
+        /// <summary>
+        /// Nullable width with no callback. Null means no page width has been set.
+        /// </summary>
+        public static readonly DependencyProperty PageWidthProperty =
+            DependencyProperty.Register("PageWidth", typeof (double?), typeof (TTMenu));
+
+        public static readonly DependencyProperty ToggleButtonTypographyProperty =
+            DependencyProperty.Register("ToggleButtonTypography", typeof (TextTypography), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleButtonTypographyChanged));
+
+        /// <summary>
+        /// Nullable width with no callback, like PageWidth.
+        /// </summary>
+        public static readonly DependencyProperty BodyWidthProperty =
+            DependencyProperty.Register("BodyWidth", typeof (double?), typeof (TTMenu));
+
+        public static readonly DependencyProperty ToggleButtonHoverBackgroundProperty =
+            DependencyProperty.Register("ToggleButtonHoverBackground", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleButtonHoverBackgroundChanged));
+
+        public static readonly DependencyProperty ToggleButtonOnHoverBackgroundProperty =
+            DependencyProperty.Register("ToggleButtonOnHoverBackground", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleButtonOnHoverBackgroundChanged));
+
+        public static readonly DependencyProperty ToggleButtonHoverBorderProperty =
+            DependencyProperty.Register("ToggleButtonHoverBorder", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleButtonHoverBorderChanged));
+
+        public static readonly DependencyProperty ToggleButtonOnHoverBorderProperty =
+            DependencyProperty.Register("ToggleButtonOnHoverBorder", typeof (BorderProperties), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleButtonOnHoverBorderChanged));
+
+        public static readonly DependencyProperty ToggleButtonHoverTextTypographyProperty =
+            DependencyProperty.Register("ToggleButtonHoverTextTypography", typeof (TextTypography), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleButtonHoverTextTypographyChanged));
+
+        public static readonly DependencyProperty ToggleButtonOnHoverTextTypographyProperty =
+            DependencyProperty.Register("ToggleButtonOnHoverTextTypography", typeof (TextTypography), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleButtonOnHoverTextTypographyChanged));
+
+        public static readonly DependencyProperty ToggleLineColorProperty =
+            DependencyProperty.Register("ToggleLineColor", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleLineColorChanged));
+
+        public static readonly DependencyProperty TogglehoverLineColorProperty =
+            DependencyProperty.Register("TogglehoverLineColor", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, TogglehoverLineColorChanged));
+
+        public static readonly DependencyProperty ToggleactiveLineColorProperty =
+            DependencyProperty.Register("ToggleactiveLineColor", typeof (BackgroundStructure), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleactiveLineColorChanged));
+
+        public static readonly DependencyProperty ToggleLineThicknessProperty =
+            DependencyProperty.Register("ToggleLineThickness", typeof (double?), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleLineThicknessChanged));
+
+        public static readonly DependencyProperty TogglehoverLineThicknessProperty =
+            DependencyProperty.Register("TogglehoverLineThickness", typeof (double?), typeof (TTMenu),
+                new PropertyMetadata(null, TogglehoverLineThicknessChanged));
+
+        public static readonly DependencyProperty ToggleactiveLineThicknessProperty =
+            DependencyProperty.Register("ToggleactiveLineThickness", typeof (double?), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleactiveLineThicknessChanged));
+
+        public static readonly DependencyProperty ToggleButtonAlignmentProperty =
+            DependencyProperty.Register("ToggleButtonAlignment", typeof (HorizontalAlignment?), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleButtonAlignmentChanged));
+
+        public static readonly DependencyProperty ToggleAlignmentProperty =
+            DependencyProperty.Register("ToggleAlignment", typeof (HorizontalPlacement?), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleAlignmentChanged));
+
+        /// <summary>
+        /// The type here is Layout and the callback is IsStickyMenuChanged. It is separate from the
+        /// bool? IsMenuSticky below, and each has its own callback.
+        /// </summary>
+        public static readonly DependencyProperty IsStickyMenuProperty =
+            DependencyProperty.Register("IsStickyMenu", typeof (Layout), typeof (TTMenu),
+                new PropertyMetadata(null, IsStickyMenuChanged));
+
+        /// <summary>
+        /// Three-state: null, true or false. Only a change between these states raises
+        /// IsMenuStickyChanged.
+        /// </summary>
+        public static readonly DependencyProperty IsMenuStickyProperty =
+            DependencyProperty.Register("IsMenuSticky", typeof (bool?), typeof (TTMenu),
+                new PropertyMetadata(null, IsMenuStickyChanged));
+
+        public static readonly DependencyProperty LogoTargetWindowProperty =
+            DependencyProperty.Register("LogoTargetWindow", typeof (string), typeof (TTMenu));
+
+        public static readonly DependencyProperty ForegroundtargetWindowProperty =
+            DependencyProperty.Register("ForegroundtargetWindow", typeof (string), typeof (TTMenu));
+
+        public static readonly DependencyProperty IsReadOnlyTextProperty =
+            DependencyProperty.Register("IsReadOnlyText", typeof (bool), typeof (TTMenu));
+
+        /// <summary>
+        /// Three-state flag. Null is the default and counts as a distinct state from false for the
+        /// change callback.
+        /// </summary>
+        public static readonly DependencyProperty MenuItemMobileViewProperty =
+            DependencyProperty.Register("MenuItemMobileView", typeof (bool?), typeof (TTMenu),
+                new PropertyMetadata(null, MenuItemMobileViewChanged));
+
+        /// <summary>
+        /// The three toggle border properties have no change callbacks. They are plain value
+        /// holders for bindings and templates.
+        /// </summary>
+        public static readonly DependencyProperty ToggleHoverBorderProperty =
+            DependencyProperty.Register("ToggleHoverBorder", typeof (BorderProperties), typeof (TTMenu));
+
+        public static readonly DependencyProperty ToggleActiveBorderProperty =
+            DependencyProperty.Register("ToggleActiveBorder", typeof (BorderProperties), typeof (TTMenu));
+
+        public static readonly DependencyProperty ToggleNormalBorderProperty =
+            DependencyProperty.Register("ToggleNormalBorder", typeof (BorderProperties), typeof (TTMenu));
+
+        public static readonly DependencyProperty MenuPanelLayoutProperty =
+            DependencyProperty.Register("MenuPanelLayout", typeof (LayoutType), typeof (TTMenu),
+                new PropertyMetadata(null, MenuPanelLayoutChanged));
+
+        /// <summary>
+        /// Registered with no callback, unlike MenuPanelLayout. Setting it only stores the value.
+        /// </summary>
+        public static readonly DependencyProperty HamMenuPanelLayoutProperty =
+            DependencyProperty.Register("HamMenuPanelLayout", typeof (LayoutType), typeof (TTMenu));
+
+        public static readonly DependencyProperty ToggleButtonLayoutProperty =
+            DependencyProperty.Register("ToggleButtonLayout", typeof (LayoutType), typeof (TTMenu),
+                new PropertyMetadata(null, ToggleButtonLayoutChanged));
+
+        private TTBorder menuBorder;
+
+        private TTBorder hamstkpnlbdr;
+
+        private StackPanel hamstkpnl;
+
+        private ContentControl hamurgrsttxt;
+
+        /// <summary>
+        /// Instance counter. Its value is kept per control and starts at 0.
+        /// </summary>
+        private int hovercount;
+
+        private Grid layoutRoot;
+
+        private ItemsControl pItemsControl;
+
+        private ItemsControl pItemsControl1;
+
+        private FooterItemModel top_Canvas1;
+
+        private DrawImage rect1;
+
+        private TextBoxImage rrect1;
+
+        #endregion
+
+        #region Model
+
+        #endregion
+
+        #endregion
+
+        /// <summary>
+        /// Starts false for each new control instance.
+        /// </summary>
+        private bool iscontextvisible;
+        private Point point;
+        /// <summary>
+        /// Per-instance state. Its starting value is the type's default.
+        /// </summary>
+        private MenuDragState _custmzn;
+        private double level;
+        private ICommand _HoverCommand;
+        private ICommand _ClickCommand;
+
+        private ICommand _HamHoverCommand;
+
+        private ICommand _HamClickCommand;
+        private ICommand _TouchClickCommand;
+
+        #region Constructor
+
+        #endregion
+
+        #region Public Properties
+
+        public bool IsLayoutChange { get; set; }
+
+        public ObservableCollection<MenuItemModel> MobileMenuList { get; set; }
+
+        public DefaultValuesModel DefaultValuesModel { get; set; }
+
+        public ToggleMenuOpenState? ToggleMenuOpen { get; set; }
+
+        public ToggleState? MenuItemOpenClose { get; set; }
+
+        public TextStyle? MenuTextStyle { get; set; }
+
+        public LayoutType FirstLevelMenuChildControlLayout { get; set; }
+
+        public WebsiteType? WebsiteType { get; set; }
+
+        public ICommand ForegroundContextCommand { get; set; }
+
+        public ICommand ForegroundCopyCommand { get; set; }
+
+        public bool DrawTextBoxDecision { get; set; }
+
+        public bool DrawPositionTextBox { get; set; }
+
+        public ObservableCollection<TextBoxImage> DrawTextBoxCollection { get; set; }
+
+        public ICommand DrawTextBoxContextCommand { get; set; }
+
+        public ICommand DrawTextboxTranslationCommand { get; set; }
+
+        public LayoutType MenuChildControlLayout { get; set; }
+
+        public LayoutType MenuItemControlLayout { get; set; }
+
+        public ICommand ForegroundTranslationCommand { get; set; }
+
+        public ICommand ForegroundMoveCommand { get; set; }
+
+        public ICommand ForegroundResizeCommand { get; set; }
+
+        public LayoutType MenuBorderControlLayout { get; set; }
+
+        /// <summary>
+        /// Hidden from designer serialization, so designer code generation skips this property. Its
+        /// value must come from elsewhere, such as bindings.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public ImageStructure MenuLogo { get; set; }
+
+        public Visibility? MenuLogoTextVisibility { get; set; }
+
+        public TextTypography MenuLogoTypography { get; set; }
+
+        public Orientation? MenuLogoTextOrientation { get; set; }
+
+        public TextAlignment? LogoTextHorAlignment { get; set; }
+
+        public VerticalAlignment? LogoTextVerAlignment { get; set; }
+
+        public string LogoText { get; set; }
+
+        public string MenuLogoLink { get; set; }
+
+        public TextTypography MenuChildHoverTypography { get; set; }
+
+        public TextTypography MenuChildTypography { get; set; }
+
+        public TextTypography MenuActiveTypography { get; set; }
+
+        public TextTypography MenuFirstLevelChildHoverTypography { get; set; }
+
+        public BorderProperties MenuFirstLevelChildSeparator { get; set; }
+
+        public double? MenuFirstLevelChildHeight { get; set; }
+
+        public double? MenuFirstLevelChildWidth { get; set; }
+
+        public TextTypography MenuFirstLevelChildTypography { get; set; }
+
+        public TextTypography MenuHoverTypography { get; set; }
+
+        public TextTypography MenuItemTypography { get; set; }
+
+        public double MenuActualWidth { get; set; }
+
+        public double TtMenuActualWidth { get; set; }
+
+        /// <summary>
+        /// Also hidden from designer serialization, so the designer never writes it out.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public bool? IsMenuPositioncanvas { get; set; }
+
+        public BorderProperties MenuBorder { get; set; }
+
+        public BorderProperties HamMenuBorder { get; set; }
+
+        public ObservableCollection<PositionBarItem> AbovePositionBarCollection { get; set; }
+
+        public Visibility? PositionBarVisibility { get; set; }
+
+        public BackgroundStructure ArrowActiveColor1 { get; set; }
+
+        public BackgroundStructure ArrowChildColor1 { get; set; }
+
+        public BackgroundStructure ArrowChildHoverColor1 { get; set; }
+
+        public BackgroundStructure ArrowHoverColor1 { get; set; }
+
+        public BackgroundStructure ArrowItemColor1 { get; set; }
+
+        public double? ArrowStrokeThickness { get; set; }
+
+        public ObservableCollection<PositionBarItem> BelowPositionBarCollection { get; set; }
+
+        public ImageSource MenuChildHoverBulletImageSource { get; set; }
+
+        public ImageSource MenuChildBulletImageSource { get; set; }
+
+        public ImageSource MenuFirstLevelChildBulletImageSource { get; set; }
+
+        public ImageSource MenuFirstLevelChildHoverBulletImageSource { get; set; }
+
+        public ImageSource BulletWritableImageSource { get; set; }
+
+        public double? ChildArrowStrokeThickness { get; set; }
+
+        public Orientation? ChildOrientation { get; set; }
+
+        public Brush ChildOuterBorderColor { get; set; }
+
+        public CornerRadius ChildOuterBorderRadius { get; set; }
+
+        public Thickness ChildOuterBorderWidth { get; set; }
+
+        public BackgroundStructure ChildStripBackground { get; set; }
+
+        public double ControlMaxWidth { get; set; }
+
+        public bool? IsMenuForegroundCanvas { get; set; }
+
+        public ICommand DrawPositionTranslationCommand { get; set; }
+
+        public bool DrawPositionDecision { get; set; }
+
+        public ICommand DrawPositionContextCommand { get; set; }
+
+        public bool? IsMagazineMenu { get; set; }
+
+        public bool IsSelected { get; set; }
+
+        public CornerProperties ItemDesign { get; set; }
+
+        public BackgroundStructure MenuActiveBackgroundStructure { get; set; }
+
+        public ImageSource MenuActiveBulletImageSource { get; set; }
+
+        public TextureStruct MenuActiveTextureStructure { get; set; }
+
+        public BackgroundStructure MenuBackgroundStructure { get; set; }
+
+        public BackgroundStructure HamBugMenuBackgroundStructure { get; set; }
+
+        public BorderProperties MenuChildOuterBorder { get; set; }
+
+        public BorderProperties MenuFirstLevelChildBorder { get; set; }
+
+        public BorderProperties MenuFirstLevelChildHoverBorder { get; set; }
+
+        public BorderProperties MenuChildBorder { get; set; }
+
+        public BorderProperties MenuChildHoverBorder { get; set; }
+
+        public BackgroundStructure MenuChildBackground { get; set; }
+
+        public double? MenuChildHeight { get; set; }
+
+        public BackgroundStructure MenuChildHoverBackground { get; set; }
+
+        public BackgroundStructure MenuFirstLevelChildHoverBackgroundStructure { get; set; }
+
+        public BackgroundStructure MenuFirstLevelChildBackgroundStructure { get; set; }
+
+        public double? MenuChildWidth { get; set; }
+
+        public double? MenuHeight { get; set; }
+
+        public ObservableCollection<ImageStructure> MenuForegroundImages { get; set; }
+
+        public BackgroundStructure MenuHoverBackgroundStructure { get; set; }
+
+        public ImageSource MenuHoverBulletImageSource { get; set; }
+
+        public TextureStruct MenuHoverTextureStructure { get; set; }
+
+        public BackgroundStructure MenuItemBackgroundStructure { get; set; }
+
+        public BorderProperties MenuItemBorder { get; set; }
+
+        public BorderProperties MenuItemActiveBorder { get; set; }
+
+        public BorderProperties MenuItemHoverBorder { get; set; }
+
+        public DropShadowModel MenuActiveButtonTextShadow { get; set; }
+
+        public DropShadowModel MenuHoverButtonTextShadow { get; set; }
+
+        public DropShadowModel MenuItemButtonTextShadow { get; set; }
+
+        public DropShadowModel ChildNormalButtonTextShadow { get; set; }
+
+        public DropShadowModel ChildHoverButtonTextShadow { get; set; }
+
+        public double? MenuItemHeight { get; set; }
+
+        public HorizontalPlacement? MenubuttonHorizontalAlignment { get; set; }
+
+        public Brush MenuItemHoverBorderColor { get; set; }
+
+        public BorderProperties MenuChildSeparator { get; set; }
+
+        public BorderProperties MenuItemSeparator { get; set; }
+
+        public TextureStruct MenuItemTextureStructure { get; set; }
+
+        public GlareStruct MenuSpecialEffectStructure { get; set; }
+
+        public TextureStruct MenuTextureStructure { get; set; }
+
+        public ControlWidth MenuWidth { get; set; }
+
+        public ControlWidth ChildMenuWidth { get; set; }
+
+        public Orientation? Orientation { get; set; }
+
+        public ObservableCollection<DrawImage> PositionBarDrawingCollection { get; set; }
+
+        public double? SidebarMenuItemWidth { get; set; }
+
+        public string SidebarMenuStyle { get; set; }
+
+        public MenuOpenState? MenuOpen { get; set; }
+
+        public ResponsiveLayout MenuResponsiveView { get; set; }
+
+        public BackgroundStructure ToggleButtonBackground { get; set; }
+
+        public BorderProperties ToggleButtonBorder { get; set; }
+
+        public double? PageWidth { get; set; }
+
+        public TextTypography ToggleButtonTypography { get; set; }
+
+        public double? BodyWidth { get; set; }
+
+        public BackgroundStructure ToggleButtonHoverBackground { get; set; }
+
+        public BackgroundStructure ToggleButtonOnHoverBackground { get; set; }
+
+        public BorderProperties ToggleButtonHoverBorder { get; set; }
+
+        public BorderProperties ToggleButtonOnHoverBorder { get; set; }
+
+        public TextTypography ToggleButtonHoverTextTypography { get; set; }
+
+        public TextTypography ToggleButtonOnHoverTextTypography { get; set; }
+
+        public BackgroundStructure ToggleLineColor { get; set; }
+
+        public BackgroundStructure TogglehoverLineColor { get; set; }
+
+        public BackgroundStructure ToggleactiveLineColor { get; set; }
+
+        public double? ToggleLineThickness { get; set; }
+
+        public double? TogglehoverLineThickness { get; set; }
+
+        public double? ToggleactiveLineThickness { get; set; }
+
+        public HorizontalAlignment? ToggleButtonAlignment { get; set; }
+
+        public HorizontalPlacement? ToggleAlignment { get; set; }
+
+        public Layout IsStickyMenu { get; set; }
+
+        public bool? IsMenuSticky { get; set; }
+
+        public string LogoTargetWindow { get; set; }
+
+        public string ForegroundtargetWindow { get; set; }
+
+        public bool IsReadOnlyText { get; set; }
+
+        public bool? MenuItemMobileView { get; set; }
+
+        public BorderProperties ToggleHoverBorder { get; set; }
+
+        public BorderProperties ToggleActiveBorder { get; set; }
+
+        public BorderProperties ToggleNormalBorder { get; set; }
+
+        public LayoutType MenuPanelLayout { get; set; }
+
+        public LayoutType HamMenuPanelLayout { get; set; }
+
+        public LayoutType ToggleButtonLayout { get; set; }
+
+        /// <summary>
+        /// The command is created on first read and then cached. Later reads return the same
+        /// instance until a caller replaces it through the setter.
+        /// </summary>
+        public ICommand MenuClickCommand
+        {
+            get
+            {
+                // canExecute always returns true, so a bound control is never disabled by this
+                // command. The click path passes false explicitly as the second argument.
+                return _ClickCommand ??
+                       (_ClickCommand = new RelayCommand<object>(item => ClickCommand(item, false), obj => true));
+            }
+            // Assigning null here makes the next read build a fresh default command again.
+            set { _ClickCommand = value; }
+        }
+
+        /// <summary>
+        /// Lazily created and cached like MenuClickCommand.
+        /// </summary>
+        public ICommand MenuHoverCommand
+        {
+            get
+            {
+                // Hover calls the same ClickCommand handler with only the item. The second
+                // parameter therefore takes its declared default, while click passes false.
+                return _HoverCommand ??
+                       (_HoverCommand = new RelayCommand<object>(item => ClickCommand(item), obj => true));
+            }
+            // Assigning a command replaces the hover behaviour. Assigning null makes the next read
+            // rebuild the default.
+            set { _HoverCommand = value; }
+        }
+
+        /// <summary>
+        /// Hamburger counterpart of MenuClickCommand. It is cached after first use and can always
+        /// execute.
+        /// </summary>
+        public ICommand HamburgerClickCommand
+        {
+            get
+            {
+                // Passes false explicitly. The hover version below omits that argument and gets
+                // the parameter's default.
+                return _HamClickCommand ??
+                       (_HamClickCommand = new RelayCommand<object>(obj => HamClickCommand(obj, false),
+                           obj => true));
+            }
+            set { _HamClickCommand = value; }
+        }
+
+        /// <summary>
+        /// Calls the same HamClickCommand handler as the click command, but without the second
+        /// argument.
+        /// </summary>
+        public ICommand HamburgerHoverCommand
+        {
+            get
+            {
+                return _HamHoverCommand ??
+                       (_HamHoverCommand = new RelayCommand<object>(item => HamClickCommand(item), obj => true));
+            }
+            set { _HamHoverCommand = value; }
+        }
+
+        /// <summary>
+        /// Touch goes to its own handler and passes false, matching the click path rather than
+        /// hover.
+        /// </summary>
+        public ICommand MenuTouchCommand
+        {
+            get
+            {
+                // Cached after first creation. canExecute is always true, so touch input is never
+                // blocked by the command.
+                return _TouchClickCommand ??
+                       (_TouchClickCommand =
+                           new RelayCommand<object>(obj => TouchClickCommand(obj, false), obj => true));
+            }
+            // Setting null makes the next read rebuild the default touch command.
+            set { _TouchClickCommand = value; }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,6 @@
+using System.Net.Cache;
+using System.Net.Security;
+
+namespace ValteNix.UserControls.ServiceReference1
+{
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Width rule for a section.
+/// </summary>
+public enum WidthMode
+{
+    FullWidth,
+    EqualToPage,
+    None
+}

@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+
+// ReSharper disable once CheckNamespace
+public partial class TextChangeControl : UserControl, System.Windows.Markup.IComponentConnector
+{
+    /// <summary>
+    /// Defaults to null rather than an empty string.
+    /// </summary>
+    public static readonly DependencyProperty ChangeTextofTextBlockProperty = DependencyProperty.Register("ChangeTextofTextBlock", typeof(string),
+        typeof(TextChangeControl), new PropertyMetadata(default(string)));
+
+    internal TextChangeControl parentControl;
+    internal TextBlock textBlock;
+    internal Border contentBorder;
+
+    private bool _contentLoaded;
+
+    public string ChangeTextofTextBlock { get; set; } = null!;
+}

@@ -1,0 +1,106 @@
+using System.Windows;
+using System.Windows.Controls;
+using ValteNix.Core;
+using Microsoft.Windows.Input;
+using System.Windows.Controls.Primitives;
+using System.Windows.Interactivity;
+
+
+    // ReSharper disable once CheckNamespace
+    public partial class ThicknessEditor : UserControl, System.Windows.Markup.IComponentConnector
+    {
+        public static readonly DependencyProperty CommandProperty = DependencyProperty.Register(
+            "Command", typeof(IPreviewCommand), typeof(ThicknessEditor), new PropertyMetadata(default(IPreviewCommand)));
+
+        public static readonly DependencyProperty CornerRadiusProperty =
+            DependencyProperty.Register("CornerRadius", typeof(CornerRadius), typeof(ThicknessEditor), new PropertyMetadata(default(CornerRadius)));
+
+        public static readonly DependencyProperty TopBottomMinimumValueProperty =
+            DependencyProperty.Register("TopBottomMinimumValue", typeof(double), typeof(ThicknessEditor), new PropertyMetadata(default(double)));
+
+        public static readonly DependencyProperty LabelProperty =
+            DependencyProperty.Register("Label", typeof(string), typeof(ThicknessEditor), new PropertyMetadata(default(string)));
+
+        public static readonly DependencyProperty ThicknessProperty =
+            DependencyProperty.Register("Thickness", typeof(Thickness), typeof(ThicknessEditor), new PropertyMetadata(default(Thickness)));
+
+        /// <summary>
+        /// Unlike the other flags, this one defaults to true.
+        /// </summary>
+        public static readonly DependencyProperty SelectAllIsEnabledProperty = DependencyProperty.Register("SelectAllIsEnabled", typeof(bool),
+            typeof(ThicknessEditor), new UIPropertyMetadata(true));
+
+        /// <summary>
+        /// Bubbles, so ancestors such as LayoutEditor can handle changes from nested editors.
+        /// </summary>
+        public static readonly RoutedEvent ThicknessChangeEvent = EventManager.RegisterRoutedEvent("ThicknessChange",
+            RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(ThicknessEditor));
+
+        /// <summary>
+        /// Also bubbles, so a parent can react to corner-radius edits without a direct handler.
+        /// </summary>
+        public static readonly RoutedEvent CornerRadiusChangeEvent = EventManager.RegisterRoutedEvent("CornerRadiusChange",
+            RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(ThicknessEditor));
+
+        /// <summary>
+        /// Off by default, so top and bottom values are not allowed to go negative unless a parent
+        /// enables it.
+        /// </summary>
+        public static readonly DependencyProperty IsTopBottomMarginNegativeProperty =
+            DependencyProperty.Register("IsTopBottomMarginNegative", typeof(bool), typeof(ThicknessEditor), new UIPropertyMetadata(false));
+
+        public static readonly DependencyProperty EnableButtonsProperty = DependencyProperty.Register("EnableButtons",
+            typeof(ToggleOptions), typeof(ThicknessEditor), new PropertyMetadata(default(ToggleOptions)));
+        /// <summary>
+        /// Re-entrancy guard while the four side boxes and Thickness update each other.
+        /// </summary>
+        private bool isUpdating;
+
+        internal ThicknessEditor parentEditor;
+        internal Grid editorGrid;
+        /// <summary>
+        /// Public, unlike the other generated fields, so outside code can reach the select-all box.
+        /// </summary>
+        public CheckBox selectAllCheck;
+        internal Label topLabel;
+        internal NumericTextBox topSliderBox;
+        internal Label rightLabel;
+        internal NumericTextBox rightSliderBox;
+        internal Label bottomLabel;
+        internal NumericTextBox bottomSliderBox;
+        internal Label leftLabel;
+        internal NumericTextBox leftSliderBox;
+
+        private bool _contentLoaded;
+
+        /// <summary>
+        /// Routes handlers through the routed event, so they also receive bubbled notifications.
+        /// </summary>
+        public event RoutedEventHandler ThicknessChange
+        {
+            add => AddHandler(ThicknessChangeEvent, value);
+            remove => RemoveHandler(ThicknessChangeEvent, value);
+        }
+
+        public event RoutedEventHandler CornerRadiusChange
+        {
+            add => AddHandler(CornerRadiusChangeEvent, value);
+            remove => RemoveHandler(CornerRadiusChangeEvent, value);
+        }
+
+        public IPreviewCommand Command { get; set; } = null!;
+
+        public CornerRadius CornerRadius { get; set; }
+
+        public double TopBottomMinimumValue { get; set; }
+
+        public string Label { get; set; } = null!;
+
+        public Thickness Thickness { get; set; }
+
+        public bool SelectAllIsEnabled { get; set; }
+
+        public bool IsTopBottomMarginNegative { get; set; }
+
+        public ToggleOptions EnableButtons { get; set; }
+    }
