@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 
 public class StartupApplication : Application {
@@ -5,4 +6,7 @@ public class StartupApplication : Application {
     /// Each application object has its own counter, starting at zero.
     /// </summary>
     private int _counter;
+
+    [STAThread]
+    public static void Main() => new StartupApplication().Run(new MainRibbonWindow());
 }
