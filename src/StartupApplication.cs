@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 
-public class StartupApplication : Application {
+public partial class StartupApplication : Application {
     /// <summary>
     /// Each application object has its own counter, starting at zero.
     /// </summary>

@@ -1,0 +1,1 @@
+// Namespaces that files import and that hold nothing of their own.
