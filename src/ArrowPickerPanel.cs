@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Ribbon;
 using ValteNix.Core;
 
-
 /// <summary>
 /// ArrowPickerPanel
 /// </summary>
@@ -70,42 +69,6 @@ public partial class ArrowPickerPanel : System.Windows.Controls.UserControl, Sys
     private readonly ColorPicker colorPicker;
     
     private ArrowButtonStyle selectedArrowPath;
-    
-    internal ArrowPickerPanel parentArrowPanel;
-    
-    internal System.Windows.Controls.Ribbon.RibbonGallery arrowGallery;
-    
-    internal ArrowButton arrowSelector;
-    
-    internal System.Windows.Controls.Button applyButton;
-    
-    internal System.Windows.Controls.StackPanel previewPanel;
-    
-    internal System.Windows.Controls.TabControl arrowTabs;
-    
-    internal System.Windows.Controls.TabItem arrowTab;
-    
-    internal System.Windows.Controls.TabItem settingsTab;
-    
-    internal System.Windows.Controls.ScrollViewer arrowScroller;
-    
-    internal System.Windows.Controls.TabItem arrowPathTab;
-    
-    internal BorderEditor arrowOptions;
-    
-    internal ColorPicker borderEditorPrimary;
-    
-    internal ColorPicker borderEditorSecondary;
-    
-    internal NumericTextBox arrowFillSlider;
-    
-    internal NumericTextBox arrowStrokeSlider;
-    
-    internal NumericTextBox arrowWidthSlider;
-    
-    internal ThicknessEditor arrowPreview;
-    
-    private bool _contentLoaded;
     
     /// <summary>
     /// CurrentArrowPath has no registered dependency property, so it cannot be a binding target.

@@ -1,6 +1,6 @@
 using System.Windows;
 
-public static class AttachedProperties
+public static partial class AttachedProperties
 {
     /// <summary>
     /// It is static readonly, so registration must happen in the initializer or the static

@@ -20,7 +20,7 @@ using System.Windows.Controls.Ribbon;
 using Microsoft.Windows.Input;
 
 public partial class BackgroundEditor
-    : UserControl, IComponentConnector, IStyleConnector
+    : UserControl, IComponentConnector
 {
     /// <summary>
     /// These are static, so once one BackgroundEditor has loaded the palette or the presets, every
@@ -81,7 +81,6 @@ AppDomain.CurrentDomain.SetupInformation.ApplicationBase
     private Visibility fallbackVisibility;
     private string selectedValue;
     private GradientStop selectedStop;
-    internal TextBlock linearText;
     private ObservableCollection<Brush> themeBrushes;
     private ObservableCollection<Brush> recentBrushes;
     private List<object> presetList;
@@ -209,60 +208,4 @@ DependencyProperty.Register("SelectedColor", typeof(Color),
         new FrameworkPropertyMetadata(default(Color),
         FrameworkPropertyMetadataOptions.BindsTwoWayByDefault,
         new PropertyChangedCallback(OnSelectedColorChanged)));
-    internal BackgroundEditor parentEditor;
-    internal Grid gridRoot;
-    internal StackPanel colorStackPanel;
-    internal TextBlock titleText;
-    internal StackPanel gradientStackPanel;
-    public RibbonGallery colorGallery;
-    internal RibbonGalleryCategory galleryCategory;
-    internal Button addButton;
-    internal Button removeButton;
-    internal StackPanel typePanel;
-    internal Label typeLabel;
-    internal System.Windows.Controls.CheckBox tileCheckBox;
-    internal System.Windows.Controls.CheckBox repeatCheckBox;
-    internal Label wrapLabel;
-    internal System.Windows.Controls.ComboBox wrapComboBox;
-    internal ComboBoxItem wrapItemNone;
-    internal ComboBoxItem wrapItemFlip;
-    internal ComboBoxItem wrapItemTile;
-    internal ComboBoxItem wrapItemStretch;
-    internal Label flipLabel;
-    internal System.Windows.Controls.ComboBox flipComboBox;
-    internal ComboBoxItem flipItemA;
-    internal ComboBoxItem flipItemB;
-    internal ComboBoxItem flipItemC;
-    internal Label alignLabel;
-    internal System.Windows.Controls.ComboBox alignComboBox;
-    internal ComboBoxItem alignItemA;
-    internal ComboBoxItem alignItemB;
-    internal ComboBoxItem alignItemC;
-    internal Label opacityLabel;
-    internal StackPanel opacityPanel;
-    internal System.Windows.Controls.Slider opacitySlider;
-    internal NumericTextBox opacityPanelEditor;
-    internal TextBlock opacityValueText;
-    internal ColorPicker valueEditorMain;
-    internal Label valueLabel;
-    internal TextBox valueTextBox;
-    internal Button valueApplyButton;
-    internal StackPanel buttonPanel;
-    internal Button okButton;
-    internal Button cancelButton;
-    internal System.Windows.Controls.RadioButton linearRadio;
-    internal System.Windows.Controls.RadioButton radialRadio;
-    public GradientEditor gradientEditor;
-    internal StackPanel linearPanel;
-    internal StackPanel radialPanel;
-    internal ColorPicker linearValueEditor;
-    internal TextBlock radialText;
-    internal NumericTextBox radialOpacityEditor;
-    private StackPanel anglePanel;
-    internal AngleDial angleDial;
-    internal NumericTextBox angleOpacityEditor;
-    internal System.Windows.Controls.Button resetButton;
-    internal System.Windows.Controls.Grid gridPreview;
-    internal System.Windows.Controls.Button closeButton;
-    private bool _contentLoaded;
 }

@@ -89,7 +89,7 @@ public class BackgroundRibbonMenuItem : System.Windows.Controls.Ribbon.RibbonMen
 
     public static readonly System.Windows.DependencyProperty InnerCellBackground1Property = System.Windows.DependencyProperty.Register("InnerCellBackground1", typeof(ValteNix.Core.BackgroundStructure), typeof(BackgroundRibbonMenuItem));
 
-    public static readonly System.Windows.DependencyProperty ModelPropertyDescriptionProperty = System.Windows.DependencyProperty.Register("ModelPropertyDescription", typeof(global::PropertyDescriptionModel), typeof(BackgroundRibbonMenuItem));
+    public static readonly System.Windows.DependencyProperty ModelPropertyDescriptionProperty = System.Windows.DependencyProperty.Register("ModelPropertyDescription", typeof(global::ModelPropertyDescription), typeof(BackgroundRibbonMenuItem));
 
     public static readonly System.Windows.DependencyProperty BodyButtonProperty = System.Windows.DependencyProperty.Register("BodyButton", typeof(System.Windows.Media.Color), typeof(BackgroundRibbonMenuItem));
 
@@ -262,7 +262,7 @@ public class BackgroundRibbonMenuItem : System.Windows.Controls.Ribbon.RibbonMen
     /// </summary>
     public System.Windows.Media.Brush BackgroundBrush { get; set; }
     
-    public ControlRoleType ControlRole { get; set; }
+    public ControlRole ControlRole { get; set; }
     
     public System.Windows.Media.Color Color { get; set; }
     
@@ -301,7 +301,7 @@ public class BackgroundRibbonMenuItem : System.Windows.Controls.Ribbon.RibbonMen
     
     public ValteNix.Core.BackgroundStructure InnerCellBackground1 { get; set; }
     
-    public PropertyDescriptionModel ModelPropertyDescription { get; set; }
+    public ModelPropertyDescription ModelPropertyDescription { get; set; }
     
     public System.Windows.Media.Color BodyButton { get; set; }
     

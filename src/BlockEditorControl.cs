@@ -6,9 +6,4 @@ using System.Windows.Threading;
 
 public partial class BlockEditorControl : UserControl, IComponentConnector
 {
-	/// <summary>
-	/// Named element wired up from XAML through IComponentConnector.
-	/// </summary>
-	internal BlockHeaderControl HeaderBlock;
-	private bool _contentLoaded;
 }

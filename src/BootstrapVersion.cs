@@ -1,7 +1,7 @@
 /// <summary>
-/// Bootstrap3 is implicitly 0, so default(BootstrapVersion) is Bootstrap3.
+/// Bootstrap3 is implicitly 0, so default(BootstrapRelease) is Bootstrap3.
 /// </summary>
-public enum BootstrapVersion {
+public enum BootstrapRelease {
     Bootstrap3,
     Bootstrap4
 }

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Shapes;
 using System.Windows.Input;
 using System.Windows.Threading;
-using ValteNix.ColorPicker;
 using ValteNix.Core;
 using ValteNix.BusinessLogic;
 using ValteNix.Common;
@@ -194,21 +193,4 @@ public partial class BorderEditor : UserControl, IComponentConnector
         new FrameworkPropertyMetadata(new ObservableCollection<DropShadowModel>(),
         FrameworkPropertyMetadataOptions.BindsTwoWayByDefault,
         new PropertyChangedCallback(OnOuterGlowCollectionChanged)));
-    internal BorderEditor parentEditor;
-    internal Grid gridMain;
-    internal Grid gridContent;
-    internal TextBlock titleText;
-    internal Line strokeLine;
-    internal System.Windows.Controls.ComboBox styleComboBox;
-    internal ColorPicker valueEditor;
-    internal TextChangeControl thicknessEditor;
-    internal ThicknessEditor shadowEditor;
-    internal NumericTextBox opacityEditor;
-    internal StackPanel borderStylePanel;
-    internal TextChangeControl thicknessAlternateEditor;
-    internal NumericTextBox opacityAlternateEditor;
-    internal TextChangeControl thicknessLineEditor;
-    internal ThicknessEditor shadowOuterEditor;
-    internal System.Windows.Controls.Button selectAllButton;
-    private bool _contentLoaded;
 }

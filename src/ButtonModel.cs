@@ -74,7 +74,7 @@ public interface ButtonModel
     /// </summary>
     object ButtonContentTag { get; set; }
     GlareStruct ButtonGlareStructure { get; set; }
-    double? ButtonFontSize { get; set; }
+    double ButtonFontSize { get; set; }
     double? ButtonLineHeight { get; set; }
     BackgroundStructure ButtonHoverBackground { get; set; }
     GlareStruct ButtonHoverGlareStructure { get; set; }

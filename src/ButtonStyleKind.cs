@@ -1,5 +1,6 @@
 /// <summary>
 /// Preset button styles; None applies no preset.
+/// None is the zero value, and the numbered styles follow it in order.
 /// </summary>
 public enum ButtonStyleKind
 {

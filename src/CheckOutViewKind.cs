@@ -1,7 +1,7 @@
 /// <summary>
 /// Values run from 0 (CheckOut) to 7 (NoView). Stored or cast numbers depend on this order.
 /// </summary>
-public enum CheckOutViewKind : int
+public enum CheckOutPageViewType : int
 {
     CheckOut,
     Address,

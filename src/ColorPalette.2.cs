@@ -5,7 +5,7 @@ using System.Windows.Media;
 /// them. Code that walks the palette has to name every property it needs, and adding or removing a
 /// colour means touching those callers as well.
 /// </summary>
-public class ColorPalette
+public partial class ColorPalette
 {
 
 	/// <summary>

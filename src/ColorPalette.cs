@@ -8,7 +8,7 @@ using System.Windows.Media;
 /// class raises no change notifications, so anything showing these colours is not told when a slot
 /// is set.
 /// </summary>
-public class ColorPalette
+public partial class ColorPalette
 {
     /// <summary>
     /// Color is a value type, so every slot always holds a colour and never null. A slot that was

@@ -41,7 +41,7 @@ public class ColorPicker
 
     public event RoutedEventHandler SelectionChange;
 
-    public ColorPickerRole ControlRole
+    public ControlRole ControlRole
     {
         get;
         set;

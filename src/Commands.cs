@@ -27,11 +27,19 @@ public class RelayCommand2 : ICommand {
 
     #endregion // Fields
 
+    public RelayCommand2(Action execute, Func<bool> canExecute = null) {
+        _execute = execute;
+        _canExecute = canExecute;
+    }
+
     #region events
     /// <summary>
     /// Occurs when changes occur that affect whether or not the command should execute.
     /// </summary>
-    public event EventHandler CanExecuteChanged;
+    public event EventHandler CanExecuteChanged {
+        add { WeakHandlers.Add(ref _canExecuteChangedHandlers, value); }
+        remove { WeakHandlers.Remove(_canExecuteChangedHandlers, value); }
+    }
 
     /// <summary>
     /// When true, the command raises CanExecuteChanged itself instead of waiting for the interface
@@ -39,6 +47,20 @@ public class RelayCommand2 : ICommand {
     /// </summary>
     public bool AutoRaiseCanExecute { get; set; }
     #endregion // events
+
+    public bool CanExecute(object parameter) {
+        return _canExecute == null || _canExecute();
+    }
+
+    public void Execute(object parameter) {
+        _execute();
+        if (AutoRaiseCanExecute)
+            RaiseCanExecuteChanged();
+    }
+
+    public void RaiseCanExecuteChanged() {
+        WeakHandlers.Raise(_canExecuteChangedHandlers, this);
+    }
 }
 
 /// <summary>
@@ -62,11 +84,19 @@ public class ParameterizedRelayCommand<T> : ICommand {
 
     #endregion // Fields
 
+    public ParameterizedRelayCommand(Action<T> execute, Func<T, bool> canExecute = null) {
+        _execute = execute;
+        _canExecute = canExecute;
+    }
+
     #region events
     /// <summary>
     /// Occurs when changes occur that affect whether or not the command should execute.
     /// </summary>
-    public event EventHandler CanExecuteChanged;
+    public event EventHandler CanExecuteChanged {
+        add { WeakHandlers.Add(ref _canExecuteChangedHandlers, value); }
+        remove { WeakHandlers.Remove(_canExecuteChangedHandlers, value); }
+    }
 
     /// <summary>
     /// When true, the command raises CanExecuteChanged itself instead of waiting for the interface
@@ -74,4 +104,18 @@ public class ParameterizedRelayCommand<T> : ICommand {
     /// </summary>
     public bool AutoRaiseCanExecute { get; set; }
     #endregion // event
+
+    public bool CanExecute(object parameter) {
+        return _canExecute == null || _canExecute((T)parameter);
+    }
+
+    public void Execute(object parameter) {
+        _execute((T)parameter);
+        if (AutoRaiseCanExecute)
+            RaiseCanExecuteChanged();
+    }
+
+    public void RaiseCanExecuteChanged() {
+        WeakHandlers.Raise(_canExecuteChangedHandlers, this);
+    }
 }

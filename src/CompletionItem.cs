@@ -1,3 +1,4 @@
+using System;
 using ICSharpCode.AvalonEdit.CodeCompletion;
 using ICSharpCode.AvalonEdit.Document;
 using ICSharpCode.AvalonEdit.Editing;
@@ -70,4 +71,22 @@ public partial class CompletionItem : ICompletionData
         set;
     }
 
+    /// <summary>
+    /// Gets the description shown beside the entry: the Payload
+    /// </summary>
+    public object Description
+    {
+        get { return Payload; }
+    }
+
+    /// <summary>
+    /// Puts Text in place of the typed part of the word
+    /// </summary>
+    public void Complete(TextArea textArea, ISegment completionSegment, EventArgs insertionRequestEventArgs)
+    {
+        this.textArea = textArea;
+        segment = completionSegment;
+        textArea.Document.Replace(completionSegment, Text);
+        isCommitted = true;
+    }
 }

@@ -5,9 +5,4 @@ using System.Windows.Media.Animation;
 
 public partial class ContentHostControl : UserControl, IComponentConnector
 {
-	/// <summary>
-	/// Named element wired up from XAML through IComponentConnector.
-	/// </summary>
-	internal BlockHeaderControl ContentPanel;
-	private bool _contentLoaded;
 }

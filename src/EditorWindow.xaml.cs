@@ -1,3 +1,8 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Input;
 using System.Collections.Generic;
 using System.Windows;
@@ -7,6 +12,8 @@ using ICSharpCode.AvalonEdit.Folding;
 using System.Windows.Media.Imaging;
 using System.Threading;
 using ICSharpCode.AvalonEdit.Highlighting;
+using ICSharpCode.AvalonEdit.Editing;
+using Microsoft.Win32;
 
 
 /// <summary>
@@ -681,4 +688,133 @@ public class EditorWindow : Window
     /// marshalled to the UI thread before it is written here.
     /// </summary>
     internal System.Windows.Controls.TextBlock StatusText;
+    private HighlightColorizer _highlightColorizer;
+    private TextDecorationColorizer _wordColorizer;
+
+    /// <summary>
+    /// Builds the window: the tool bar (open, encoding, save), the code editor and the status line.
+    /// The editor folds brackets and comments, marks the ends of the fold around the caret, underlines
+    /// the word at the caret, shades every occurrence of the selection and offers the document's
+    /// words as completions while a word is typed.
+    /// </summary>
+    public EditorWindow()
+    {
+        Width = 900;
+        Height = 650;
+        OpenButton = new Button { Content = "Open" };
+        EncodingComboBox = new ComboBox { ItemsSource = new[] { Encoding.UTF8, Encoding.Unicode, Encoding.Default }, DisplayMemberPath = "WebName", SelectedIndex = 0, Width = 100 };
+        SaveCommand = ApplicationCommands.Save;
+        SaveButton = new Button { Content = "Save", Command = SaveCommand };
+        MainToolBar = new ToolBar();
+        MainToolBar.Items.Add(OpenButton);
+        MainToolBar.Items.Add(EncodingComboBox);
+        MainToolBar.Items.Add(SaveButton);
+        CodeEditor = new ICSharpCode.AvalonEdit.TextEditor();
+        StatusText = new TextBlock();
+        var root = new DockPanel();
+        DockPanel.SetDock(MainToolBar, Dock.Top);
+        DockPanel.SetDock(StatusText, Dock.Bottom);
+        root.Children.Add(MainToolBar);
+        root.Children.Add(StatusText);
+        root.Children.Add(CodeEditor);
+        Content = root;
+
+        OpenButton.Click += (s, e) => OpenFile();
+        CommandBindings.Add(new CommandBinding(SaveCommand, (s, e) => SaveFile()));
+
+        TextArea area = CodeEditor.TextArea;
+        _foldingManager = FoldingManager.Install(area);
+        _foldingStrategy = new BracketFoldingStrategy();
+        _highlightColorizer = new HighlightColorizer();
+        area.TextView.LineTransformers.Add(_highlightColorizer);
+        area.TextView.BackgroundRenderers.Add(new EditorBackgroundRenderer(CodeEditor));
+        area.Document.TextChanged += (s, e) =>
+        {
+            _foldingManager.UpdateFoldings(_foldingStrategy.CreateNewFoldings(CodeEditor.Document, out int firstErrorOffset), firstErrorOffset);
+        };
+        area.Caret.PositionChanged += (s, e) => OnCaretMoved();
+        area.TextEntered += OnTextEntered;
+    }
+
+    static bool IsWordChar(char c)
+    {
+        return char.IsLetterOrDigit(c) || c == '_' || c == '-';
+    }
+
+    static int WordStart(string text, int offset)
+    {
+        while (offset > 0 && IsWordChar(text[offset - 1]))
+            offset--;
+        return offset;
+    }
+
+    void OnCaretMoved()
+    {
+        TextArea area = CodeEditor.TextArea;
+        int caret = area.Caret.Offset;
+        FoldingSection fold = _foldingManager.GetFoldingsContaining(caret).LastOrDefault();
+        _highlightColorizer.RangeStart = fold == null ? 0 : fold.StartOffset;
+        _highlightColorizer.RangeEnd = fold == null ? 0 : fold.StartOffset + 1;
+        _highlightColorizer.HighlightStart = fold == null ? 0 : fold.EndOffset - 1;
+        _highlightColorizer.HighlightEnd = fold == null ? 0 : fold.EndOffset;
+
+        string text = CodeEditor.Text;
+        int end = caret;
+        while (end < text.Length && IsWordChar(text[end]))
+            end++;
+        int start = WordStart(text, caret);
+        area.TextView.LineTransformers.Remove(_wordColorizer);
+        _wordColorizer = new TextDecorationColorizer(text.Substring(start, end - start), TextDecorations.Underline);
+        area.TextView.LineTransformers.Add(_wordColorizer);
+        area.TextView.Redraw();
+    }
+
+    /// <summary>
+    /// After a letter is typed, offers the other words of the document that start with the word
+    /// being typed.
+    /// </summary>
+    void OnTextEntered(object sender, TextCompositionEventArgs e)
+    {
+        if (_completionWindow != null || e.Text.Length == 0 || !char.IsLetter(e.Text[0]))
+            return;
+        TextArea area = CodeEditor.TextArea;
+        string text = CodeEditor.Text;
+        int caret = area.Caret.Offset;
+        int start = WordStart(text, caret);
+        string typed = text.Substring(start, caret - start);
+        _wordSet = new HashSet<string>(Regex.Matches(text, @"[\w-]+").Cast<Match>().Select(m => m.Value));
+        _wordSet.Remove(typed);
+        List<string> words = _wordSet.Where(w => w.StartsWith(typed, StringComparison.OrdinalIgnoreCase)).OrderBy(w => w).ToList();
+        if (words.Count == 0)
+            return;
+        _completionWindow = new CompletionWindow(area) { StartOffset = start };
+        _completionData = _completionWindow.CompletionList.CompletionData;
+        foreach (string word in words)
+            _completionData.Add(new CompletionItem { Text = word });
+        _completionWindow.Closed += (s, a) => _completionWindow = null;
+        _completionWindow.Show();
+    }
+
+    void OpenFile()
+    {
+        var dialog = new OpenFileDialog { Filter = "HTML files|*.html;*.htm|All files|*.*" };
+        if (dialog.ShowDialog(this) != true)
+            return;
+        LastOpenedPath = dialog.FileName;
+        CodeEditor.Text = File.ReadAllText(LastOpenedPath, (Encoding)EncodingComboBox.SelectedItem);
+        StatusText.Text = LastOpenedPath;
+    }
+
+    void SaveFile()
+    {
+        if (LastOpenedPath == null)
+        {
+            var dialog = new SaveFileDialog { Filter = "HTML files|*.html;*.htm|All files|*.*" };
+            if (dialog.ShowDialog(this) != true)
+                return;
+            LastOpenedPath = dialog.FileName;
+        }
+        File.WriteAllText(LastOpenedPath, CodeEditor.Text, (Encoding)EncodingComboBox.SelectedItem);
+        StatusText.Text = LastOpenedPath;
+    }
 }

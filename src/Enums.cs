@@ -6,14 +6,6 @@ public enum EffectKind {
     Other = 2
 }
 
-public enum BulletStyle {
-    Numbered = 0,
-    LowerAlpha = 1,
-    UpperAlpha = 2,
-    LowerRoman = 3,
-    UpperRoman = 4
-}
-
 public enum ControlKind {
     BrushControl = 0,
     BorderControl = 1,

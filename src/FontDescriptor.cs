@@ -9,7 +9,7 @@ using System.Windows.Media;
 /// This is a value type, so assigning or passing it copies all six fields; changing a copy leaves
 /// the original unchanged.
 /// </summary>
-public struct FontDescriptor
+public partial struct FontDescriptor
 {
     #region Fields
 

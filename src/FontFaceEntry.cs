@@ -13,4 +13,7 @@ public partial struct FontFaceEntry : IEquatable<FontFaceEntry>
 	public FontWeight Weight;
 
 	public FontStyle Style;
+
+	public bool Equals(FontFaceEntry other) =>
+		FamilyName == other.FamilyName && DisplayName == other.DisplayName && Weight == other.Weight && Style == other.Style;
 }

@@ -1,6 +1,7 @@
 /// <summary>
 /// Backed by long so the unsigned 32-bit values fit. For example, E_INVALIDARG is 0x80070057. An
 /// int HRESULT must go through uint before it is compared, or it reads negative and never matches.
+/// The error codes exceed int.MaxValue, so the enum needs a long backing type.
 /// </summary>
 internal enum HResult : long
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using ValteNix.Model.Canvas;
 
 public static class QuoteHelpers {
     private const char Quote = '"';
@@ -21,7 +22,7 @@ public static class LineHelpers {
     private const char Quote = '"';
 }
 
-public static class TextHelpers {
+public static partial class TextHelpers {
     private const char Quote = '"';
 }
 

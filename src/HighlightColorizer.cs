@@ -1,3 +1,6 @@
+using System;
+using System.Windows.Media;
+using ICSharpCode.AvalonEdit.Document;
 using ICSharpCode.AvalonEdit.Rendering;
 
 /// <summary>
@@ -24,4 +27,22 @@ partial class HighlightColorizer : DocumentColorizingTransformer
     /// Gets and sets highlight end
     /// </summary>
     public int HighlightEnd { get; set; }
+
+    /// <summary>
+    /// Gives the parts of the line from RangeStart to RangeEnd and from HighlightStart to
+    /// HighlightEnd (document offsets) a background
+    /// </summary>
+    protected override void ColorizeLine(DocumentLine line)
+    {
+        Mark(line, RangeStart, RangeEnd);
+        Mark(line, HighlightStart, HighlightEnd);
+    }
+
+    void Mark(DocumentLine line, int start, int end)
+    {
+        start = Math.Max(start, line.Offset);
+        end = Math.Min(end, line.EndOffset);
+        if (start < end)
+            ChangeLinePart(start, end, element => element.TextRunProperties.SetBackgroundBrush(Brushes.LightSkyBlue));
+    }
 }

@@ -16,7 +16,7 @@ internal interface IFolderNavigator
     [MethodImpl(MethodImplOptions.InternalCall)]
     void GetParent([MarshalAs(UnmanagedType.Interface)] out IFolderNavigator ppsi);
     [MethodImpl(MethodImplOptions.InternalCall)]
-    void GetDisplayName([In] ShellItemTypes.ShellItemNameKind sigdnName, [MarshalAs(UnmanagedType.LPWStr)] out string ppszName);
+    void GetDisplayName([In] ShellNativeTypes.DisplayNameKind sigdnName, [MarshalAs(UnmanagedType.LPWStr)] out string ppszName);
     [MethodImpl(MethodImplOptions.InternalCall)]
     void GetAttributes([In] uint sfgaoMask, out uint psfgaoAttribs);
     [MethodImpl(MethodImplOptions.InternalCall)]

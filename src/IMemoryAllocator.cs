@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// COM allocator interface bound by its IID. Method order must match the native vtable, so members
 /// must not be reordered or removed.
+/// Methods must stay in this order to match the native vtable slots after IUnknown.
 /// </summary>
 [ComImport]
 [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -13,6 +14,7 @@ internal interface IMemoryAllocator
     /// <summary>
     /// PreserveSig returns the raw native result, so a zero pointer on failure comes back as a
     /// value, not an exception.
+    /// PreserveSig passes native return values through untranslated, without throwing on failure.
     /// </summary>
     [MethodImpl(MethodImplOptions.PreserveSig)]
     nint Alloc(

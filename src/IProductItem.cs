@@ -64,13 +64,13 @@ public interface IProductItem :
     /// <summary>
     /// Declared with new, so it hides a member of the same name from a base interface.
     /// </summary>
-    new CheckOutViewKind CheckOutPageViewType { get; set; }
+    new CheckOutPageViewType CheckOutPageViewType { get; set; }
 
     ResponsiveLayout? PageResponsiveView { get; set; }
     /// <summary>
     /// Also declared with new, hiding the base interface's Page member.
     /// </summary>
-    new PageLayout Page { get; set; }
+    new PageModel Page { get; set; }
 
     TextTypography HoverLinkButton { get; set; }
 

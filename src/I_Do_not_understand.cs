@@ -12,19 +12,10 @@ using ValteNix.Core;
 using ValteNix.Core.Model.Ribbon;
 using ValteNix.CustomControls;
 
-[System.Diagnostics.DebuggerNonUserCode]
-[System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-internal class ResourceStrings {
-    private static System.Resources.ResourceManager resourceMan;
-    private static System.Globalization.CultureInfo resourceCulture;
+internal partial class ResourceStrings {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
     internal static System.Resources.ResourceManager ResourceManager {
-        get;
-    }
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
-    internal static System.Globalization.CultureInfo Culture {
-        get;
-        set;
+        get { return Manager; }
     }
 }
 public static class CellFilters2
@@ -96,11 +87,11 @@ public enum StyleControlKind
     BorderControl,
     FontControl,
 }
-public class StartupApplication : Application
+public partial class StartupApplication : Application
 {
     private int mainWindowRefCount;
 }
-public class ValueTypeConverter : TypeConverter
+public partial class ValueTypeConverter : TypeConverter
 {
     private static readonly int PageIdRef;
     private readonly string _dataDirectoryPath;
@@ -142,8 +133,12 @@ public partial struct FontDescriptor : IEquatable<FontDescriptor>
 {
     public string BdrWidth;
     public string DisplayName;
-    public FontWeight Weight;
     public FontStyle Style;
+
+    public bool Equals(FontDescriptor other) =>
+        Equals(_family, other._family) && _fontsize.Equals(other._fontsize) && _lineHeight.Equals(other._lineHeight) &&
+        _weight == other._weight && _styleName == other._styleName && _familyName == other._familyName &&
+        BdrWidth == other.BdrWidth && DisplayName == other.DisplayName && Style == other.Style;
 }
 public class ToolbarControl : UserControl
 {
@@ -178,7 +173,7 @@ public interface IHtmlContent
 
     ICommand HtmlContentCommandMethod(string name);
 }
-public enum LinkKind
+public enum LinkTarget
 {
     NoLink,
     External,

@@ -265,17 +265,12 @@ public enum BackgroundAttachment
     Fixed, Scroll
 }
 
-public enum ReminderChoice
-{
-    Yes, No, Remind
-}
-
 public partial class TextValueConverter : System.Windows.Data.IValueConverter
 {
     private static readonly string defaultText;
 }
 
-public static class TextConstants
+public static partial class TextConstants
 {
     private const char QuoteChar = '"';
     private static readonly string firstText;
@@ -291,7 +286,7 @@ public partial class TextDecorationColorizer : ICSharpCode.AvalonEdit.Rendering.
     private System.Windows.TextDecorationCollection decorations;
 }
 
-public class ValueTypeConverter : System.ComponentModel.TypeConverter
+public partial class ValueTypeConverter : System.ComponentModel.TypeConverter
 {
     private static readonly int defaultValue;
     private readonly string valueName;

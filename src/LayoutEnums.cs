@@ -7,12 +7,6 @@ public enum AdornerKind
 	Footer = 4
 }
 
-public enum PageLevel
-{
-	InnerPage = 0,
-	OuterPage = 1
-}
-
 /// <summary>
 /// Zero is BulletImages, so default(CollectionKind) is BulletImages, not Default.
 /// </summary>
@@ -38,18 +32,6 @@ public enum CollectionKind
 	CartImages = 17
 }
 
-/// <summary>
-/// The error codes exceed int.MaxValue, so the enum needs a long backing type.
-/// </summary>
-internal enum HResult : long
-{
-	S_FALSE = 1L,
-	S_OK = 0L,
-	E_INVALIDARG = 2147942487L,
-	E_OUTOFMEMORY = 2147942414L,
-	ERROR_CANCELLED = 2147943623L
-}
-
 public enum TextCase
 {
 	Normal = 0,
@@ -62,11 +44,4 @@ public enum ContentMode
 	Text = 0,
 	Icon = 1,
 	TextIcon = 2
-}
-
-public enum WidthMode
-{
-	FullWidth = 0,
-	EqualToPage = 1,
-	None = 2
 }

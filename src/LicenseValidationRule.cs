@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Windows.Controls;
 
 public partial class LicenseValidationRule : ValidationRule
@@ -15,4 +16,14 @@ public partial class LicenseValidationRule : ValidationRule
     /// </summary>
     public bool IsRequired { get; set; }
     #endregion
+
+    /// <summary>
+    /// An empty entry fails only when a value is required; this checks presence, not the licence.
+    /// </summary>
+    public override ValidationResult Validate(object value, CultureInfo cultureInfo)
+    {
+        if (IsRequired && string.IsNullOrWhiteSpace(value as string))
+            return new ValidationResult(false, "A value is required.");
+        return ValidationResult.ValidResult;
+    }
 }

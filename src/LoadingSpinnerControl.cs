@@ -12,19 +12,25 @@ public partial class LoadingSpinnerControl : UserControl, IComponentConnector
 	/// Timer that drives the spinner animation.
 	/// </summary>
 	private readonly DispatcherTimer _timer;
-	internal Grid SpinnerGrid;
-	internal Ellipse SpinnerDot1;
-	internal Ellipse SpinnerDot2;
-	internal Ellipse SpinnerDot3;
-	internal Ellipse SpinnerDot4;
-	internal Ellipse SpinnerDot5;
-	internal Ellipse SpinnerDot6;
-	internal Ellipse SpinnerDot7;
-	internal Ellipse SpinnerDot8;
-	internal Ellipse SpinnerDot9;
+
 	/// <summary>
-	/// Rotation applied to the spinner grid.
+	/// Turns the dots a step each tick while the spinner is visible.
 	/// </summary>
-	internal RotateTransform SpinnerRotation;
-	private bool _contentLoaded;
+	public LoadingSpinnerControl()
+	{
+		InitializeComponent();
+		_timer = new DispatcherTimer { Interval = System.TimeSpan.FromMilliseconds(100) };
+		_timer.Tick += (sender, e) => SpinnerRotation.Angle = (SpinnerRotation.Angle + 40) % 360;
+		IsVisibleChanged += (sender, e) =>
+		{
+			if (IsVisible)
+			{
+				_timer.Start();
+			}
+			else
+			{
+				_timer.Stop();
+			}
+		};
+	}
 }

@@ -2,7 +2,7 @@
 /// String keys for message-box button sets; the lookup code matches on them, so the text must stay
 /// unchanged.
 /// </summary>
-internal static class MessageBoxButtonNames
+internal static partial class MessageBoxButtonNames
 {
     /// <summary>
     /// Name of the group that holds the button set keys.

@@ -2,7 +2,7 @@
 /// String keys used to look up message box button sets; the values have to match the resource or
 /// enum names they are compared against.
 /// </summary>
-internal static class MessageBoxButtonNames
+internal static partial class MessageBoxButtonNames
 {
 	public const string ButtonsGroupKey = "MessageBoxButtonsGroup";
 

@@ -1,7 +1,8 @@
 /// <summary>
 /// InnerPage is implicitly 0 and therefore the default value.
 /// </summary>
-public enum PageLevel {
-    InnerPage,
-    OuterPage
+public enum PageLevel
+{
+	InnerPage = 0,
+	OuterPage = 1
 }

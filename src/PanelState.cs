@@ -3,6 +3,9 @@
 /// </summary>
 public enum PanelState
 {
-	Closed,
-	Open
+	/// <summary>
+	/// Explicit values let the state round-trip as an integer: 0 is closed, 1 is open.
+	/// </summary>
+	Closed = 0,
+	Open = 1
 }

@@ -610,65 +610,6 @@ public partial class ProductPostBorder : TTBorder,System.Windows.Markup.ICompone
     }
     
     /// <summary>
-    /// These are the named elements from the markup. They are wired to the fields when the
-    /// component connector attaches the markup to this instance, and they stay null until that
-    /// happens.
-    /// </summary>
-    internal ProductPostBorder ProductPostBorderRoot;
-    
-    internal System.Windows.Controls.StackPanel ContentPanel;
-    
-    internal BlockHeaderControl PostItemHost;
-    
-    internal System.Windows.Controls.ItemsControl PostItemsList;
-    
-    internal System.Windows.Controls.StackPanel PostStackPanel;
-    
-    internal System.Windows.Controls.Grid PostGrid;
-    
-    internal PostLayoutBorder HeadlinePanel;
-    
-    internal System.Windows.Controls.Primitives.UniformGrid PositionGrid;
-    
-    internal PostLayoutBorder ContentPanelHost;
-    
-    internal PostLayoutBorder CommentPanel;
-    
-    internal PostLayoutBorder ImagePanel;
-    
-    internal PostLayoutBorder MetaPanel;
-    
-    internal System.Windows.Controls.ContentControl PostContentControl;
-    
-    internal System.Windows.Controls.Grid PostContentGrid;
-    
-    /// <summary>
-    /// Unlike the other named elements, these three are public, so code outside the assembly can
-    /// reach the title text, image and meta text directly.
-    /// </summary>
-    public System.Windows.Controls.TextBlock PostTitleText;
-    
-    public PostLayoutBorder2 PostImage;
-    
-    public System.Windows.Controls.TextBlock PostMetaText;
-    
-    internal ProductDetailControl CommentBlockHost;
-    
-    internal ProductDetailControl AuthorBlock;
-    
-    internal ProductDetailControl DateBlock;
-    
-    internal ProductDetailControl EmailBlock;
-    
-    internal System.Windows.Controls.ItemsControl CommentItemsList;
-    
-    /// <summary>
-    /// This flag records whether the markup content has already been loaded. It is checked so that
-    /// loading happens only once per instance.
-    /// </summary>
-    private bool _contentLoaded;
-    
-    /// <summary>
     /// These are the dependency property identifiers. Being static readonly, each can be assigned
     /// only in a field initializer or the static constructor, and it is shared by every instance of
     /// the class.

@@ -1,4 +1,4 @@
-public static class QuoteUtilities
+public static partial class QuoteUtilities
 {
 	private const char DoubleQuote = '"';
 	/// <summary>

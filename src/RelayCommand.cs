@@ -50,4 +50,20 @@ public partial class RelayCommand<T0, T1> : ICommand
     /// </summary>
     public Boolean IsBusy { get; set; }
     #endregion
+
+    public RelayCommand(Func<T0, T1> execute, Func<T0, Boolean> canExecute = null)
+    {
+        this.execute = execute;
+        this.canExecute = canExecute;
+    }
+
+    public Boolean CanExecute(Object parameter)
+    {
+        return !IsBusy && (canExecute == null || canExecute((T0)parameter));
+    }
+
+    public void Execute(Object parameter)
+    {
+        execute((T0)parameter);
+    }
 }

@@ -50,7 +50,7 @@ public class ResizeControl : Control
     #endregion Properties
 
     /// <summary>
-    /// Carries the drag change as DragChangeArgs rather than the Thumb's own drag args.
+    /// Carries the drag change as ResizeEventArgs rather than the Thumb's own drag args.
     /// </summary>
-    public delegate void DragDeltaHandler(object sender, DragChangeArgs e);
+    public delegate void DragDeltaHandler(object sender, ResizeEventArgs e);
 }

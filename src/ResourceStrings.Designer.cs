@@ -4,7 +4,7 @@ using System.Resources;
 // ReSharper disable once CheckNamespace
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-internal class ResourceStrings
+internal partial class ResourceStrings
 {
     private static ResourceManager? resourceMan;
 

@@ -4,8 +4,9 @@ using System.Windows.Input;
 using ValteNix.Core;
 
 /// <summary>
-/// A settings model for ribbon buttons. It declares PropertyChanged but never raises it, so bound
-/// ribbon controls only see the values present when binding happens.
+/// A settings model for ribbon buttons. Subclasses raise PropertyChanged through
+/// NotifyPropertyChanged and SetProperty; the setters here raise nothing, so bound ribbon controls
+/// see these values as they were when binding happened.
 /// </summary>
 public class RibbonButtonModel : System.ComponentModel
                                                 .INotifyPropertyChanged
@@ -41,6 +42,26 @@ public class RibbonButtonModel : System.ComponentModel
 
     public event System.ComponentModel.PropertyChangedEventHandler
                              PropertyChanged;
+
+    /// <summary>
+    /// Raises PropertyChanged with the calling property's name.
+    /// </summary>
+    protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = "")
+    {
+        PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+    }
+
+    /// <summary>
+    /// Stores a changed value and raises PropertyChanged; an equal value changes nothing.
+    /// </summary>
+    protected bool SetProperty<T>(ref T field, T value, [System.Runtime.CompilerServices.CallerMemberName] string propertyName = "")
+    {
+        if (Equals(field, value))
+            return false;
+        field = value;
+        NotifyPropertyChanged(propertyName);
+        return true;
+    }
 
     public double DropDownHeight
     {

@@ -4,10 +4,4 @@ using System.Windows.Markup;
 
 public partial class RootSectionControl : UserControl, IComponentConnector
 {
-	/// <summary>
-	/// Named elements wired up from XAML through IComponentConnector.
-	/// </summary>
-	internal RootSectionControl ParentControl;
-	internal BlockHeaderControl HostPanel;
-	private bool _contentLoaded;
 }

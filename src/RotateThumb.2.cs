@@ -11,7 +11,7 @@ using ValteNix;
 /// Thumb that rotates the selected design elements; Shift is tracked, and guide lines can be shown
 /// while dragging.
 /// </summary>
-public class RotateThumb : Thumb
+public partial class RotateThumb : Thumb
 {
     #region Dependency Properties
     public static readonly DependencyProperty RotationAngleProperty;
@@ -38,8 +38,8 @@ public class RotateThumb : Thumb
     /// Angle at drag start; the new angle is worked out relative to it.
     /// </summary>
     private double _initialAngle;
-    private AdornerHost _adornerHost;
-    private ContentHost _contentHost;
+    private SelectionCanvas _adornerHost;
+    private CanvasItem _contentHost;
     private bool _isDragging;
     private ObservableCollection<object> _selectedItems;
     private bool _isShiftPressed;
@@ -54,10 +54,6 @@ public class RotateThumb : Thumb
     #region Properties
 
 
-    /// <summary>
-    /// Gets or Sets the Property changed is Command for Custom ICommand
-    /// </summary>
-    public ICommand Command { get; set; }
     /// <summary>
     /// Gets or Sets the Property changed is Command for Custom ICommand
     /// </summary>

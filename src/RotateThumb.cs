@@ -5,7 +5,7 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media;
 
-public class RotateThumb : Thumb
+public partial class RotateThumb : Thumb
 {
     /// <summary>
     /// Registered under the literal name "Command", which must stay in step with the Command

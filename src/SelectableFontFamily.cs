@@ -7,8 +7,8 @@ using System.Xml.Serialization;
 using ValteNix.Core;
 
 /// <summary>
-/// A FontFamily subclass that declares PropertyChanged, but none of its setters raise it, so bound
-/// views do not update when these values change.
+/// A FontFamily subclass whose setters raise PropertyChanged, so bound views update when these
+/// values change.
 /// </summary>
 public class SelectableFontFamily : FontFamily, INotifyPropertyChanged
 {
@@ -30,12 +30,12 @@ public class SelectableFontFamily : FontFamily, INotifyPropertyChanged
     public bool IsSelected
     {
         get { return isSelected; }
-        set { isSelected = value; }
+        set { isSelected = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(IsSelected))); }
     }
     public HorizontalAlignment HorizontalAlignment
     {
         get { return horizontalAlignment; }
-        set { horizontalAlignment = value; }
+        set { horizontalAlignment = value; OnPropertyChanged(new PropertyChangedEventArgs(nameof(HorizontalAlignment))); }
     }
     public FontSource FontFamilyType
     {
@@ -46,6 +46,7 @@ public class SelectableFontFamily : FontFamily, INotifyPropertyChanged
         set
         {
             fontFamilyType = value;
+            OnPropertyChanged(new PropertyChangedEventArgs(nameof(FontFamilyType)));
         }
     }
 }

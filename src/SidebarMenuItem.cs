@@ -15,7 +15,7 @@ public class SidebarMenuItem:MenuItem
     /// Nullable, so null can mean no toggle state has been chosen.
     /// </summary>
     public static readonly DependencyProperty ToggleMenuItemOpenProperty =
-        DependencyProperty.Register("ToggleMenuItemOpen", typeof(ToggleMenuOpenState?), typeof(SidebarMenuItem));
+        DependencyProperty.Register("ToggleMenuItemOpen", typeof(ToggleMenuOpenMode?), typeof(SidebarMenuItem));
     public static readonly DependencyProperty FirstLevelChildProperty =
         DependencyProperty.Register("FirstLevelChild", typeof(bool), typeof(SidebarMenuItem));
     public static readonly DependencyProperty SecondLevelChildProperty =
@@ -49,7 +49,7 @@ DependencyProperty.Register("ArrowStrokeThickness", typeof(double), typeof(Sideb
     /// These auto-properties do not read or write the registered dependency properties of the same
     /// names.
     /// </summary>
-    public ToggleMenuOpenState? ToggleMenuItemOpen { get; set; } = null;
+    public ToggleMenuOpenMode? ToggleMenuItemOpen { get; set; } = null;
 
     public bool IsMagazineMenu { get; set; }
 

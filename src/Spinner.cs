@@ -14,7 +14,7 @@ public abstract class Spinner
     public event EventHandler<SpinEventArgs>
             SpinDirectionChanged;
 
-    public ValidSpinDirections ValidSpinDirection
+    public SpinOptions ValidSpinDirection
     {
         get;
         set;

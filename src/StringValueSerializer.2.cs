@@ -1,6 +1,6 @@
 using System.Windows.Markup;
 
-public class StringValueSerializer : ValueSerializer
+public partial class StringValueSerializer : ValueSerializer
 {
     /// <summary>
     /// Readonly, so it is set only in a constructor or an initializer.

@@ -4,7 +4,7 @@ using System.Windows.Markup;
 /// <summary>
 /// Value serializer that keeps its text in a read-only field.
 /// </summary>
-public class StringValueSerializer : ValueSerializer
+public partial class StringValueSerializer : ValueSerializer
 {
 	private readonly string _text;
 }

@@ -1,4 +1,4 @@
-public static class TextConstants
+public static partial class TextConstants
 {
     private const char Quote = '"';
     private static readonly string _pattern;

@@ -45,4 +45,21 @@ public class TextEffectsEditor : System.Windows.Controls.Control, EditorControll
     public static double[] SizeValues { get; }
     public static double[] SpacingValues { get; }
     public System.Windows.Controls.RichTextBox Target { get; set; }
+
+    /// <summary>
+    /// Shows the weight, style and decorations of the target's selection on the toggles.
+    /// </summary>
+    public void Refresh()
+    {
+        if (Target == null || _boldToggle == null || _italicToggle == null || _underlineToggle == null)
+        {
+            return;
+        }
+        _isUpdating = true;
+        System.Windows.Documents.TextSelection selection = Target.Selection;
+        _boldToggle.IsChecked = System.Windows.FontWeights.Bold.Equals(selection.GetPropertyValue(System.Windows.Documents.TextElement.FontWeightProperty));
+        _italicToggle.IsChecked = System.Windows.FontStyles.Italic.Equals(selection.GetPropertyValue(System.Windows.Documents.TextElement.FontStyleProperty));
+        _underlineToggle.IsChecked = System.Windows.TextDecorations.Underline.Equals(selection.GetPropertyValue(System.Windows.Documents.Inline.TextDecorationsProperty));
+        _isUpdating = false;
+    }
 }

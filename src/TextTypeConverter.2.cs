@@ -5,7 +5,7 @@ using System.Windows;
 /// <summary>
 /// _format is readonly and is set per converter instance.
 /// </summary>
-public class TextTypeConverter : TypeConverter
+public partial class TextTypeConverter : TypeConverter
 {
     private readonly string _format;
 }

@@ -5,7 +5,7 @@ using System.Windows.Media.Effects;
 /// <summary>
 /// Type converter that keeps its text in a read-only field.
 /// </summary>
-public class TextTypeConverter : TypeConverter
+public partial class TextTypeConverter : TypeConverter
 {
 	private readonly string _text;
 }

@@ -272,7 +272,7 @@ public class TextTypographyControl1 : UserControl, INotifyPropertyChanged
     public FontFamily ThelperFontFamily { get; set; }
     public DropShadowModel Shadow { get; set; }
     public double TFontSize { get; set; }
-    public CaseOption UpperLower { get; set; }
+    public TextCase UpperLower { get; set; }
     public string TFontWeight { get; set; }
     public string TFontStyle { get; set; }
     public Thickness TMargin { get; set; }

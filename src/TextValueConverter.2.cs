@@ -3,7 +3,7 @@ using System.ComponentModel;
 /// <summary>
 /// defaultIndex is static readonly, shared by every instance of this converter.
 /// </summary>
-public class TextValueConverter : TypeConverter {
+public partial class TextValueConverter : TypeConverter {
     static readonly int defaultIndex;
     readonly string format;
 }

@@ -257,4 +257,51 @@ public partial class TickSpinner : Control, IDisposable
     /// byte.MaxValue is also 255. That gives a nearly opaque white.
     /// </summary>
     private static readonly Color DefaultTickColor = System.Windows.Media.Color.FromArgb(DefaultLowestAlpha, 255, byte.MaxValue, byte.MaxValue);
+
+    /// <summary>
+    /// An indeterminate spinner turns on a timer; a determinate one stops and shows its progress.
+    /// </summary>
+    private static void OnAnimationPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        TickSpinner spinner = (TickSpinner)d;
+        if ((bool)spinner.GetValue(IsIndeterminateProperty))
+        {
+            if (spinner.animationTimer == null)
+            {
+                spinner.animationTimer = new Timer(AnimationInterval);
+                spinner.animationTimer.Elapsed += spinner.OnAnimationTick;
+            }
+            spinner.animationTimer.Start();
+        }
+        else
+        {
+            spinner.animationTimer?.Stop();
+        }
+        spinner.InvalidateVisual();
+    }
+
+    /// <summary>
+    /// Moves the active ticks one tick on, in the spinner's rotation direction.
+    /// </summary>
+    private void OnAnimationTick(object sender, ElapsedEventArgs e)
+    {
+        Dispatcher.BeginInvoke(new Action(() =>
+        {
+            double step = 360d / (int)GetValue(TickCountProperty);
+            bool clockwise = (RotationDirection)GetValue(RotationProperty) == RotationDirection.CLOCKWISE;
+            currentAngle = (currentAngle + (clockwise ? step : 360d - step)) % 360d;
+            InvalidateVisual();
+        }));
+    }
+
+    public void Dispose()
+    {
+        if (animationTimer != null)
+        {
+            animationTimer.Stop();
+            animationTimer.Elapsed -= OnAnimationTick;
+            animationTimer.Dispose();
+            animationTimer = null;
+        }
+    }
 }

@@ -3,7 +3,7 @@ using System.ComponentModel;
 /// <summary>
 /// format is readonly, so only a constructor can assign it.
 /// </summary>
-public class ValueTypeConverter : TypeConverter {
+public partial class ValueTypeConverter : TypeConverter {
     static readonly int defaultIndex;
     readonly string format;
 }

@@ -3,7 +3,7 @@
 /// </summary>
 public enum WidthMode
 {
-    FullWidth,
-    EqualToPage,
-    None
+	FullWidth = 0,
+	EqualToPage = 1,
+	None = 2
 }

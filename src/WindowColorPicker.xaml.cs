@@ -284,7 +284,7 @@ public class KeyedValueSerializer : System.Windows.Markup.ValueSerializer
 
     private readonly string _text;
 }
-public class RelayCommand : CommandBase, System.Windows.Input.ICommand, Microsoft.Windows.Input.IPreviewCommand
+public class RelayCommand : RelayCommand2, System.Windows.Input.ICommand, Microsoft.Windows.Input.IPreviewCommand
 {
 
     /// <summary>
@@ -296,13 +296,31 @@ public class RelayCommand : CommandBase, System.Windows.Input.ICommand, Microsof
     /// Held apart from _action so a preview can run without performing the action itself.
     /// </summary>
     private readonly System.Action _previewAction;
+
+    public RelayCommand(System.Action action, System.Action previewAction = null) : base(action)
+    {
+        _action = action;
+        _previewAction = previewAction;
+    }
+
+    public void Preview(object parameter)
+    {
+        _previewAction?.Invoke();
+    }
+
+    /// <summary>
+    /// The preview action is held without an action that takes it back, so there is nothing to cancel.
+    /// </summary>
+    public void CancelPreview()
+    {
+    }
 }
 public class IndexComparer : System.Collections.IComparer
 {
 
     private readonly int _direction;
 }
-public static class TextHelpers
+public static partial class TextHelpers
 {
 
     const char QuoteChar = '"';
@@ -363,7 +381,7 @@ public static class QuoteFormatting
 
     const char QuoteChar = '"';
 }
-public static class QuoteUtilities
+public static partial class QuoteUtilities
 {
 
     const char QuoteChar = '"';

@@ -24,7 +24,7 @@ namespace ValteNix.Core
         private DropShadowModel textShadow;
         private System.Windows.TextDecorationCollection textDecorations;
         private string script;
-        private UpperLowerCase ulType;
+        private TextCase ulType;
         private bool isNormalSizeValue;
         private bool isNormalAlignmentValue;
         private bool isNormalDecorationValue;
@@ -53,7 +53,7 @@ namespace ValteNix.Core
 
         public bool IsNormalFontfamilyValue { get; set; }
 
-        public UpperLowerCase ULType { get; set; }
+        public TextCase ULType { get; set; }
 
         public bool IsNormalColorValue { get; set; }
 
@@ -127,5 +127,10 @@ namespace ValteNix.Core
         /// Gets and Sets Text decoratin for typography
         /// </summary>
         public TextDecorationCollection TextDecoration { get; set; }
+
+        /// <summary>
+        /// A shallow copy: the copy shares the font family, brush, shadow and decorations.
+        /// </summary>
+        public object Clone() => MemberwiseClone();
     }
 }

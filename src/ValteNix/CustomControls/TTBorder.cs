@@ -1,8 +1,12 @@
 using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
+using System.Windows.Data;
 using System.Windows.Media;
+using System.Windows.Media.Effects;
 using System.Windows.Shapes;
 using ValteNix.Core;
 using Path = System.IO.Path;
@@ -65,7 +69,7 @@ namespace ValteNix.CustomControls
         public BorderProperties Border { get; set; }
 
         public static readonly DependencyProperty ButtonTypeProperty = DependencyProperty.Register("ButtonType", typeof(BootstrapButtonType)
-            , typeof(TTBorder), new PropertyMetadata(BootstrapButtonType.DefaultButton,ButtonTypeChanged));
+            , typeof(TTBorder), new PropertyMetadata(BootstrapButtonType.Default,ButtonTypeChanged));
 
         /// <summary>
         /// ButtonTypeChanged runs only when ButtonTypeProperty itself is set.
@@ -73,7 +77,7 @@ namespace ValteNix.CustomControls
         public BootstrapButtonType ButtonType { get; set; }
 
         public static readonly DependencyProperty ButtonSizeProperty = DependencyProperty.Register("ButtonSize", typeof(ButtonSize)
-           , typeof(TTBorder), new PropertyMetadata(ButtonSize.DefaultSize));
+           , typeof(TTBorder), new PropertyMetadata(ButtonSize.Medium));
 
         public ButtonSize ButtonSize { get; set; }
         public static readonly DependencyProperty IsECommerceButtonProperty = DependencyProperty.Register("IsECommerceButton",
@@ -130,6 +134,119 @@ namespace ValteNix.CustomControls
         /// </summary>
         public BackgroundStructure BackgroundStructure { get; set; }
         #endregion
+        #endregion
+
+        #region Registration and change handlers
+
+        /// <summary>
+        /// Registers a dependency property owned by the calling control's class (the class whose
+        /// static constructor calls this); a null default leaves the type's own default.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected static DependencyProperty RegisterProperty(string name, Type propertyType, object defaultValue = null,
+            PropertyChangedCallback changed = null)
+        {
+            Type owner = new StackFrame(1).GetMethod().DeclaringType;
+            FrameworkPropertyMetadata metadata = defaultValue == null
+                ? new FrameworkPropertyMetadata(changed)
+                : new FrameworkPropertyMetadata(defaultValue, changed);
+            return DependencyProperty.Register(name, propertyType, owner, metadata);
+        }
+
+        /// <summary>
+        /// A context menu is not in the visual tree, so it is handed the border's new data context.
+        /// </summary>
+        protected static void OnDataContextPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            ContextMenu menu = ((TTBorder)d).ContextMenu;
+            if (menu != null)
+            {
+                menu.DataContext = e.NewValue;
+            }
+        }
+
+        private static void OnShowContextMenuChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            ContextMenuService.SetIsEnabled(d, (bool)e.NewValue);
+        }
+
+        private static void OnBorderShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            DropShadowModel shadow = e.NewValue as DropShadowModel;
+            ((TTBorder)d).Effect = shadow != null && shadow.IsShadowActive ? new DropShadowEffect() : null;
+        }
+
+        /// <summary>
+        /// Solid keeps the border brush; Dotted and Dashed draw it as a dashed rectangle the size of
+        /// the border.
+        /// </summary>
+        private static void OnBorderStyleChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            TTBorder border = (TTBorder)d;
+            if (border.solidBorderBrush == null)
+            {
+                border.solidBorderBrush = border.BorderBrush;
+            }
+            if ((BorderStyle)e.NewValue == BorderStyle.Solid)
+            {
+                border.BorderBrush = border.solidBorderBrush;
+                return;
+            }
+            Rectangle outline = new Rectangle
+            {
+                Stroke = border.solidBorderBrush,
+                StrokeThickness = border.BorderThickness.Left,
+                StrokeDashArray = (BorderStyle)e.NewValue == BorderStyle.Dotted
+                    ? new DoubleCollection { 1, 1 }
+                    : new DoubleCollection { 4, 2 }
+            };
+            outline.SetBinding(WidthProperty, new Binding(nameof(ActualWidth)) { Source = border });
+            outline.SetBinding(HeightProperty, new Binding(nameof(ActualHeight)) { Source = border });
+            border.BorderBrush = new VisualBrush(outline);
+        }
+
+        private Brush solidBorderBrush;
+
+        private static void ButtonTypeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            TTBorder border = (TTBorder)d;
+            if ((bool)border.GetValue(IsECommerceButtonProperty))
+            {
+                border.SetButtonLook();
+            }
+        }
+
+        /// <summary>
+        /// An e-commerce button takes the look of its button type; a plain border drops it.
+        /// </summary>
+        private static void ECommerceButtonChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            TTBorder border = (TTBorder)d;
+            if ((bool)e.NewValue)
+            {
+                border.SetButtonLook();
+                return;
+            }
+            border.ClearValue(BackgroundProperty);
+            border.ClearValue(ButtonTypeBorderStrokeProperty);
+        }
+
+        /// <summary>
+        /// Fill and outline of each button type, in the order of BootstrapButtonType.
+        /// </summary>
+        private void SetButtonLook()
+        {
+            string[] colors = ButtonColors[(int)(BootstrapButtonType)GetValue(ButtonTypeProperty)];
+            Background = (SolidColorBrush)new BrushConverter().ConvertFromString(colors[0]);
+            SetValue(ButtonTypeBorderStrokeProperty, (SolidColorBrush)new BrushConverter().ConvertFromString(colors[1]));
+        }
+
+        private static readonly string[][] ButtonColors =
+        {
+            new[] { "#ffffff", "#cccccc" }, new[] { "#337ab7", "#2e6da4" }, new[] { "#5cb85c", "#4cae4c" },
+            new[] { "#5bc0de", "#46b8da" }, new[] { "#f0ad4e", "#eea236" }, new[] { "#d9534f", "#d43f3a" }
+        };
+
         #endregion
     }
 }

@@ -59,7 +59,7 @@ namespace ValteNix.CustomControls
         /// itself.
         /// </summary>
         public static readonly DependencyProperty ToggleMenuOpenProperty =
-            DependencyProperty.Register("ToggleMenuOpen", typeof (ToggleMenuOpenState?), typeof (TTMenu),
+            DependencyProperty.Register("ToggleMenuOpen", typeof (ToggleMenuOpenMode?), typeof (TTMenu),
                 new FrameworkPropertyMetadata(ToggleMenuOpenChanged)
                 {
                     BindsTwoWayByDefault = true
@@ -81,7 +81,7 @@ namespace ValteNix.CustomControls
         /// source.
         /// </summary>
         public static readonly DependencyProperty MenuTextStyleProperty =
-            DependencyProperty.Register("MenuTextStyle", typeof (TextStyle?), typeof (TTMenu),
+            DependencyProperty.Register("MenuTextStyle", typeof (TextShow?), typeof (TTMenu),
                 new FrameworkPropertyMetadata(MenuTextStyleChanged)
                 {
                     BindsTwoWayByDefault = true
@@ -548,7 +548,7 @@ namespace ValteNix.CustomControls
             DependencyProperty.Register("SidebarMenuStyle", typeof (string), typeof (TTMenu));
 
         public static readonly DependencyProperty MenuOpenProperty =
-            DependencyProperty.Register("MenuOpen", typeof (MenuOpenState?), typeof (TTMenu),
+            DependencyProperty.Register("MenuOpen", typeof (MenuOpenMode?), typeof (TTMenu),
                 new PropertyMetadata(null, MenuOpenChanged));
 
         public static readonly DependencyProperty MenuResponsiveViewProperty =
@@ -758,11 +758,11 @@ namespace ValteNix.CustomControls
 
         public DefaultValuesModel DefaultValuesModel { get; set; }
 
-        public ToggleMenuOpenState? ToggleMenuOpen { get; set; }
+        public ToggleMenuOpenMode? ToggleMenuOpen { get; set; }
 
         public ToggleState? MenuItemOpenClose { get; set; }
 
-        public TextStyle? MenuTextStyle { get; set; }
+        public TextShow? MenuTextStyle { get; set; }
 
         public LayoutType FirstLevelMenuChildControlLayout { get; set; }
 
@@ -993,7 +993,7 @@ namespace ValteNix.CustomControls
 
         public string SidebarMenuStyle { get; set; }
 
-        public MenuOpenState? MenuOpen { get; set; }
+        public MenuOpenMode? MenuOpen { get; set; }
 
         public ResponsiveLayout MenuResponsiveView { get; set; }
 

@@ -313,5 +313,17 @@ namespace ValteNix.CustomControls
         /// </summary>
         public Cursor PreviousCursor { get; set; }
         #endregion
+
+        /// <summary>
+        /// Stops the media and lets go of its source.
+        /// </summary>
+        public void Dispose()
+        {
+            if (mediaelement != null)
+            {
+                mediaelement.Stop();
+                mediaelement.Close();
+            }
+        }
     }
 }

@@ -1,5 +1,6 @@
 using RegisteredUser.Models;
 using System.Windows;
+using System.Windows.Media;
 using System.Windows.Media.Imaging;
 
 namespace ValteNix.Controls.ImageEditor
@@ -14,6 +15,26 @@ namespace ValteNix.Controls.ImageEditor
         private WriteableBitmap bitmap;
         private int height;
         private int width;
+        #endregion
+
+        #region Constructors
+        /// <summary>
+        /// Copies the source's pixels into a 96 DPI Pbgra32 bitmap, so one pixel is one unit when
+        /// the image is drawn or measured.
+        /// </summary>
+        public RadBitmap(BitmapSource source)
+        {
+            BitmapSource converted = source.Format == PixelFormats.Pbgra32 ? source : new FormatConvertedBitmap(source, PixelFormats.Pbgra32, null, 0);
+            this.width = converted.PixelWidth;
+            this.height = converted.PixelHeight;
+
+            int stride = this.width * 4;
+            byte[] pixels = new byte[stride * this.height];
+            converted.CopyPixels(pixels, stride, 0);
+
+            this.bitmap = new WriteableBitmap(this.width, this.height, 96, 96, PixelFormats.Pbgra32, null);
+            this.bitmap.WritePixels(new Int32Rect(0, 0, this.width, this.height), pixels, stride, 0);
+        }
         #endregion
 
         #region Properties

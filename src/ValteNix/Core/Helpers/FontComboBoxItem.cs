@@ -11,7 +11,7 @@ namespace ValteNix.Core.Helpers
         /// XAML and binding use the converter to turn a family-name string into a FontFamily. The
         /// value serializer writes it back as a string.
         /// </summary>
-        [System.ComponentModel.TypeConverter(typeof(FontFamilyConverter2))]
+        [System.ComponentModel.TypeConverter(typeof(FontFamilyTypeConverter))]
         [System.Windows.Markup.ValueSerializerAttribute(typeof(FontFamilySerializer))]
         public FontFamily TitleFontFamily { get; set; }
     }

@@ -31,5 +31,11 @@ namespace ValteNix.Model.Canvas
         [ValueSerializer(typeof(BlockContentSerializer))]
         public object Content { get; set; }
         public string BlockName { get; set; }
+
+        /// <summary>
+        /// Returns the shared command whose property has the given name, or null for another name.
+        /// </summary>
+        public ICommand BlockCommandMethod(string name)
+            => (ICommand)typeof(BlocksModel).GetProperty(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)?.GetValue(null);
     }
 }

@@ -37,7 +37,7 @@ namespace ValteNix.Model.Canvas
         private BackgroundStructure bodyBackground;
         private GlareStruct bodyGlareStructure;
         private TextureStruct bodyTextureStructure;
-        private PageModel page;
+        private global::PageModel page;
 
         /// <summary>
         /// The scroll to top button height
@@ -467,7 +467,7 @@ namespace ValteNix.Model.Canvas
         /// <summary>
         /// Body Page property
         /// </summary>
-        public PageModel Page
+        public global::PageModel Page
         {
             // Back reference to the owning page. Serializing the body also serializes this page.
             get => page;
@@ -500,5 +500,11 @@ namespace ValteNix.Model.Canvas
             get => this.responsiveView;
             set => this.responsiveView = value;
         }
+
+        /// <summary>
+        /// Returns the shared command whose property has the given name, or null for another name.
+        /// </summary>
+        public ICommand BodyCommandMethod(string str)
+            => (ICommand)typeof(BodyModel).GetProperty(str, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)?.GetValue(null);
     }
 }

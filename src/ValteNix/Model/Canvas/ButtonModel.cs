@@ -505,6 +505,10 @@ namespace ValteNix.Model.Canvas
             }
         }
 
+        public double? BlockQuoteWidth { get; set; }
+
+        public object ButtonContentTag { get; set; }
+
         public BorderProperties BlockQuoteBorder
         {
             get

@@ -761,5 +761,13 @@ namespace ValteNix.Model.Canvas
         [DefaultValue(typeof(Thickness), "0")]
         public global::System.Nullable<Thickness> UoListLayoutControl { get => uoListLayoutControl; set => uoListLayoutControl = value; }
         public TextTypography VisitedLinkTypography { get => visitedLinkTypography; set => visitedLinkTypography = value; }
+        public global::System.Nullable<bool> IsFooterVisible { get; set; }
+        public bool IsFooterLinkEnabled { get; set; }
+
+        /// <summary>
+        /// Returns the shared command whose property has the given name, or null for another name.
+        /// </summary>
+        public ICommand FooterCommandMethod(string name)
+            => (ICommand)typeof(FooterModel).GetProperty(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)?.GetValue(null);
     }
 }

@@ -887,6 +887,8 @@ namespace ValteNix.Model.Canvas
         [PropertyMetadata(Visibility.Visible)]
         public Visibility? ArrowButtonVisibility { get; set; }
 
+        public bool? ArrowEnabled { get; set; }
+
         #endregion
 
         #region IsStopAnimation
@@ -1083,10 +1085,13 @@ namespace ValteNix.Model.Canvas
         public string HeaderTwitterLink { get; set; }
         #endregion
         #region HeaderRssImageSource
-        /// <summary>
-        /// This is only a field and has no property, so nothing in this class exposes it.
-        /// </summary>
         private ImageStructure headerRssImageSource;
+        /// <summary>
+        /// Same converter and serializer pair as the other icon structures.
+        /// </summary>
+        [TypeConverter(typeof(ImageStructureTypeConverter))]
+        [ValueSerializer(typeof(ImageStructureSerializer))]
+        public ImageStructure HeaderRssImageStructure { get => headerRssImageSource; set => headerRssImageSource = value; }
         #endregion
         #region HeaderFacebookTargetWindow
         private string headerfacebookTargetWindow;
@@ -1786,12 +1791,16 @@ namespace ValteNix.Model.Canvas
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [PropertyMetadata(false)]
         public bool? Isheadercanvas { get; set; }
+
+        public bool? IsHeaderCanvasEnabled { get; set; }
         #endregion
         #region IsSlideShowCanvas
         private bool? isSlideShowCanvas;
         [PropertyMetadata(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public bool? IsSlideShowCanvas { get; set; }
+
+        public bool? IsSlideShowEnabled { get; set; }
         #endregion
         #region Isheaderforegroundcanvas
         private bool? isheaderforegroundcanvas;
@@ -2013,6 +2022,10 @@ namespace ValteNix.Model.Canvas
         [PropertyMetadata(Visibility.Collapsed)]
         public Visibility? SlideShowImageVisibility { get; set; }
 
+        public Visibility? SlideShowTextVisibility { get; set; }
+
+        public VerticalAlignment? SlideShowVerAlignment { get; set; }
+
         #endregion
         #region IsApplyOnAll
         private bool? isApplyOnAll;
@@ -2222,5 +2235,11 @@ namespace ValteNix.Model.Canvas
         #endregion
 
         #endregion
+
+        /// <summary>
+        /// Returns the shared command whose property has the given name, or null for another name.
+        /// </summary>
+        public ICommand HeaderCommandMethod(string str, ParameterizedRelayCommand<object> cmd = null)
+            => (ICommand)typeof(HeaderModel).GetProperty(str, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)?.GetValue(null);
     }
 }

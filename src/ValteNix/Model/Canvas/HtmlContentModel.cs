@@ -566,5 +566,29 @@ namespace ValteNix.Model.Canvas
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public static System.Windows.Input.ICommand SelectedPositionBarCommand { get; set; }
+
+        public bool IsContentEnabled { get; set; }
+
+        /// <summary>
+        /// Returns the shared command whose property has the given name, or null for another name.
+        /// </summary>
+        public ICommand HtmlContentCommandMethod(string name)
+            => (ICommand)typeof(HtmlContentModel).GetProperty(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)?.GetValue(null);
+
+        /// <summary>
+        /// A bar of this content may be dropped within the content.
+        /// </summary>
+        public bool CanDrop(DragInfo dragInfo, DropInfo dropInfo)
+            => dragInfo.Data is PositionBarItem bar && HtmlContentBarCollection.Contains(bar);
+
+        /// <summary>
+        /// Moves the dropped bar to the place of the bar under the pointer.
+        /// </summary>
+        public void Drop(DragInfo dragInfo, DropInfo dropInfo)
+        {
+            var target = (dropInfo.VisualTarget.InputHitTest(dropInfo.DropPosition) as FrameworkElement)?.DataContext as PositionBarItem;
+            if (target != null && HtmlContentBarCollection.Contains(target))
+                HtmlContentBarCollection.Move(HtmlContentBarCollection.IndexOf((PositionBarItem)dragInfo.Data), HtmlContentBarCollection.IndexOf(target));
+        }
     }
 }

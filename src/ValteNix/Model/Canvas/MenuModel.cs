@@ -662,11 +662,10 @@ namespace ValteNix.Model.Canvas
         public HorizontalAlignment? MenuHorizontalAlignment { get; set; }
 
         /// <summary>
-        /// This is a different enum from HorizontalAlignment: it only gives the side, and it
-        /// defaults to Right.
+        /// This is a different enum from HorizontalAlignment, and it defaults to Right.
         /// </summary>
-        [DefaultValue(ButtonAlignmentSide.Right)]
-        public ButtonAlignmentSide? MenubuttonHorizontalAlignment { get; set; }
+        [DefaultValue(HorizontalPlacement.Right)]
+        public HorizontalPlacement? MenubuttonHorizontalAlignment { get; set; }
 
         public BackgroundStructure MenuHoverBackgroundStructure { get; set; }
 
@@ -823,7 +822,7 @@ namespace ValteNix.Model.Canvas
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [Obsolete("use MenuItemList", true)]
-        public ObservableCollection<LegacyMenuItem> MenuList { get; set; }
+        public ObservableCollection<TreeNode> MenuList { get; set; }
 
         [ValueSerializer(typeof(GlareStructureSerializer))]
         [TypeConverter(typeof(GlareStructureTypeConverter))]
@@ -883,8 +882,8 @@ namespace ValteNix.Model.Canvas
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public ResponsiveLayout? MenuResponsiveView { get; set; }
 
-        [DefaultValue(MenuItemOpenCloseMode.Close)]
-        public MenuItemOpenCloseMode? MenuItemOpenClose { get; set; }
+        [DefaultValue(ToggleState.Close)]
+        public ToggleState? MenuItemOpenClose { get; set; }
 
         /// <summary>
         /// Collapsed menu text shows as an icon by default.
@@ -897,8 +896,8 @@ namespace ValteNix.Model.Canvas
 
         public BackgroundStructure ToggleButtonBackground { get; set; }
 
-        [DefaultValue(ButtonAlignmentSide.Right)]
-        public ButtonAlignmentSide? ToggleAlignment { get; set; }
+        [DefaultValue(HorizontalPlacement.Right)]
+        public HorizontalPlacement? ToggleAlignment { get; set; }
 
         /// <summary>
         /// This is obsolete with error true but not Hidden. Code cannot reference it, and its

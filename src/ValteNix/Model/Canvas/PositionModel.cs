@@ -493,5 +493,27 @@ namespace ValteNix.Model.Canvas
         public ControlWidth PositionBarWidth { get; set; }
 
         public string PositionType { get; set; }
+
+        /// <summary>
+        /// Returns the shared command whose property has the given name, or null for another name.
+        /// </summary>
+        public ICommand PositionBarCommandMethod(string str)
+            => (ICommand)typeof(PositionModel).GetProperty(str, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)?.GetValue(null);
+
+        /// <summary>
+        /// A cell of this bar may be dropped within the bar.
+        /// </summary>
+        public bool CanDrop(DragInfo dragInfo, DropInfo dropInfo)
+            => dragInfo.Data is Core.Cell cell && Columns != null && Columns.Contains(cell);
+
+        /// <summary>
+        /// Moves the dropped cell to the place of the cell under the pointer.
+        /// </summary>
+        public void Drop(DragInfo dragInfo, DropInfo dropInfo)
+        {
+            var target = (dropInfo.VisualTarget.InputHitTest(dropInfo.DropPosition) as FrameworkElement)?.DataContext as Core.Cell;
+            if (target != null && Columns.Contains(target))
+                Columns.Move(Columns.IndexOf((Core.Cell)dragInfo.Data), Columns.IndexOf(target));
+        }
     }
 }

@@ -145,5 +145,11 @@ namespace ValteNix.Model.Canvas
         }
 
         #endregion
+
+        /// <summary>
+        /// Returns the shared command whose property has the given name, or null for another name.
+        /// </summary>
+        public ICommand ProductDescCommandMethod(string name)
+            => (ICommand)typeof(ProductDescriptionModel).GetProperty(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)?.GetValue(null);
     }
 }

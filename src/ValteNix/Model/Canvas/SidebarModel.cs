@@ -203,7 +203,7 @@ namespace ValteNix.Model.Canvas
 
         private Brush blockLinkForegroundBrush;
 
-        private ObservableCollection<LegacyMenuItem> blockLinkList;
+        private ObservableCollection<TreeNode> blockLinkList;
 
         private FontFamily blockLinksFontFamily;
 
@@ -1680,7 +1680,7 @@ namespace ValteNix.Model.Canvas
         /// 管理链接的链接列表。
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public ObservableCollection<LegacyMenuItem> BlockLinkList
+        public ObservableCollection<TreeNode> BlockLinkList
         {
             get
             {
@@ -1894,11 +1894,11 @@ namespace ValteNix.Model.Canvas
         }
 
         /// <summary>
-        /// WebsiteType is both the property name and its enum type. Inside this class the name in
-        /// the attribute resolves to the enum because it is followed by a member. The field starts
-        /// null, not Joomla.
+        /// WebsiteType is both the property name and its enum type. Inside this class the bare name
+        /// means the property, so the attribute names the enum in full. The field starts null, not
+        /// Joomla.
         /// </summary>
-        [DefaultValue(WebsiteType.Joomla)]
+        [DefaultValue(ValteNix.Core.WebsiteType.Joomla)]
         public WebsiteType? WebsiteType
         {
             get

@@ -10,6 +10,12 @@ namespace ValteNix.Controls.ImageEditor.Commands
         private double amount;
         private Size inputSize;
 
+        public BlurCommandContext(double amount, Size inputSize)
+        {
+            this.Amount = amount;
+            this.InputSize = inputSize;
+        }
+
         public double Amount
         {
             get;

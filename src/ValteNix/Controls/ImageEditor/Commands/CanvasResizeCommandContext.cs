@@ -15,6 +15,15 @@ namespace ValteNix.Controls.ImageEditor.Commands
         private HorizontalAlignment imageHorizontalAlignment;
         private VerticalAlignment imageVerticalAlignment;
 
+        public CanvasResizeCommandContext(int canvasWidth, int canvasHeight, Color backgroundColor, HorizontalAlignment imageHorizontalAlignment, VerticalAlignment imageVerticalAlignment)
+        {
+            this.CanvasWidth = canvasWidth;
+            this.CanvasHeight = canvasHeight;
+            this.BackgroundColor = backgroundColor;
+            this.ImageHorizontalAlignment = imageHorizontalAlignment;
+            this.ImageVerticalAlignment = imageVerticalAlignment;
+        }
+
         public Color BackgroundColor
         {
             get;

@@ -11,5 +11,16 @@ namespace ValteNix.Controls.ImageEditor.Commands {
         /// One effect instance is kept and reused by each call to SetupEffect.
         /// </summary>
         private ContrastAdjustEffect effect;
+
+        public override System.Windows.Media.Effects.Effect SetupEffect(object context) {
+            ContrastCommandContext contrastContext = (ContrastCommandContext)context;
+            if (this.effect == null) {
+                this.effect = new ContrastAdjustEffect();
+            }
+
+            this.effect.Brightness = contrastContext.Brightness;
+            this.effect.Contrast = contrastContext.Contrast;
+            return this.effect;
+        }
     }
 }

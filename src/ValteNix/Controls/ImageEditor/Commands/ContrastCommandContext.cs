@@ -8,6 +8,12 @@ namespace ValteNix.Controls.ImageEditor.Commands
         private double brightness;
         private double contrast;
 
+        public ContrastCommandContext(double brightness, double contrast)
+        {
+            this.Brightness = brightness;
+            this.Contrast = contrast;
+        }
+
         public double Brightness
         {
             get;

@@ -18,6 +18,15 @@ namespace ValteNix.Controls.ImageEditor.Commands
         private Point textPosition;
         private double textRotation;
 
+        public DrawTextCommandContext(string text, double fontSize, Color foreColor, Point textPosition, double textRotation)
+        {
+            this.Text = text;
+            this.FontSize = fontSize;
+            this.ForeColor = foreColor;
+            this.TextPosition = textPosition;
+            this.TextRotation = textRotation;
+        }
+
         public double FontSize
         {
             get;

@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Media.Effects;
 using ValteNix.Controls.ImageEditor.Resources;
+using ValteNix.Controls.ImageEditor.Utils;
 
 namespace ValteNix.Controls.ImageEditor.Commands {
     /// <summary>
@@ -16,5 +17,12 @@ namespace ValteNix.Controls.ImageEditor.Commands {
         /// </param>
         /// <returns></returns>
         public abstract Effect SetupEffect(object context);
+
+        /// <summary>
+        ///     Draws the source through the effect set up from the context.
+        /// </summary>
+        public RadBitmap Execute(RadBitmap source, object context) {
+            return Utilities.ApplyEffect(source, this.SetupEffect(context));
+        }
     }
 }

@@ -11,5 +11,14 @@ namespace ValteNix.Controls.ImageEditor.Commands {
         /// One effect instance is kept and reused by each call to SetupEffect.
         /// </summary>
         private HueShiftEffect effect;
+
+        public override System.Windows.Media.Effects.Effect SetupEffect(object context) {
+            if (this.effect == null) {
+                this.effect = new HueShiftEffect();
+            }
+
+            this.effect.HueShift = ((HueShiftCommandContext)context).HueShift;
+            return this.effect;
+        }
     }
 }

@@ -7,6 +7,11 @@ namespace ValteNix.Controls.ImageEditor.Commands
     {
         private double hueShift;
 
+        public HueShiftCommandContext(double hueShift)
+        {
+            this.HueShift = hueShift;
+        }
+
         public double HueShift
         {
             get;

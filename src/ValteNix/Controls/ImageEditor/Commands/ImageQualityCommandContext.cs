@@ -7,6 +7,11 @@ namespace ValteNix.Controls.ImageEditor.Commands
     {
         private int qualityLevel;
 
+        public ImageQualityCommandContext(int qualityLevel)
+        {
+            this.QualityLevel = qualityLevel;
+        }
+
         public int QualityLevel
         {
             get;

@@ -12,5 +12,16 @@ namespace ValteNix.Controls.ImageEditor.Commands {
         /// One effect instance is kept and reused, so every inversion goes through the same object.
         /// </summary>
         private InvertColorsEffect effect;
+
+        /// <summary>
+        /// Inversion takes no settings, so the context is not read.
+        /// </summary>
+        public override Effect SetupEffect(object context) {
+            if (this.effect == null) {
+                this.effect = new InvertColorsEffect();
+            }
+
+            return this.effect;
+        }
     }
 }

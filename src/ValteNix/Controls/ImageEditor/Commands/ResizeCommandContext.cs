@@ -8,6 +8,12 @@ namespace ValteNix.Controls.ImageEditor.Commands
         private int newHeight;
         private int newWidth;
 
+        public ResizeCommandContext(int newWidth, int newHeight)
+        {
+            this.NewWidth = newWidth;
+            this.NewHeight = newHeight;
+        }
+
         public int NewHeight
         {
             get;

@@ -10,6 +10,12 @@ namespace ValteNix.Controls.ImageEditor.Commands
         private Color backgroundColor;
         private double degrees;
 
+        public RotateCommandContext(double degrees, Color backgroundColor)
+        {
+            this.Degrees = degrees;
+            this.BackgroundColor = backgroundColor;
+        }
+
         public Color BackgroundColor
         {
             get;

@@ -20,6 +20,16 @@ namespace ValteNix.Controls.ImageEditor.Commands
         private double radius;
         #endregion
 
+        #region Constructors
+        public RoundCornersCommandContext(double radius, double borderThickness, Color borderColor, Color backgroundColor)
+        {
+            this.radius = radius;
+            this.borderThickness = borderThickness;
+            this.borderColor = borderColor;
+            this.backgroundColor = backgroundColor;
+        }
+        #endregion
+
         #region Properties
         public Color BackgroundColor
         {

@@ -10,5 +10,14 @@ namespace ValteNix.Controls.ImageEditor.Commands {
         /// One effect instance is kept and reused by each call to SetupEffect.
         /// </summary>
         private SaturationEffect effect;
+
+        public override System.Windows.Media.Effects.Effect SetupEffect(object context) {
+            if (this.effect == null) {
+                this.effect = new SaturationEffect();
+            }
+
+            this.effect.Saturation = ((SaturationCommandContext)context).Saturation;
+            return this.effect;
+        }
     }
 }

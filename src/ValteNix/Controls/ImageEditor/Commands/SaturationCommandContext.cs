@@ -14,6 +14,13 @@ namespace ValteNix.Controls.ImageEditor.Commands
         private double saturation;
         #endregion
 
+        #region Constructors
+        public SaturationCommandContext(double saturation)
+        {
+            this.saturation = saturation;
+        }
+        #endregion
+
         #region Properties
         /// <summary>
         /// Size of the input image the saturation value applies to.

@@ -10,5 +10,16 @@ namespace ValteNix.Controls.ImageEditor.Commands {
         /// One effect instance is kept and reused by each call to SetupEffect.
         /// </summary>
         private SharpenEffect effect;
+
+        public override System.Windows.Media.Effects.Effect SetupEffect(object context) {
+            SharpenCommandContext sharpenContext = (SharpenCommandContext)context;
+            if (this.effect == null) {
+                this.effect = new SharpenEffect();
+            }
+
+            this.effect.Amount = sharpenContext.Amount;
+            this.effect.InputSize = sharpenContext.InputSize;
+            return this.effect;
+        }
     }
 }

@@ -14,6 +14,14 @@ namespace ValteNix.Controls.ImageEditor.Commands
         private Size inputSize;
         #endregion
 
+        #region Constructors
+        public SharpenCommandContext(double amount, Size inputSize)
+        {
+            this.amount = amount;
+            this.inputSize = inputSize;
+        }
+        #endregion
+
         #region Properties
         public double Amount
         {

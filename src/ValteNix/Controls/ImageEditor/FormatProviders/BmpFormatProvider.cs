@@ -35,5 +35,12 @@ namespace ValteNix.Controls.ImageEditor.FormatProviders
             get { return true; }
         }
         #endregion
+
+        #region Methods
+        protected override System.Windows.Media.Imaging.BitmapEncoder CreateEncoder()
+        {
+            return new System.Windows.Media.Imaging.BmpBitmapEncoder();
+        }
+        #endregion
     }
 }

@@ -1,4 +1,5 @@
 using RegisteredUser.Models;
+using System;
 using System.Collections.Generic;
 
 namespace ValteNix.Controls.ImageEditor.FormatProviders
@@ -12,6 +13,24 @@ namespace ValteNix.Controls.ImageEditor.FormatProviders
         private static Dictionary<string, IImageFormatProvider> registeredFormatProviders;
         #endregion
 
+        #region Constructors
+        /// <summary>
+        /// Registers the built-in providers under each extension they support.
+        /// </summary>
+        static ImageFormatProviderManager()
+        {
+            registeredFormatProviders = new Dictionary<string, IImageFormatProvider>(StringComparer.OrdinalIgnoreCase);
+            IImageFormatProvider[] providers = { new PngFormatProvider(), new JpegFormatProvider(), new BmpFormatProvider(), new GifImageProvider(), new TiffFormatProvider() };
+            foreach (IImageFormatProvider provider in providers)
+            {
+                foreach (string extension in provider.SupportedExtensions)
+                {
+                    registeredFormatProviders[extension] = provider;
+                }
+            }
+        }
+        #endregion
+
         #region Properties
         /// <summary>
         /// Only the providers are exposed; the keys stay private.
@@ -22,6 +41,18 @@ namespace ValteNix.Controls.ImageEditor.FormatProviders
             {
                 return registeredFormatProviders.Values;
             }
+        }
+        #endregion
+
+        #region Methods
+        /// <summary>
+        /// The provider registered for the extension (with its leading dot), or null.
+        /// </summary>
+        public static IImageFormatProvider GetFormatProviderByExtension(string extension)
+        {
+            IImageFormatProvider provider;
+            registeredFormatProviders.TryGetValue(extension, out provider);
+            return provider;
         }
         #endregion
     }

@@ -37,5 +37,21 @@ namespace ValteNix.Controls.ImageEditor.FormatProviders
         /// </summary>
         public int QualityLevel { get; set; }
         #endregion
+
+        #region Methods
+        /// <summary>
+        /// A QualityLevel of 0 (unset) keeps the encoder's own default.
+        /// </summary>
+        protected override System.Windows.Media.Imaging.BitmapEncoder CreateEncoder()
+        {
+            System.Windows.Media.Imaging.JpegBitmapEncoder encoder = new System.Windows.Media.Imaging.JpegBitmapEncoder();
+            if (this.QualityLevel > 0)
+            {
+                encoder.QualityLevel = this.QualityLevel;
+            }
+
+            return encoder;
+        }
+        #endregion
     }
 }

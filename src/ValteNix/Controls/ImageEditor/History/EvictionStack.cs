@@ -23,6 +23,15 @@ namespace ValteNix.Controls.ImageEditor.History
         private int tail;
         #endregion
 
+        #region Constructors
+        protected EvictionStack()
+        {
+            this.list = new List<T>();
+            this.gap = DefaultGap;
+            this.tail = DefaultTail;
+        }
+        #endregion
+
         #region Properties
         public int Count
         {
@@ -86,6 +95,76 @@ namespace ValteNix.Controls.ImageEditor.History
         protected abstract void OnMemoryAllocated(int index);
 
         protected abstract void OnMemoryFreeing(int index);
+
+        /// <summary>
+        /// Adds the item on top, then evicts the data of every item below the last Tail items
+        /// whose index is not a multiple of Gap. The bottom item always keeps its data.
+        /// </summary>
+        public void Push(T item)
+        {
+            this.list.Add(item);
+            this.OnMemoryAllocated(this.list.Count - 1);
+
+            for (int index = 1; index < this.list.Count - this.tail; index++)
+            {
+                if (index % this.gap != 0 && !this.IsItemEvicted(index))
+                {
+                    this.OnMemoryFreeing(index);
+                    this.EvictItemAt(index);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Removes the top item and returns it with its data filled back in.
+        /// </summary>
+        public T Pop()
+        {
+            int index = this.list.Count - 1;
+            this.FillIfEvicted(index);
+
+            T item = this.list[index];
+            this.OnMemoryFreeing(index);
+            this.list.RemoveAt(index);
+            return item;
+        }
+
+        /// <summary>
+        /// Drops the bottom (oldest) item. The item above it is filled first, since it becomes
+        /// the bottom that the others are filled from.
+        /// </summary>
+        public void RemoveBottom()
+        {
+            if (this.list.Count > 1)
+            {
+                this.FillIfEvicted(1);
+            }
+
+            this.OnMemoryFreeing(0);
+            this.list.RemoveAt(0);
+        }
+
+        public void Clear()
+        {
+            for (int index = 0; index < this.list.Count; index++)
+            {
+                if (!this.IsItemEvicted(index))
+                {
+                    this.OnMemoryFreeing(index);
+                }
+            }
+
+            this.list.Clear();
+        }
+
+        private void FillIfEvicted(int index)
+        {
+            if (this.IsItemEvicted(index))
+            {
+                this.FillItemAt(index);
+                this.OnMemoryAllocated(index);
+            }
+        }
         #endregion
     }
 }

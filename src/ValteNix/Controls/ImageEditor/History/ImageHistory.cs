@@ -22,6 +22,15 @@ namespace ValteNix.Controls.ImageEditor.History
         private ImageEvictionStack undoStack;
         #endregion
 
+        #region Constructors
+        public ImageHistory()
+        {
+            this.depth = DefaultDepth;
+            this.redoStack = new Stack<ImageHistoryItem>();
+            this.undoStack = new ImageEvictionStack();
+        }
+        #endregion
+
         #region Events
         public event EventHandler CurrentImageChanged;
 
@@ -98,6 +107,108 @@ namespace ValteNix.Controls.ImageEditor.History
                 // The byte limit lives on the undo stack only, so redo entries are not counted
                 // against it.
                 this.undoStack.MaximumMemoryBufferSize = value;
+            }
+        }
+        #endregion
+
+        #region Methods
+        /// <summary>
+        /// Starts a new history with the image: both stacks are emptied.
+        /// </summary>
+        public void SetImage(RadBitmap image)
+        {
+            this.undoStack.Clear();
+            this.redoStack.Clear();
+            this.CurrentImage = image;
+        }
+
+        /// <summary>
+        /// Runs the command on the current image and keeps the image it ran on for undo. Past
+        /// Depth entries the oldest is dropped, and a new command empties the redo stack.
+        /// </summary>
+        public void Execute(IImageCommand command, object context)
+        {
+            RadBitmap result = command.Execute(this.currentImage, context);
+            this.undoStack.Push(new ImageHistoryItem(command, context, this.currentImage));
+            if (this.undoStack.Count > this.depth)
+            {
+                this.undoStack.RemoveBottom();
+            }
+
+            this.redoStack.Clear();
+            this.CurrentImage = result;
+        }
+
+        public void Undo()
+        {
+            if (!this.CanUndo)
+            {
+                return;
+            }
+
+            this.OnUndoExecuting(EventArgs.Empty);
+            ImageHistoryItem item = this.undoStack.Pop();
+            this.redoStack.Push(new ImageHistoryItem(item.Command, item.Context, this.currentImage));
+            this.CurrentImage = item.Image;
+            this.OnUndoExecuted(EventArgs.Empty);
+        }
+
+        public void Redo()
+        {
+            if (!this.CanRedo)
+            {
+                return;
+            }
+
+            this.OnRedoExecuting(EventArgs.Empty);
+            ImageHistoryItem item = this.redoStack.Pop();
+            this.undoStack.Push(new ImageHistoryItem(item.Command, item.Context, this.currentImage));
+            this.CurrentImage = item.Image;
+            this.OnRedoExecuted(EventArgs.Empty);
+        }
+
+        protected virtual void OnCurrentImageChanged(EventArgs e)
+        {
+            EventHandler handler = this.CurrentImageChanged;
+            if (handler != null)
+            {
+                handler(this, e);
+            }
+        }
+
+        protected virtual void OnRedoExecuted(EventArgs e)
+        {
+            EventHandler handler = this.RedoExecuted;
+            if (handler != null)
+            {
+                handler(this, e);
+            }
+        }
+
+        protected virtual void OnRedoExecuting(EventArgs e)
+        {
+            EventHandler handler = this.RedoExecuting;
+            if (handler != null)
+            {
+                handler(this, e);
+            }
+        }
+
+        protected virtual void OnUndoExecuted(EventArgs e)
+        {
+            EventHandler handler = this.UndoExecuted;
+            if (handler != null)
+            {
+                handler(this, e);
+            }
+        }
+
+        protected virtual void OnUndoExecuting(EventArgs e)
+        {
+            EventHandler handler = this.UndoExecuting;
+            if (handler != null)
+            {
+                handler(this, e);
             }
         }
         #endregion

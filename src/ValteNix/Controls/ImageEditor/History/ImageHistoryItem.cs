@@ -15,6 +15,15 @@ namespace ValteNix.Controls.ImageEditor.History
         private RadBitmap image;
         #endregion
 
+        #region Constructors
+        public ImageHistoryItem(IImageCommand command, object context, RadBitmap image)
+        {
+            this.command = command;
+            this.context = context;
+            this.image = image;
+        }
+        #endregion
+
         #region Properties
         public IImageCommand Command
         {

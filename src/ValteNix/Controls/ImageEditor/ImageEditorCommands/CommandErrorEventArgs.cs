@@ -14,6 +14,13 @@ namespace ValteNix.Controls.ImageEditor.ImageEditorCommands
         private bool handled;
         #endregion
 
+        #region Constructors
+        public CommandErrorEventArgs(Exception exception)
+        {
+            this.exception = exception;
+        }
+        #endregion
+
         #region Properties
         public Exception Exception
         {

@@ -14,6 +14,14 @@ namespace ValteNix.Controls.ImageEditor.ImageEditorCommands
         private object commandParameter;
         #endregion
 
+        #region Constructors
+        public ImageCommandExecutedEventArgs(ImageEditorCommandBase command, object commandParameter)
+        {
+            this.command = command;
+            this.commandParameter = commandParameter;
+        }
+        #endregion
+
         #region Properties
         public ImageEditorCommandBase Command
         {

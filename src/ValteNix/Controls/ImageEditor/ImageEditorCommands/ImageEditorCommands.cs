@@ -26,6 +26,24 @@ namespace ValteNix.Controls.ImageEditor.ImageEditorCommands
         private UndoCommand undo;
         #endregion
 
+        #region Constructors
+        public ImageEditorCommands(RadImageEditor owner)
+        {
+            this.owner = owner;
+            this.executeTool = new ExecuteToolCommand(owner);
+            this.flipHorizontal = new FlipHorizontalCommand(owner);
+            this.flipVertical = new FlipVerticalCommand(owner);
+            this.invertColors = new InvertColorsCommand(owner);
+            this.open = new OpenImageCommand(owner);
+            this.redo = new RedoCommand(owner);
+            this.rotate180 = new Rotate180Command(owner);
+            this.rotate90Clockwise = new Rotate90ClockwiseCommand(owner);
+            this.rotate90Counterclockwise = new Rotate90CounterclockwiseCommand(owner);
+            this.save = new SaveImageCommand(owner);
+            this.undo = new UndoCommand(owner);
+        }
+        #endregion
+
         #region Properties
         /// <summary>
         /// Each accessor returns its field as it stands, which is null until that field is

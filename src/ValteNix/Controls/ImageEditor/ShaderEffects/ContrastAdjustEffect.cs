@@ -1,4 +1,5 @@
 using RegisteredUser.Models;
+using ValteNix.Controls.ImageEditor.Utils;
 using System.Windows;
 using System.Windows.Media;
 

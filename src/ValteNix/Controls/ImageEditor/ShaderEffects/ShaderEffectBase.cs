@@ -1,4 +1,7 @@
 using RegisteredUser.Models;
+using System;
+using System.Reflection;
+using System.Windows;
 using System.Windows.Media.Effects;
 
 namespace ValteNix.Controls.ImageEditor.ShaderEffects
@@ -11,6 +14,25 @@ namespace ValteNix.Controls.ImageEditor.ShaderEffects
         /// under this folder.
         /// </summary>
         private const string ShaderPath = "/ValteNix;component/ImageEditor/ShaderEffects/Shaders/";
+        #endregion
+
+        #region Constructors
+        /// <summary>
+        /// Loads the compiled shader named after the effect type (for example
+        /// ContrastAdjustEffect.ps) and pushes the default of every shader property to it.
+        /// </summary>
+        protected ShaderEffectBase()
+        {
+            this.PixelShader = new PixelShader { UriSource = new Uri(ShaderPath + this.GetType().Name + ".ps", UriKind.Relative) };
+
+            foreach (FieldInfo field in this.GetType().GetFields(BindingFlags.Public | BindingFlags.Static))
+            {
+                if (field.FieldType == typeof(DependencyProperty))
+                {
+                    this.UpdateShaderValue((DependencyProperty)field.GetValue(null));
+                }
+            }
+        }
         #endregion
 
         #region Properties

@@ -14,6 +14,16 @@ namespace ValteNix.Controls.ImageEditor.ShaderEffects
         private double minimumValue;
         #endregion
 
+        #region Constructors
+        public ShaderNumericPropertyAttribute(double defaultValue, double minimumValue, double maximumValue, string resourceKey)
+        {
+            this.defaultValue = defaultValue;
+            this.minimumValue = minimumValue;
+            this.maximumValue = maximumValue;
+            this.ResourceKey = resourceKey;
+        }
+        #endregion
+
         #region Properties
         public double DefaultValue
         {

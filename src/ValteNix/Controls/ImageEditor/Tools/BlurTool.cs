@@ -1,8 +1,10 @@
 using ValteNix.Controls.ImageEditor.ShaderEffects;
 using ValteNix.Controls.ImageEditor.Tools.UI;
 
+using System;
 using System.Windows;
 using System.Windows.Controls;
+using ValteNix.Controls.ImageEditor.Commands;
 
 namespace ValteNix.Controls.ImageEditor.Tools
 {
@@ -17,6 +19,11 @@ namespace ValteNix.Controls.ImageEditor.Tools
         private RadImageEditor radImageEditor;
         private ToolSettingsHeader settingsUI;
         private VerticalBlurEffect verticalBlurEffect;
+        /// <summary>
+        /// A copy of the image inside the preview panel: the panel blurs horizontally and this
+        /// image vertically, as the command's two passes do.
+        /// </summary>
+        private Image previewImage;
 
         #endregion Private Fields
 
@@ -44,5 +51,69 @@ namespace ValteNix.Controls.ImageEditor.Tools
             get { return (settingsUI != null); }
         }
         #endregion Public Properties
+
+        #region Methods
+
+        public void AttachUI(ToolInitInfo previewInitInfo)
+        {
+            this.radImageEditor = previewInitInfo.ImageEditor;
+            this.previewPanel = previewInitInfo.PreviewPanel;
+            this.inputSize = new Size(this.radImageEditor.Image.Width, this.radImageEditor.Image.Height);
+
+            this.horizontalBlurEffect = new HorizontalBlurEffect();
+            this.verticalBlurEffect = new VerticalBlurEffect();
+            this.previewImage = new Image { Source = this.radImageEditor.Image.Bitmap, Stretch = System.Windows.Media.Stretch.None, Effect = this.verticalBlurEffect };
+            this.previewPanel.Children.Add(this.previewImage);
+            this.previewPanel.Effect = this.horizontalBlurEffect;
+        }
+
+        public void DetachUI()
+        {
+            this.previewPanel.Effect = null;
+            this.previewPanel.Children.Remove(this.previewImage);
+            this.previewImage = null;
+            this.previewPanel = null;
+            this.numericPropertyEditor = null;
+            this.settingsUI = null;
+        }
+
+        public IImageCommand GetCommand()
+        {
+            return ImageCommands.Blur;
+        }
+
+        public object GetContext()
+        {
+            return new BlurCommandContext(this.numericPropertyEditor.Value, this.inputSize);
+        }
+
+        public UIElement GetSettingsUI()
+        {
+            if (this.settingsUI == null)
+            {
+                this.numericPropertyEditor = new NumericPropertyEditor { PropertyName = "Amount", MinimumValue = 0, MaximumValue = 10, Increment = 0.5 };
+                this.numericPropertyEditor.ValueChanged += this.OnAmountChanged;
+                this.settingsUI = new ToolSettingsHeader { Header = "Blur", Content = this.numericPropertyEditor };
+            }
+
+            return this.settingsUI;
+        }
+
+        public void ResetSettings()
+        {
+            this.numericPropertyEditor.Value = 0;
+        }
+
+        /// <summary>
+        /// The shaders sample in texture coordinates, so the amount in pixels is divided by the
+        /// image's width and height, as the command does.
+        /// </summary>
+        private void OnAmountChanged(object sender, EventArgs e)
+        {
+            this.horizontalBlurEffect.Offset = this.numericPropertyEditor.Value / this.inputSize.Width;
+            this.verticalBlurEffect.Offset = this.numericPropertyEditor.Value / this.inputSize.Height;
+        }
+
+        #endregion Methods
     }
 }

@@ -1,6 +1,7 @@
 using ValteNix.Controls.ImageEditor.ShaderEffects;
 
 using System.Windows.Media.Effects;
+using ValteNix.Controls.ImageEditor.Commands;
 
 namespace ValteNix.Controls.ImageEditor.Tools
 {
@@ -23,7 +24,7 @@ namespace ValteNix.Controls.ImageEditor.Tools
             {
                 if (this.effect == null)
                 {
-                    PresetEffect effect = new ContrastStyleEffect();
+                    ShaderEffectBase effect = new ContrastAdjustEffect();
                     this.effect = effect;
                 }
 
@@ -42,5 +43,20 @@ namespace ValteNix.Controls.ImageEditor.Tools
             }
         }
         #endregion Public Properties
+
+        #region Methods
+
+        public override IImageCommand GetCommand()
+        {
+            return ImageCommands.Contrast;
+        }
+
+        public override object GetContext()
+        {
+            ContrastAdjustEffect effect = (ContrastAdjustEffect)this.Effect;
+            return new ContrastCommandContext(effect.Brightness, effect.Contrast);
+        }
+
+        #endregion Methods
     }
 }

@@ -1,6 +1,7 @@
 using ValteNix.Controls.ImageEditor.ShaderEffects;
 
 using System.Windows.Media.Effects;
+using ValteNix.Controls.ImageEditor.Commands;
 
 namespace ValteNix.Controls.ImageEditor.Tools
 {
@@ -23,7 +24,7 @@ namespace ValteNix.Controls.ImageEditor.Tools
             {
                 if (this.effect == null)
                 {
-                    PresetEffect effect = new HueShiftStyleEffect();
+                    ShaderEffectBase effect = new HueShiftEffect();
                     this.effect = effect;
                 }
 
@@ -42,5 +43,20 @@ namespace ValteNix.Controls.ImageEditor.Tools
             }
         }
         #endregion Public Properties
+
+        #region Methods
+
+        public override IImageCommand GetCommand()
+        {
+            return ImageCommands.HueShift;
+        }
+
+        public override object GetContext()
+        {
+            HueShiftEffect effect = (HueShiftEffect)this.Effect;
+            return new HueShiftCommandContext(effect.HueShift);
+        }
+
+        #endregion Methods
     }
 }

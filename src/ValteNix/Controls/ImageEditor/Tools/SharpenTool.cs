@@ -4,6 +4,7 @@ using ValteNix.Controls.ImageEditor.Tools.UI;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Effects;
+using ValteNix.Controls.ImageEditor.Commands;
 
 namespace ValteNix.Controls.ImageEditor.Tools
 {
@@ -28,7 +29,7 @@ namespace ValteNix.Controls.ImageEditor.Tools
             {
                 if (this.effect == null)
                 {
-                    PresetEffect effect = new SharpenEffect();
+                    ShaderEffectBase effect = new SharpenEffect();
                     this.effect = effect;
                 }
 
@@ -56,5 +57,30 @@ namespace ValteNix.Controls.ImageEditor.Tools
         }
 
         #endregion Public Properties
+
+        #region Methods
+
+        /// <summary>
+        /// The sharpen shader also needs the size of the image it samples.
+        /// </summary>
+        public override void AttachUI(ToolInitInfo previewInitInfo)
+        {
+            this.editor = previewInitInfo.ImageEditor;
+            this.previewPanel = previewInitInfo.PreviewPanel;
+            this.SharpenEffect.InputSize = new Size(this.editor.Image.Width, this.editor.Image.Height);
+            base.AttachUI(previewInitInfo);
+        }
+
+        public override IImageCommand GetCommand()
+        {
+            return ImageCommands.Sharpen;
+        }
+
+        public override object GetContext()
+        {
+            return new SharpenCommandContext(this.SharpenEffect.Amount, this.SharpenEffect.InputSize);
+        }
+
+        #endregion Methods
     }
 }

@@ -15,5 +15,11 @@ namespace ValteNix.Controls.ImageEditor.Tools
         /// </summary>
         public RadImageEditor ImageEditor { get; private set; }
         public Panel PreviewPanel { get; private set; }
+
+        public ToolInitInfo(RadImageEditor imageEditor, Panel previewPanel)
+        {
+            this.ImageEditor = imageEditor;
+            this.PreviewPanel = previewPanel;
+        }
     }
 }

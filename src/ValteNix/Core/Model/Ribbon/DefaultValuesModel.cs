@@ -14,6 +14,12 @@ namespace ValteNix.Core.Model.Ribbon
         private FontFamily fontFamily;
 
         /// <summary>
+        /// A new background with a transparent fill on each read, so that no two owners share one.
+        /// </summary>
+        public static BackgroundStructure TransparentFillColorStructure =>
+            new BackgroundStructure { SolidBackground = new SolidColorBrush(Colors.Transparent) };
+
+        /// <summary>
         /// The converter and value serializer let FontFamily be turned to and from text, since a
         /// FontFamily object cannot be written out as it is.
         /// </summary>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Input;
 
@@ -11,5 +12,23 @@ namespace ValteNix.Controls.ImageEditor.ImageEditorCommands.RoutedCommands {
         /// Static, so the property lookup cache is shared by every instance of this command.
         /// </summary>
         private static Dictionary<string, PropertyInfo> cachedProperties;
+
+        /// <summary>
+        /// The name must be that of the ImageEditorCommands property the command stands for.
+        /// </summary>
+        public ImageEditorRoutedCommand(string text, string name)
+            : base(text, name, typeof(ImageEditorRoutedCommands)) {
+        }
+
+        /// <summary>
+        /// The editor command of the same name in the given command set.
+        /// </summary>
+        public ImageEditorCommandBase GetCommand(ImageEditorCommands commands) {
+            if (cachedProperties == null) {
+                cachedProperties = typeof(ImageEditorCommands).GetProperties().ToDictionary(property => property.Name);
+            }
+
+            return (ImageEditorCommandBase)cachedProperties[this.Name].GetValue(commands, null);
+        }
     }
 }

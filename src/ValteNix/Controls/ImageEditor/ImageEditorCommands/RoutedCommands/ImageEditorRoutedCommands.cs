@@ -23,6 +23,23 @@ namespace ValteNix.Controls.ImageEditor.ImageEditorCommands.RoutedCommands
         private static ImageEditorRoutedCommand undo;
         #endregion
 
+        #region Constructors
+        static ImageEditorRoutedCommands()
+        {
+            executeTool = new ImageEditorRoutedCommand("Execute Tool", "ExecuteTool");
+            flipHorizontal = new ImageEditorRoutedCommand("Flip Horizontal", "FlipHorizontal");
+            flipVertical = new ImageEditorRoutedCommand("Flip Vertical", "FlipVertical");
+            invertColors = new ImageEditorRoutedCommand("Invert Colors", "InvertColors");
+            open = new ImageEditorRoutedCommand("Open", "Open");
+            redo = new ImageEditorRoutedCommand("Redo", "Redo");
+            rotate180 = new ImageEditorRoutedCommand("Rotate 180\u00b0", "Rotate180");
+            rotate90Clockwise = new ImageEditorRoutedCommand("Rotate 90\u00b0 Clockwise", "Rotate90Clockwise");
+            rotate90Counterclockwise = new ImageEditorRoutedCommand("Rotate 90\u00b0 Counterclockwise", "Rotate90Counterclockwise");
+            save = new ImageEditorRoutedCommand("Save", "Save");
+            undo = new ImageEditorRoutedCommand("Undo", "Undo");
+        }
+        #endregion
+
         #region Properties
 
         /// <summary>

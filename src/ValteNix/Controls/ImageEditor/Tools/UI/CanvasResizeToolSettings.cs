@@ -1,6 +1,7 @@
 using ValteNix.Controls.ImageEditor;
 
 using System;
+using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -173,5 +174,75 @@ namespace ValteNix.Controls.ImageEditor.Tools.UI
         private bool isUpdatingValues;
 
         #endregion Private Fields
+
+        #region Methods
+
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            this.alignBC = (RadioButton)this.GetTemplateChild(AlignBCName);
+            this.alignBL = (RadioButton)this.GetTemplateChild(AlignBLName);
+            this.alignBR = (RadioButton)this.GetTemplateChild(AlignBRName);
+            this.alignCC = (RadioButton)this.GetTemplateChild(AlignCCName);
+            this.alignCL = (RadioButton)this.GetTemplateChild(AlignCLName);
+            this.alignCR = (RadioButton)this.GetTemplateChild(AlignCRName);
+            this.alignTC = (RadioButton)this.GetTemplateChild(AlignTCName);
+            this.alignTL = (RadioButton)this.GetTemplateChild(AlignTLName);
+            this.alignTR = (RadioButton)this.GetTemplateChild(AlignTRName);
+            this.colorPickerBackground = (ColorPicker)this.GetTemplateChild(ColorPickerBackgroundName);
+            this.labelCanvasSize = (TextBlock)this.GetTemplateChild(LabelCanvasSizeName);
+            this.numericHeightPx = (NumericTextBox)this.GetTemplateChild(NumericHeightPxName);
+            this.numericWidthPx = (NumericTextBox)this.GetTemplateChild(NumericWidthPxName);
+            this.HasAppliedTemplate = true;
+
+            this.isUpdatingValues = true;
+            this.numericWidthPx.Value = this.ToNumericValue(this.canvasWidth);
+            this.numericHeightPx.Value = this.ToNumericValue(this.canvasHeight);
+            this.isUpdatingValues = false;
+            this.UpdateSizeLabel();
+
+            DependencyPropertyDescriptor numericValue = DependencyPropertyDescriptor.FromProperty(NumericTextBox.ValueProperty, typeof(NumericTextBox));
+            numericValue.AddValueChanged(this.numericWidthPx, this.OnNumericValueChanged);
+            numericValue.AddValueChanged(this.numericHeightPx, this.OnNumericValueChanged);
+            foreach (RadioButton align in new[] { this.alignBC, this.alignBL, this.alignBR, this.alignCC, this.alignCL, this.alignCR, this.alignTC, this.alignTL, this.alignTR })
+            {
+                align.Checked += (sender, e) => this.OnSettingsChanged();
+            }
+
+            this.colorPickerBackground.SelectionChange += (sender, e) => this.OnSettingsChanged();
+        }
+
+        private void OnNumericValueChanged(object sender, EventArgs e)
+        {
+            if (this.isUpdatingValues)
+            {
+                return;
+            }
+
+            this.canvasWidth = (int)this.numericWidthPx.Value;
+            this.canvasHeight = (int)this.numericHeightPx.Value;
+            this.UpdateSizeLabel();
+            this.OnSettingsChanged();
+        }
+
+        private void OnSettingsChanged()
+        {
+            if (this.SettingsChanged != null)
+            {
+                this.SettingsChanged(this, EventArgs.Empty);
+            }
+        }
+
+        private double ToNumericValue(int value)
+        {
+            return value;
+        }
+
+        private void UpdateSizeLabel()
+        {
+            this.labelCanvasSize.Text = this.canvasWidth + " x " + this.canvasHeight + " px";
+        }
+
+        #endregion Methods
     }
 }

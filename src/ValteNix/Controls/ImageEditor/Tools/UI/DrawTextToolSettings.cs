@@ -148,5 +148,47 @@ namespace ValteNix.Controls.ImageEditor.Tools.UI
         private TextBox textBox = null;
 
         #endregion Private Fields
+
+        #region Methods
+
+        /// <summary>
+        /// Shows the values set so far and keeps them in step with the controls from then on.
+        /// </summary>
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            this.colorPickerText = (ColorPicker)this.GetTemplateChild(ColorPickerTextName);
+            this.numericFontSize = (NumericPropertyEditor)this.GetTemplateChild(NumericFontSizeName);
+            this.numericPositionX = (NumericPropertyEditor)this.GetTemplateChild(NumericPositionXName);
+            this.numericPositionY = (NumericPropertyEditor)this.GetTemplateChild(NumericPositionYName);
+            this.numericRotationDegrees = (NumericPropertyEditor)this.GetTemplateChild(NumericRotationDegreesName);
+            this.textBox = (TextBox)this.GetTemplateChild(TextBoxName);
+
+            this.textBox.Text = this.initialText;
+            this.colorPickerText.SelectedColor = this.initialTextColor;
+            this.numericFontSize.Value = this.initialFontSize;
+            this.numericPositionX.MaximumValue = this.initialMaxPosition.X;
+            this.numericPositionY.MaximumValue = this.initialMaxPosition.Y;
+            this.numericPositionX.Value = this.initialPosition.X;
+            this.numericPositionY.Value = this.initialPosition.Y;
+            this.numericRotationDegrees.Value = this.initialRotation;
+
+            this.textBox.TextChanged += (sender, e) => { this.initialText = this.textBox.Text; this.OnSettingsChanged(); };
+            this.colorPickerText.SelectionChange += (sender, e) => { this.initialTextColor = this.colorPickerText.SelectedColor; this.OnSettingsChanged(); };
+            this.numericFontSize.ValueChanged += (sender, e) => { this.initialFontSize = this.numericFontSize.Value; this.OnSettingsChanged(); };
+            this.numericPositionX.ValueChanged += (sender, e) => { this.initialPosition.X = this.numericPositionX.Value; this.OnSettingsChanged(); };
+            this.numericPositionY.ValueChanged += (sender, e) => { this.initialPosition.Y = this.numericPositionY.Value; this.OnSettingsChanged(); };
+            this.numericRotationDegrees.ValueChanged += (sender, e) => { this.initialRotation = this.numericRotationDegrees.Value; this.OnSettingsChanged(); };
+        }
+
+        private void OnSettingsChanged()
+        {
+            if (this.SettingsChanged != null)
+            {
+                this.SettingsChanged(this, EventArgs.Empty);
+            }
+        }
+
+        #endregion Methods
     }
 }

@@ -46,5 +46,41 @@ namespace ValteNix.Controls.ImageEditor.Tools.UI
         private TextBlock qualityText;
 
         #endregion Private Fields
+
+        #region Methods
+
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            this.sliderQuality = (NumericPropertyEditor)this.GetTemplateChild(SliderQualityName);
+            this.qualityText = (TextBlock)this.GetTemplateChild("qualityLevelTextBlock");
+            this.sliderQuality.Value = this.qualityLevel;
+            this.qualityText.Text = this.qualityLevel.ToString();
+            this.sliderQuality.ValueChanged += this.OnSliderQualityValueChanged;
+        }
+
+        /// <summary>
+        /// Sets the level and moves the slider to it, which the QualityLevel setter does not do.
+        /// </summary>
+        public void SetQualityLevel(int value)
+        {
+            this.qualityLevel = value;
+            if (this.sliderQuality != null)
+            {
+                this.sliderQuality.Value = value;
+            }
+        }
+
+        private void OnSliderQualityValueChanged(object sender, EventArgs e)
+        {
+            this.qualityLevel = (int)Math.Round(this.sliderQuality.Value);
+            this.qualityText.Text = this.qualityLevel.ToString();
+            if (this.SettingsChanged != null)
+            {
+                this.SettingsChanged(this, EventArgs.Empty);
+            }
+        }
+
+        #endregion Methods
     }
 }

@@ -34,5 +34,32 @@ namespace ValteNix.Controls.ImageEditor.Tools.UI {
         private bool isDragging;
         private Point startDragPosition;
         private TranslateTransform translate;
+
+        public override void OnApplyTemplate() {
+            base.OnApplyTemplate();
+            this.buttonOK = (ButtonBase)this.GetTemplateChild(ButtonOKName);
+            this.buttonCancel = (ButtonBase)this.GetTemplateChild(ButtonCancelName);
+            this.buttonReset = (ButtonBase)this.GetTemplateChild(ButtonResetName);
+            this.buttonOK.Click += (sender, e) => this.actionOK();
+            this.buttonCancel.Click += (sender, e) => this.actionCancel();
+            this.buttonReset.Click += (sender, e) => this.currentTool.ResetSettings();
+        }
+
+        /// <summary>
+        /// Shows the tool's settings; OK calls applyCallback and Cancel calls cancelCallback.
+        /// </summary>
+        public void Show(ITool tool, Action applyCallback, Action cancelCallback) {
+            this.currentTool = tool;
+            this.actionOK = applyCallback;
+            this.actionCancel = cancelCallback;
+            this.Content = tool.GetSettingsUI();
+            this.Visibility = Visibility.Visible;
+        }
+
+        public void Hide() {
+            this.Visibility = Visibility.Collapsed;
+            this.Content = null;
+            this.currentTool = null;
+        }
     }
 }

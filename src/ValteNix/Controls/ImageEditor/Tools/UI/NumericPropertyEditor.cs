@@ -106,5 +106,18 @@ namespace ValteNix.Controls.ImageEditor.Tools.UI
             }
         }
         #endregion Public Properties
+
+        #region Methods
+
+        protected override void OnPropertyChanged(DependencyPropertyChangedEventArgs e)
+        {
+            base.OnPropertyChanged(e);
+            if (e.Property == NumericPropertyEditor.ValueProperty && this.ValueChanged != null)
+            {
+                this.ValueChanged(this, EventArgs.Empty);
+            }
+        }
+
+        #endregion Methods
     }
 }

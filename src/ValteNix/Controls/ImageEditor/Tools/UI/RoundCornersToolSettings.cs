@@ -101,5 +101,59 @@ namespace ValteNix.Controls.ImageEditor.Tools.UI
         private double toolRadius;
 
         #endregion Private Fields
+
+        #region Methods
+
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            this.sliderRadius = (NumericPropertyEditor)this.GetTemplateChild(SliderRadiusName);
+            this.sliderBorderThickness = (NumericPropertyEditor)this.GetTemplateChild(SliderBorderThicknessName);
+            this.colorPickerBorder = (ColorPicker)this.GetTemplateChild(ColorPickerBorderName);
+            this.colorPickerBackground = (ColorPicker)this.GetTemplateChild(ColorPickerBackgroundName);
+            this.InitSliders();
+            this.InitColorPickers();
+
+            this.sliderRadius.ValueChanged += (sender, e) => { this.toolRadius = this.sliderRadius.Value; this.OnSettingsChanged(); };
+            this.sliderBorderThickness.ValueChanged += (sender, e) => { this.toolBorderThickness = this.sliderBorderThickness.Value; this.OnSettingsChanged(); };
+            this.colorPickerBorder.SelectionChange += (sender, e) => { this.toolBorderColor = this.colorPickerBorder.SelectedColor; this.OnSettingsChanged(); };
+            this.colorPickerBackground.SelectionChange += (sender, e) => { this.toolBackgroundColor = this.colorPickerBackground.SelectedColor; this.OnSettingsChanged(); };
+        }
+
+        /// <summary>
+        /// Pushes the colors to the pickers once the template has made them.
+        /// </summary>
+        private void InitColorPickers()
+        {
+            if (this.colorPickerBorder != null)
+            {
+                this.colorPickerBorder.SelectedColor = this.toolBorderColor;
+                this.colorPickerBackground.SelectedColor = this.toolBackgroundColor;
+            }
+        }
+
+        /// <summary>
+        /// Pushes the radius, its limit and the border thickness to the sliders once the template
+        /// has made them.
+        /// </summary>
+        private void InitSliders()
+        {
+            if (this.sliderRadius != null)
+            {
+                this.sliderRadius.MaximumValue = this.toolMaxRadius;
+                this.sliderRadius.Value = this.toolRadius;
+                this.sliderBorderThickness.Value = this.toolBorderThickness;
+            }
+        }
+
+        private void OnSettingsChanged()
+        {
+            if (this.SettingsChanged != null)
+            {
+                this.SettingsChanged(this, EventArgs.Empty);
+            }
+        }
+
+        #endregion Methods
     }
 }

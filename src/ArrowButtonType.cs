@@ -1,0 +1,6 @@
+/// <summary>
+/// The kind of arrow an ArrowButton draws.
+/// </summary>
+public enum ArrowButtonType
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// A sidebar that a page holds.
+/// </summary>
+public interface BlockModel
+{
+}

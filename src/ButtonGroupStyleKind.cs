@@ -1,0 +1,7 @@
+/// <summary>
+/// How the buttons of a button group are laid out.
+/// </summary>
+public enum ButtonGroupStyleKind
+{
+    horizontal
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// The content area that a page holds.
+/// </summary>
+public interface CmsContentModel
+{
+}

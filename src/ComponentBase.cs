@@ -1,0 +1,6 @@
+/// <summary>
+/// Base of RandomizedComponent.
+/// </summary>
+public class ComponentBase
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// The subscriptions that ContentChangeNotifier keeps.
+/// </summary>
+public class EventSubscriptions
+{
+}

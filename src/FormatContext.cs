@@ -1,0 +1,6 @@
+/// <summary>
+/// The format state that ControlDefaults keeps between calls.
+/// </summary>
+public class FormatContext
+{
+}

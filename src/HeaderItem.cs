@@ -1,0 +1,6 @@
+/// <summary>
+/// One entry of AlignmentOptions.HeaderItems.
+/// </summary>
+public class HeaderItem
+{
+}

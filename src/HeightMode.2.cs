@@ -1,8 +1,0 @@
-/// <summary>
-/// Height rule for a section.
-/// </summary>
-public enum HeightMode
-{
-    FullHeight,
-    EqualsToContentHeight
-}

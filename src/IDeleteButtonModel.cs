@@ -1,0 +1,6 @@
+/// <summary>
+/// The checkout area that a page holds.
+/// </summary>
+public interface IDeleteButtonModel
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Marks a menu whose position bars the designer edits.
+/// </summary>
+public interface IMenuPositionSettings
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// The menu that a page or a sidebar holds.
+/// </summary>
+public interface IMenuVisualSettings
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Base of the style settings contracts.
+/// </summary>
+public interface IStyleSettingsBase
+{
+}

@@ -1,0 +1,4 @@
+using System.ComponentModel;
+
+public class IconPropertiesConverter : TypeConverter {
+}

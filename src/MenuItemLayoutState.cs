@@ -1,0 +1,6 @@
+/// <summary>
+/// Layout state of a sidebar menu item.
+/// </summary>
+public enum MenuItemLayoutState
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Describes the model property that a ribbon control edits.
+/// </summary>
+public class ModelPropertyDescription
+{
+}

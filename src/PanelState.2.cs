@@ -1,8 +1,0 @@
-public enum PanelState
-{
-    /// <summary>
-    /// Explicit values let the state round-trip as an integer: 0 is closed, 1 is open.
-    /// </summary>
-    Closed = 0,
-    Open = 1,
-}

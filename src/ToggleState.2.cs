@@ -1,8 +1,0 @@
-/// <summary>
-/// A two-state open or close flag.
-/// </summary>
-public enum ToggleState
-{
-    Open,
-    Close
-}

@@ -1,0 +1,6 @@
+using System.ComponentModel;
+
+namespace ValteNix.Core {
+    public class BlockquoteStructureTypeConverter : TypeConverter {
+    }
+}

@@ -1,0 +1,6 @@
+using System.Windows.Markup;
+
+namespace ValteNix.Core {
+    public class LayoutValueSerializer : ValueSerializer {
+    }
+}

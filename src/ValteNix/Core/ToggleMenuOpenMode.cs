@@ -1,0 +1,10 @@
+namespace ValteNix.Core
+{
+    /// <summary>
+    /// How the toggle (collapsed) menu opens.
+    /// </summary>
+    public enum ToggleMenuOpenMode
+    {
+        Slide
+    }
+}
