@@ -208,4 +208,13 @@ DependencyProperty.Register("SelectedColor", typeof(Color),
         new FrameworkPropertyMetadata(default(Color),
         FrameworkPropertyMetadataOptions.BindsTwoWayByDefault,
         new PropertyChangedCallback(OnSelectedColorChanged)));
+
+    // Each change callback keeps the CLR property of the same name in step (PropertyMirror).
+    private static void OnBackgroundImageVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnFallbackVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnCommandChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnPreviewCommandChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnOkCancelVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnSelectedBrushChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnSelectedColorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
 }

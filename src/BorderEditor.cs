@@ -193,4 +193,38 @@ public partial class BorderEditor : UserControl, IComponentConnector
         new FrameworkPropertyMetadata(new ObservableCollection<DropShadowModel>(),
         FrameworkPropertyMetadataOptions.BindsTwoWayByDefault,
         new PropertyChangedCallback(OnOuterGlowCollectionChanged)));
+
+    // Each change callback keeps the CLR property of the same name in step (PropertyMirror).
+    private static void OnBorderStyleVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnBorderRadiusVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnMoreborderStrokeVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnOkVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnThicknessvisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnThicknessAlternateVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnSelectAllIsEnabledChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnCommandChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnDelegateCommandChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnBorderShadowVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnLineControlThicknessControlVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnLineControlMoreThicknessVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnBackupBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnNoShadowCollectionChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    private static void OnOuterGlowCollectionChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+
+    /// <summary>
+    /// Every border style, for the style list.
+    /// </summary>
+    private static ObservableCollection<BorderStyle> GetBorderStyle()
+    {
+        return new ObservableCollection<BorderStyle>((BorderStyle[])System.Enum.GetValues(typeof(BorderStyle)));
+    }
+
+    /// <summary>
+    /// The backup border that Cancel restores when no other was kept: a plain border.
+    /// </summary>
+    private static BorderProperties SetBackupBorderProperty()
+    {
+        return new BorderProperties();
+    }
 }

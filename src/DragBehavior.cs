@@ -17,9 +17,9 @@ public class DragBehavior : Behavior<FrameworkElement>
     /// </summary>
     public static readonly DependencyProperty DragModeProperty =
         DependencyProperty.Register("DragMode",
-        typeof(DragKind),
+        typeof(DragHandler),
         typeof(DragBehavior),
-        new PropertyMetadata(default(DragKind)));
+        new PropertyMetadata(default(DragHandler)));
 
     /// <summary>
     /// DependecyProperty holding BehaviorResponsiveLayout
@@ -58,7 +58,7 @@ public class DragBehavior : Behavior<FrameworkElement>
     /// <summary>
     /// Gets or sets DragMode dependency Property
     /// </summary>
-    public DragKind DragMode { get; set; }
+    public DragHandler DragMode { get; set; }
 
     /// <summary>
     /// Gets or sets BehaviorResponsiveLayout dependency property

@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Interactivity;
+using GongSolutions.Wpf.DragDrop;
 
 /// <summary>
 /// Chooses which axis a dragged visual is mirrored on.
@@ -37,4 +38,19 @@ public abstract class DropTargetBehavior<T> :
     /// </summary>
     public abstract bool CanDrop(DragInfo d, DropInfo e);
     public abstract void Drop(DragInfo d, DropInfo e);
+
+    /// <summary>
+    /// Makes the element a drop target whose drags and drops come to CanDrop and Drop.
+    /// </summary>
+    protected override void OnAttached()
+    {
+        if (AssociatedObject is UIElement element)
+            GongSolutions.Wpf.DragDrop.DragDrop.SetDropHandler(element, this);
+    }
+
+    protected override void OnDetaching()
+    {
+        if (AssociatedObject is UIElement element)
+            element.ClearValue(GongSolutions.Wpf.DragDrop.DragDrop.DropHandlerProperty);
+    }
 }

@@ -1,3 +1,5 @@
+using GongSolutions.Wpf.DragDrop;
+
 internal interface IDropHandler
 {
     bool CanDrop(DragInfo dragInfo, DropInfo dropInfo);

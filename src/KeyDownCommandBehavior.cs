@@ -31,4 +31,23 @@ public class KeyDownCommandBehavior : Behavior<UIElement>
     /// </summary>
     public ICommand KeyDownCommand { get; set; }
     #endregion
+
+    protected override void OnAttached()
+    {
+        AssociatedObject.KeyDown += OnKeyDown;
+    }
+
+    protected override void OnDetaching()
+    {
+        AssociatedObject.KeyDown -= OnKeyDown;
+    }
+
+    /// <summary>
+    /// Runs KeyDownCommand with the key event as its parameter, if the command can run.
+    /// </summary>
+    private void OnKeyDown(object sender, KeyEventArgs e)
+    {
+        if (KeyDownCommand != null && KeyDownCommand.CanExecute(e))
+            KeyDownCommand.Execute(e);
+    }
 }

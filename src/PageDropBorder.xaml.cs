@@ -104,4 +104,26 @@ public partial class PageDropBorder : TTBorder, IDropTarget, ContentProperties
     public SMTPModel SMTPModel { get; set; }
 
     public RecaptchaModel RecaptchaModel { get; set; }
+
+    public bool IsContentEnabled { get; set; }
+
+    /// <summary>
+    /// The border holds no commands of its own, so no name finds one.
+    /// </summary>
+    public System.Windows.Input.ICommand HtmlContentCommandMethod(string name) => null;
+
+    /// <summary>
+    /// A bar of this border's collection may be dropped within the border.
+    /// </summary>
+    public bool CanDrop(DragInfo dragInfo, DropInfo dropInfo)
+        => dragInfo.Data is PositionBarItem bar && HtmlContentBarCollection != null && HtmlContentBarCollection.Contains(bar);
+
+    /// <summary>
+    /// Moves the dropped bar to the place of the bar under the pointer.
+    /// </summary>
+    public void Drop(DragInfo dragInfo, DropInfo dropInfo)
+    {
+        if (dropInfo.TargetItem is PositionBarItem target && HtmlContentBarCollection.Contains(target))
+            HtmlContentBarCollection.Move(HtmlContentBarCollection.IndexOf((PositionBarItem)dragInfo.Data), HtmlContentBarCollection.IndexOf(target));
+    }
 }

@@ -1,7 +1,8 @@
 using System;
 using System.Windows.Controls;
+using System.Windows.Interactivity;
 
-public class PanelBehavior : AttachedBehavior<Panel>
+public class PanelBehavior : Behavior<Panel>
 {
     /// <summary>
     /// Static, so one Random instance is shared by every behavior.

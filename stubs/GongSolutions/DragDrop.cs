@@ -31,6 +31,7 @@ namespace GongSolutions.Wpf.DragDrop
         {
             VisualTarget = visualTarget;
             DropPosition = dropPosition;
+            TargetItem = (visualTarget.InputHitTest(dropPosition) as FrameworkElement)?.DataContext;
         }
 
         /// <summary>The element whose drop handler is asked.</summary>
@@ -38,6 +39,9 @@ namespace GongSolutions.Wpf.DragDrop
 
         /// <summary>The mouse position relative to VisualTarget.</summary>
         public Point DropPosition { get; }
+
+        /// <summary>The data item of the element under the mouse, if any.</summary>
+        public object TargetItem { get; }
     }
 
     /// <summary>

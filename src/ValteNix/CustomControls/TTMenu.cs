@@ -1143,5 +1143,142 @@ namespace ValteNix.CustomControls
         }
 
         #endregion
+
+        #region Change callbacks and commands
+
+        // Each change callback keeps the CLR property of the same name in step (PropertyMirror).
+        private static void DefaultValuesModelChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleMenuOpenChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuItemOpenCloseChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuTextStyleChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void FirstLevelMenuChildControlLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildControlLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ItemControlLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void BorderControlLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void LogoChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void LogoTextVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void LogoTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void LogoLinkChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuChildHoverTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuChildTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuActiveTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuFirstLevelChildHoverTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void FirstLevelChildSeparatorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuFirstLevelChildHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuFirstLevelChildWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuFirstLevelChildTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuHoverTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuItemTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void BorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void HamMenuBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void AbovePositionBarChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void PositionBarVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ArrowActiveColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ArrowChildColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ArrowChildHoverColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ArrowHoverColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ArrowItemColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ArrowStrokeThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void BelowPositionBarChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildOrientationChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildStripBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void IsMagazineMenuChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ItemDesignChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuActiveBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuActiveTextureStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void HamBugMenuBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildOuterBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void FirstLevelChildBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void FirstLevelChildHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildHoverBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void FirstLevelChildHoverBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void FirstLevelChildBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void menuHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuForegroundImagesChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuHoverBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuHoverTextureStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuItemBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuItemBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuItemActiveBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuItemHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuActiveButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuHoverButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuItemButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void NormalChildButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void HoverChildButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuItemsButtonsHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenubuttonHorizontalAlignmentChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildSeparatorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuItemSeparatorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuItemTextureStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void GlareChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuTextureStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildMenuWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void OrientationChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void SidebarMenuItemWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuOpenChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuResponsiveViewChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleButtonBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleButtonBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleButtonTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleButtonHoverBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleButtonOnHoverBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleButtonHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleButtonOnHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleButtonHoverTextTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleButtonOnHoverTextTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleLineColorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void TogglehoverLineColorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleactiveLineColorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleLineThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void TogglehoverLineThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleactiveLineThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleButtonAlignmentChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleAlignmentChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void IsStickyMenuChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void IsMenuStickyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuItemMobileViewChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void MenuPanelLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ToggleButtonLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+
+        /// <summary>
+        /// Opens the submenu of a menu item: on hover when the menu opens on hover, and on click
+        /// (which toggles it) when it opens on click.
+        /// </summary>
+        private void ClickCommand(object item, bool isHover = true)
+        {
+            MenuItem container = item as MenuItem ?? ItemContainerGenerator.ContainerFromItem(item) as MenuItem;
+            if (container == null || isHover != (MenuOpen != MenuOpenMode.Click))
+            {
+                return;
+            }
+            container.IsSubmenuOpen = isHover || !container.IsSubmenuOpen;
+        }
+
+        /// <summary>
+        /// The hamburger button opens the collapsed menu on hover and toggles it on click.
+        /// </summary>
+        private void HamClickCommand(object item, bool isHover = true)
+        {
+            SetValue(MenuItemOpenCloseProperty,
+                isHover || MenuItemOpenClose != ToggleState.Open ? ToggleState.Open : ToggleState.Close);
+        }
+
+        /// <summary>
+        /// A touch acts as a click on the item.
+        /// </summary>
+        private void TouchClickCommand(object item, bool isHover)
+        {
+            ClickCommand(item, isHover);
+        }
+
+        #endregion
     }
 }

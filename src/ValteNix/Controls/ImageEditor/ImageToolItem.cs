@@ -31,6 +31,16 @@ namespace ValteNix.Controls.ImageEditor
         public static readonly DependencyProperty TextProperty;
         #endregion
 
+        #region Constructors
+        static ImageToolItem()
+        {
+            CommandProperty = DependencyProperty.Register("Command", typeof(ICommand), typeof(ImageToolItem), new PropertyMetadata());
+            ImageKeyProperty = DependencyProperty.Register("ImageKey", typeof(string), typeof(ImageToolItem), new PropertyMetadata());
+            ImageProperty = DependencyProperty.Register("Image", typeof(ImageSource), typeof(ImageToolItem), new PropertyMetadata());
+            TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(ImageToolItem), new PropertyMetadata());
+        }
+        #endregion
+
         #region Properties
         /// <summary>
         /// CommandConverter lets XAML name the command as a string.

@@ -24,6 +24,13 @@ namespace ValteNix.Controls.ImageEditor
         private ObservableCollection<ImageToolItem> items;
         #endregion
 
+        #region Constructors
+        public ImageToolsSection()
+        {
+            this.Items = new ObservableCollection<ImageToolItem>();
+        }
+        #endregion
+
         #region Properties
         public string Header
         {

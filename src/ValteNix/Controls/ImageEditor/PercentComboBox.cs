@@ -33,7 +33,7 @@ namespace ValteNix.Controls.ImageEditor
         {
             get
             {
-                this.zoomPercent = int.Parse(((ComboBoxItem)this.comboPercent.SelectedValue).ToString().Replace("%", ""));
+                this.zoomPercent = int.Parse(((ComboBoxItem)this.comboPercent.SelectedValue).Content.ToString().Replace("%", ""));
 
                 return this.zoomPercent;
             }
@@ -46,8 +46,26 @@ namespace ValteNix.Controls.ImageEditor
                 compareValue = Math.Min(98, compareValue);
                 compareValue = Math.Max(1, compareValue);
 
-                this.comboPercent.SelectedValue = compareValue;
+                this.comboPercent.SelectedItem = this.comboPercent.Items.Cast<ComboBoxItem>().FirstOrDefault(item => item.Content.ToString() == compareValue + "%");
             }
+        }
+        #endregion
+
+        #region Methods
+        /// <summary>
+        /// A pick in the list raises PercentChanged; clearing the selection does not.
+        /// </summary>
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            this.comboPercent = (ComboBox)this.GetTemplateChild(RadComboboxName);
+            this.comboPercent.SelectionChanged += (sender, e) =>
+            {
+                if (this.comboPercent.SelectedItem != null && this.PercentChanged != null)
+                {
+                    this.PercentChanged(this, EventArgs.Empty);
+                }
+            };
         }
         #endregion
     }

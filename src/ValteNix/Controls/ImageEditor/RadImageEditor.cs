@@ -3,10 +3,12 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using System.Windows.Media;
 using ICSharpCode.SharpZipLib.Zip;
 using ValteNix.Controls.ImageEditor.Commands;
 using ValteNix.Controls.ImageEditor.History;
 using ValteNix.Controls.ImageEditor.ImageEditorCommands;
+using ValteNix.Controls.ImageEditor.ImageEditorCommands.RoutedCommands;
 using ValteNix.Controls.ImageEditor.Tools.UI;
 using utility;
 using ValteNix.Controls.ImageEditor.Tools;
@@ -85,6 +87,38 @@ namespace ValteNix.Controls.ImageEditor
         private InlineToolSettingsPane toolSettingsPane;
 
         private ITool toolToExecuteOnApplyTemplate;
+        #endregion
+
+        #region Constructors
+        static RadImageEditor()
+        {
+            AllowMouseWheelScalingProperty = DependencyProperty.Register("AllowMouseWheelScaling", typeof(bool), typeof(RadImageEditor), new PropertyMetadata(true));
+            ImageProperty = DependencyProperty.Register("Image", typeof(RadBitmap), typeof(RadImageEditor), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnImageChanged));
+            IsReadOnlyProperty = DependencyProperty.Register("IsReadOnly", typeof(bool), typeof(RadImageEditor), new PropertyMetadata(false));
+            ToolSettingsContainerProperty = DependencyProperty.Register("ToolSettingsContainer", typeof(IToolSettingsContainer), typeof(RadImageEditor), new PropertyMetadata(null));
+        }
+
+        /// <summary>
+        /// The history holds the current image; the Image property follows it.
+        /// </summary>
+        public RadImageEditor()
+        {
+            this.history = new ImageHistory();
+            this.history.CurrentImageChanged += this.OnHistoryCurrentImageChanged;
+            this.Commands = new ImageEditorCommands.ImageEditorCommands(this);
+
+            RoutedCommand[] routedCommands =
+            {
+                ImageEditorRoutedCommands.ExecuteTool, ImageEditorRoutedCommands.FlipHorizontal, ImageEditorRoutedCommands.FlipVertical,
+                ImageEditorRoutedCommands.InvertColors, ImageEditorRoutedCommands.Open, ImageEditorRoutedCommands.Redo,
+                ImageEditorRoutedCommands.Rotate180, ImageEditorRoutedCommands.Rotate90Clockwise, ImageEditorRoutedCommands.Rotate90Counterclockwise,
+                ImageEditorRoutedCommands.Save, ImageEditorRoutedCommands.Undo,
+            };
+            foreach (RoutedCommand routedCommand in routedCommands)
+            {
+                this.CommandBindings.Add(new CommandBinding(routedCommand, this.OnRoutedCommandExecuted, this.OnRoutedCommandCanExecute));
+            }
+        }
         #endregion
 
         #region Events
@@ -180,7 +214,7 @@ namespace ValteNix.Controls.ImageEditor
         {
             get
             {
-                return Constants.MainWindow.ucImageViewer.Source;
+                return (RadBitmap)this.GetValue(ImageProperty);
             }
             set
             {
@@ -232,7 +266,7 @@ namespace ValteNix.Controls.ImageEditor
         {
             get
             {
-                return 1;
+                return (double)this.GetValue(ScaleFactorProperty);
             }
             set
             {
@@ -251,6 +285,221 @@ namespace ValteNix.Controls.ImageEditor
             set
             {
                 this.SetValue(ToolSettingsContainerProperty, value);
+            }
+        }
+
+        /// <summary>
+        /// The container set by the host, else the pane from the template.
+        /// </summary>
+        private IToolSettingsContainer SettingsContainer
+        {
+            get
+            {
+                return this.ToolSettingsContainer ?? this.toolSettingsPane;
+            }
+        }
+        #endregion
+
+        #region Methods
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            this.imageView = (FrameworkElement)this.GetTemplateChild(ImageViewName);
+            this.mainImage = (Image)this.GetTemplateChild(MainImageName);
+            this.previewPanel = (Panel)this.GetTemplateChild(PreviewPanelName);
+            this.scrollContent = (FrameworkElement)this.GetTemplateChild(ScrollContentName);
+            this.scrollViewer = (ScrollViewer)this.GetTemplateChild(ScrollViewerName);
+            this.toolSettingsPane = (InlineToolSettingsPane)this.GetTemplateChild(ToolSettingsPaneName);
+            this.isTemplateApplied = true;
+
+            this.scrollContent.SizeChanged += (sender, e) => this.ImageViewSizeChanged?.Invoke(this, EventArgs.Empty);
+            this.UpdateMainImage();
+            this.UpdateScale();
+
+            if (this.toolToExecuteOnApplyTemplate != null)
+            {
+                ITool tool = this.toolToExecuteOnApplyTemplate;
+                this.toolToExecuteOnApplyTemplate = null;
+                this.ExecuteTool(tool);
+            }
+        }
+
+        /// <summary>
+        /// Runs the command on the image through the history, so it can be undone. A tool that is
+        /// open is cancelled first, unless it is the one being applied.
+        /// </summary>
+        public void ExecuteCommand(IImageCommand command, object context)
+        {
+            if (!this.toolCommiting)
+            {
+                this.CancelExecuteTool();
+            }
+
+            this.history.Execute(command, context);
+        }
+
+        /// <summary>
+        /// Opens the tool: it draws its preview in the preview panel and its settings go to the
+        /// settings container, whose OK applies the tool and whose Cancel drops it. Tools that do
+        /// not overlay the image hide it while they run.
+        /// </summary>
+        public void ExecuteTool(ITool tool)
+        {
+            if (!this.isTemplateApplied)
+            {
+                this.toolToExecuteOnApplyTemplate = tool;
+                return;
+            }
+
+            this.CancelExecuteTool();
+            this.executingTool = tool;
+            tool.AttachUI(new ToolInitInfo(this, this.previewPanel));
+            this.SettingsContainer.Show(tool, this.CommitTool, this.CancelExecuteTool);
+            this.mainImage.Visibility = tool.IsPreviewOverlay ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        /// <summary>
+        /// Applies the open tool: a tool with changes gives its command and context, which run on
+        /// the image once the tool is closed.
+        /// </summary>
+        public void CommitTool()
+        {
+            ITool tool = this.executingTool;
+            if (tool == null)
+            {
+                return;
+            }
+
+            IImageCommand command = tool.IsDirty ? tool.GetCommand() : null;
+            object context = tool.IsDirty ? tool.GetContext() : null;
+            this.CancelExecuteTool();
+            if (command != null)
+            {
+                this.toolCommiting = true;
+                try
+                {
+                    this.ExecuteCommand(command, context);
+                }
+                finally
+                {
+                    this.toolCommiting = false;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Closes the open tool, if any, without changing the image.
+        /// </summary>
+        public void CancelExecuteTool()
+        {
+            ITool tool = this.executingTool;
+            if (tool == null)
+            {
+                return;
+            }
+
+            this.executingTool = null;
+            tool.DetachUI();
+            this.SettingsContainer.Hide();
+            this.mainImage.Visibility = Visibility.Visible;
+        }
+
+        internal void OnCommandError(CommandErrorEventArgs e)
+        {
+            this.CommandError?.Invoke(this, e);
+        }
+
+        internal void OnCommandExecuted(ImageCommandExecutedEventArgs e)
+        {
+            this.CommandExecuted?.Invoke(this, e);
+        }
+
+        internal void OnCommandExecuting(ImageCommandExecutingEventArgs e)
+        {
+            this.CommandExecuting?.Invoke(this, e);
+        }
+
+        protected override void OnPropertyChanged(DependencyPropertyChangedEventArgs e)
+        {
+            base.OnPropertyChanged(e);
+            if (e.Property == ScaleFactorProperty)
+            {
+                this.UpdateScale();
+                this.ScaleFactorChanged?.Invoke(this, EventArgs.Empty);
+            }
+            else if (e.Property == IsReadOnlyProperty)
+            {
+                this.IsReadOnlyChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// With Ctrl held, the wheel zooms in or out between the mouse-wheel limits.
+        /// </summary>
+        protected override void OnPreviewMouseWheel(MouseWheelEventArgs e)
+        {
+            base.OnPreviewMouseWheel(e);
+            if (this.AllowMouseWheelScaling && IsCtrlOrMacPressed)
+            {
+                double scale = e.Delta > 0 ? this.ScaleFactor * 1.25 : this.ScaleFactor / 1.25;
+                this.ScaleFactor = Math.Max(MinimumMouseWheelScaleFactor, Math.Min(MaximumMouseWheelScaleFactor, scale));
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// A new image (not one from the history) starts a new history.
+        /// </summary>
+        private static void OnImageChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            RadImageEditor editor = (RadImageEditor)d;
+            if (!editor.suppressImagePropertyChangedCallback)
+            {
+                editor.CancelExecuteTool();
+                editor.history.SetImage((RadBitmap)e.NewValue);
+            }
+
+            editor.UpdateMainImage();
+        }
+
+        private void OnHistoryCurrentImageChanged(object sender, EventArgs e)
+        {
+            this.suppressImagePropertyChangedCallback = true;
+            try
+            {
+                this.Image = this.history.CurrentImage;
+            }
+            finally
+            {
+                this.suppressImagePropertyChangedCallback = false;
+            }
+        }
+
+        private void OnRoutedCommandCanExecute(object sender, CanExecuteRoutedEventArgs e)
+        {
+            e.CanExecute = ((ImageEditorRoutedCommand)e.Command).GetCommand(this.Commands).CanExecute(e.Parameter);
+            e.Handled = true;
+        }
+
+        private void OnRoutedCommandExecuted(object sender, ExecutedRoutedEventArgs e)
+        {
+            ((ImageEditorRoutedCommand)e.Command).GetCommand(this.Commands).Execute(e.Parameter);
+            e.Handled = true;
+        }
+
+        private void UpdateMainImage()
+        {
+            if (this.mainImage != null)
+            {
+                this.mainImage.Source = this.Image != null ? this.Image.Bitmap : null;
+            }
+        }
+
+        private void UpdateScale()
+        {
+            if (this.imageView != null)
+            {
+                this.imageView.LayoutTransform = new ScaleTransform(this.ScaleFactor, this.ScaleFactor);
             }
         }
         #endregion

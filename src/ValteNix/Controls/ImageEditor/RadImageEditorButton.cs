@@ -36,6 +36,15 @@ namespace ValteNix.Controls.ImageEditor
         private Image imageContainer;
         #endregion
 
+        #region Constructors
+        static RadImageEditorButton()
+        {
+            ImageKeyProperty = DependencyProperty.Register("ImageKey", typeof(string), typeof(RadImageEditorButton), new PropertyMetadata());
+            ImageProperty = DependencyProperty.Register("Image", typeof(ImageSource), typeof(RadImageEditorButton), new PropertyMetadata());
+            ImageThemeKeyProperty = DependencyProperty.Register("ImageThemeKey", typeof(string), typeof(RadImageEditorButton), new PropertyMetadata());
+        }
+        #endregion
+
         #region Properties
         /// <summary>
         /// Set directly as an ImageSource, as opposed to ImageKey, which works through

@@ -59,7 +59,47 @@ namespace ValteNix.Controls.ImageEditor
         private RadImageEditor imageEditor;
 
 
-        private ImageEditorCommands.InlineToolSettingsPane inputHandler;
+        private InlineToolSettingsPane inputHandler;
+        #endregion
+
+        #region Constructors
+        static RadImageEditorUI()
+        {
+            ImageProperty = DependencyProperty.Register("Image", typeof(RadBitmap), typeof(RadImageEditorUI), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+            ImageToolsSectionsProperty = DependencyProperty.Register("ImageToolsSections", typeof(ImageToolsSectionsCollection), typeof(RadImageEditorUI), new PropertyMetadata(null));
+            IsOpenButtonVisibleProperty = DependencyProperty.Register("IsOpenButtonVisible", typeof(bool), typeof(RadImageEditorUI), new PropertyMetadata(true));
+            IsSaveButtonVisibleProperty = DependencyProperty.Register("IsSaveButtonVisible", typeof(bool), typeof(RadImageEditorUI), new PropertyMetadata(true));
+            OpenCommandParameterProperty = DependencyProperty.Register("OpenCommandParameter", typeof(object), typeof(RadImageEditorUI), new PropertyMetadata(null));
+            OpenCommandProperty = DependencyProperty.Register("OpenCommand", typeof(ICommand), typeof(RadImageEditorUI), new PropertyMetadata(ImageEditorRoutedCommands.Open));
+            SaveCommandParameterProperty = DependencyProperty.Register("SaveCommandParameter", typeof(object), typeof(RadImageEditorUI), new PropertyMetadata(null));
+            SaveCommandProperty = DependencyProperty.Register("SaveCommand", typeof(ICommand), typeof(RadImageEditorUI), new PropertyMetadata(ImageEditorRoutedCommands.Save));
+            UndoCommandProperty = DependencyProperty.Register("UndoCommand", typeof(ICommand), typeof(RadImageEditorUI), new PropertyMetadata(ImageEditorRoutedCommands.Undo));
+            RedoCommandProperty = DependencyProperty.Register("RedoCommand", typeof(ICommand), typeof(RadImageEditorUI), new PropertyMetadata(ImageEditorRoutedCommands.Redo));
+        }
+
+        /// <summary>
+        /// The buttons of the template are not inside the editor, so the editor's routed commands
+        /// raised by them are sent on to the editor here.
+        /// </summary>
+        public RadImageEditorUI()
+        {
+            this.ImageToolsSections = new ImageToolsSectionsCollection();
+
+            RoutedCommand[] routedCommands =
+            {
+                ImageEditorRoutedCommands.ExecuteTool, ImageEditorRoutedCommands.FlipHorizontal, ImageEditorRoutedCommands.FlipVertical,
+                ImageEditorRoutedCommands.InvertColors, ImageEditorRoutedCommands.Open, ImageEditorRoutedCommands.Redo,
+                ImageEditorRoutedCommands.Rotate180, ImageEditorRoutedCommands.Rotate90Clockwise, ImageEditorRoutedCommands.Rotate90Counterclockwise,
+                ImageEditorRoutedCommands.Save, ImageEditorRoutedCommands.Undo,
+            };
+            foreach (RoutedCommand routedCommand in routedCommands)
+            {
+                this.CommandBindings.Add(new CommandBinding(
+                    routedCommand,
+                    (sender, e) => { ((RoutedCommand)e.Command).Execute(e.Parameter, this.imageEditor); e.Handled = true; },
+                    (sender, e) => { e.CanExecute = this.imageEditor != null && ((RoutedCommand)e.Command).CanExecute(e.Parameter, this.imageEditor); e.Handled = true; }));
+            }
+        }
         #endregion
 
         #region Events
@@ -140,6 +180,18 @@ namespace ValteNix.Controls.ImageEditor
         {
             get { return this.GetValue(SaveCommandParameterProperty); }
             set { this.SetValue(SaveCommandParameterProperty, value); }
+        }
+        #endregion
+
+        #region Methods
+        /// <summary>
+        /// The template binds the editor's Image to this control's Image both ways.
+        /// </summary>
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            this.imageEditor = (RadImageEditor)this.GetTemplateChild(ImageEditorName);
+            this.ImageEditorLoaded?.Invoke(this, EventArgs.Empty);
         }
         #endregion
     }

@@ -19,8 +19,8 @@ namespace ValteNix.Model.Canvas
             DrawTextBoxDecision = false;
             DrawPositionTextBox = false;
             // The name DefaultValuesModel here can mean either the property assigned at the end of
-            // this constructor or the type of the same name. Nothing in this class sets the
-            // property earlier.
+            // this constructor or the type of the same name. TransparentFillColorStructure is
+            // static, so it is read from the type and the unset property is not touched.
             ToggleButtonBackground = DefaultValuesModel.TransparentFillColorStructure;
             ToggleButtonOnHoverBackground = DefaultValuesModel.TransparentFillColorStructure;
             // A new menu starts with eight placeholder items named Menu1 to Menu8. Code that sets

@@ -102,5 +102,111 @@ namespace ValteNix.Controls.ImageEditor.Tools.UI
         private RadImageEditor imageEditor = null;
 
         #endregion Private Fields
+
+        #region Methods
+
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            this.cropSizeLabel = (TextBlock)this.GetTemplateChild(CropSizeLabelName);
+            this.mainGrid = (Grid)this.GetTemplateChild(MainGridName);
+            this.thumbB = (Thumb)this.GetTemplateChild(ThumbBName);
+            this.thumbBL = (Thumb)this.GetTemplateChild(ThumbBLName);
+            this.thumbBR = (Thumb)this.GetTemplateChild(ThumbBRName);
+            this.thumbC = (Thumb)this.GetTemplateChild(ThumbCName);
+            this.thumbL = (Thumb)this.GetTemplateChild(ThumbLName);
+            this.thumbR = (Thumb)this.GetTemplateChild(ThumbRName);
+            this.thumbT = (Thumb)this.GetTemplateChild(ThumbTName);
+            this.thumbTL = (Thumb)this.GetTemplateChild(ThumbTLName);
+            this.thumbTR = (Thumb)this.GetTemplateChild(ThumbTRName);
+
+            foreach (Thumb thumb in new[] { this.thumbB, this.thumbBL, this.thumbBR, this.thumbC, this.thumbL, this.thumbR, this.thumbT, this.thumbTL, this.thumbTR })
+            {
+                thumb.DragStarted += this.OnThumbDragStarted;
+                thumb.DragDelta += this.OnThumbDragDelta;
+            }
+
+            this.UpdateLayoutBounds();
+        }
+
+        private void OnThumbDragStarted(object sender, DragStartedEventArgs e)
+        {
+            this.startDragCropRect = this.cropRect;
+            this.accumulatedOffset = new Point(0, 0);
+        }
+
+        /// <summary>
+        /// The centre thumb moves the frame; the others move the edges they sit on. The frame stays
+        /// inside the image and keeps at least one pixel on each side.
+        /// </summary>
+        private void OnThumbDragDelta(object sender, DragDeltaEventArgs e)
+        {
+            this.accumulatedOffset.X += e.HorizontalChange;
+            this.accumulatedOffset.Y += e.VerticalChange;
+
+            Rect start = this.startDragCropRect;
+            double imageWidth = this.imageEditor.Image.Width;
+            double imageHeight = this.imageEditor.Image.Height;
+            double left = start.Left;
+            double top = start.Top;
+            double right = start.Right;
+            double bottom = start.Bottom;
+
+            if (sender == this.thumbC)
+            {
+                double dx = Math.Max(-start.Left, Math.Min(imageWidth - start.Right, this.accumulatedOffset.X));
+                double dy = Math.Max(-start.Top, Math.Min(imageHeight - start.Bottom, this.accumulatedOffset.Y));
+                left += dx;
+                right += dx;
+                top += dy;
+                bottom += dy;
+            }
+            else
+            {
+                if (sender == this.thumbL || sender == this.thumbTL || sender == this.thumbBL)
+                {
+                    left = Math.Max(0, Math.Min(right - 1, start.Left + this.accumulatedOffset.X));
+                }
+
+                if (sender == this.thumbR || sender == this.thumbTR || sender == this.thumbBR)
+                {
+                    right = Math.Max(left + 1, Math.Min(imageWidth, start.Right + this.accumulatedOffset.X));
+                }
+
+                if (sender == this.thumbT || sender == this.thumbTL || sender == this.thumbTR)
+                {
+                    top = Math.Max(0, Math.Min(bottom - 1, start.Top + this.accumulatedOffset.Y));
+                }
+
+                if (sender == this.thumbB || sender == this.thumbBL || sender == this.thumbBR)
+                {
+                    bottom = Math.Max(top + 1, Math.Min(imageHeight, start.Bottom + this.accumulatedOffset.Y));
+                }
+            }
+
+            this.CropRect = new Rect(new Point(Math.Round(left), Math.Round(top)), new Point(Math.Round(right), Math.Round(bottom)));
+            if (this.CropRectChanged != null)
+            {
+                this.CropRectChanged(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Places the frame over the crop rectangle and writes its size in the label.
+        /// </summary>
+        private void UpdateLayoutBounds()
+        {
+            if (this.mainGrid == null)
+            {
+                return;
+            }
+
+            this.mainGrid.Margin = new Thickness(this.cropRect.X, this.cropRect.Y, 0, 0);
+            this.mainGrid.Width = this.cropRect.Width;
+            this.mainGrid.Height = this.cropRect.Height;
+            this.cropSizeLabel.Text = this.cropRect.Width + " x " + this.cropRect.Height;
+        }
+
+        #endregion Methods
     }
 }

@@ -1,0 +1,22 @@
+namespace ValteNix.TT
+{
+    /// <summary>
+    /// An element that holds other elements.
+    /// </summary>
+    public class BlockElement : Element
+    {
+        public BlockElement(Scope scope) : base(scope)
+        {
+            Elements = new ElementCollection(this);
+        }
+
+        public ElementCollection Elements { get; }
+
+        /// <summary>
+        /// How the block arranges its children; adding a child keeps it.
+        /// </summary>
+        public string ArrangementType { get; set; }
+
+        public string HtmlClass { get; set; }
+    }
+}

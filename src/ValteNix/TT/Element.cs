@@ -1,0 +1,32 @@
+namespace ValteNix.TT
+{
+    /// <summary>
+    /// An element of a page. A block sets Parent when the element is put into its Elements.
+    /// </summary>
+    public class Element
+    {
+        private readonly Scope scope;
+
+        public Element(Scope scope)
+        {
+            this.scope = scope;
+        }
+
+        public Element Parent { get; internal set; }
+
+        public Attributes Attributes { get; } = new Attributes();
+
+        /// <summary>
+        /// The tag in upper case, such as DIV or IMG.
+        /// </summary>
+        public string HtmlTag { get; set; }
+
+        /// <summary>
+        /// An element made without a scope, as the factories make them, takes its parent's.
+        /// </summary>
+        public Scope Scope
+        {
+            get { return scope ?? Parent?.Scope; }
+        }
+    }
+}

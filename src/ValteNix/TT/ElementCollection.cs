@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+
+namespace ValteNix.TT
+{
+    /// <summary>
+    /// The child elements of a block; an element put in gets the block as its Parent.
+    /// </summary>
+    public class ElementCollection : Collection<Element>
+    {
+        private readonly BlockElement owner;
+
+        public ElementCollection(BlockElement owner)
+        {
+            this.owner = owner;
+        }
+
+        public void AddRange(IEnumerable<Element> elements)
+        {
+            foreach (var element in elements)
+            {
+                Add(element);
+            }
+        }
+
+        protected override void InsertItem(int index, Element item)
+        {
+            item.Parent = owner;
+            base.InsertItem(index, item);
+        }
+    }
+}
