@@ -23,18 +23,6 @@ public partial class AddAccountWindow : System.Windows.Window, System.Windows.Ma
     
     private readonly string defaultAccountName;
 
-    internal AddAccountWindow ownerWindow;
-    
-    internal System.Windows.Controls.ComboBox accountComboBox;
-    
-    internal System.Windows.Controls.TextBlock messageTextBlock;
-    
-    internal System.Windows.Controls.TextBox accountNameTextBox;
-    
-    internal System.Windows.Controls.Button addButton;
-    
-    private bool _contentLoaded;
-
     /// <summary>Gets or sets the new account name
     /// </summary>
     public string NewAccountName {

@@ -75,13 +75,13 @@ public class EffectsMenuItem : RibbonMenuItem
     /// Each is bound on its own, and none falls back to another when null.
     /// </summary>
     public static readonly DependencyProperty ModelPropertyDescriptionProperty = DependencyProperty.Register("ModelPropertyDescription",
-        typeof(ModelPropertyDescriptionContainer), typeof(EffectsMenuItem), new PropertyMetadata(null));
+        typeof(ModelPropertyDescription), typeof(EffectsMenuItem), new PropertyMetadata(null));
 
     public static readonly DependencyProperty ModelPropertyDescriptionTextureProperty = DependencyProperty.Register("ModelPropertyDescriptionTexture",
-        typeof(ModelPropertyDescriptionContainer), typeof(EffectsMenuItem), new PropertyMetadata(null));
+        typeof(ModelPropertyDescription), typeof(EffectsMenuItem), new PropertyMetadata(null));
 
     public static readonly DependencyProperty ModelPropertyDescriptionShadowProperty = DependencyProperty.Register("ModelPropertyDescriptionShadow",
-        typeof(ModelPropertyDescriptionContainer), typeof(EffectsMenuItem), new PropertyMetadata(null));
+        typeof(ModelPropertyDescription), typeof(EffectsMenuItem), new PropertyMetadata(null));
 
     #endregion
 
@@ -253,21 +253,21 @@ public class EffectsMenuItem : RibbonMenuItem
         set { SetValue(ControlRoleProperty, value); }
     }
 
-    public ModelPropertyDescriptionContainer ModelPropertyDescription
+    public ModelPropertyDescription ModelPropertyDescription
     {
-        get { return (ModelPropertyDescriptionContainer)GetValue(ModelPropertyDescriptionProperty); }
+        get { return (ModelPropertyDescription)GetValue(ModelPropertyDescriptionProperty); }
         set { SetValue(ModelPropertyDescriptionProperty, value); }
     }
 
-    public ModelPropertyDescriptionContainer ModelPropertyDescriptionTexture
+    public ModelPropertyDescription ModelPropertyDescriptionTexture
     {
-        get { return (ModelPropertyDescriptionContainer)GetValue(ModelPropertyDescriptionTextureProperty); }
+        get { return (ModelPropertyDescription)GetValue(ModelPropertyDescriptionTextureProperty); }
         set { SetValue(ModelPropertyDescriptionTextureProperty, value); }
     }
 
-    public ModelPropertyDescriptionContainer ModelPropertyDescriptionShadow
+    public ModelPropertyDescription ModelPropertyDescriptionShadow
     {
-        get { return (ModelPropertyDescriptionContainer)GetValue(ModelPropertyDescriptionShadowProperty); }
+        get { return (ModelPropertyDescription)GetValue(ModelPropertyDescriptionShadowProperty); }
         set { SetValue(ModelPropertyDescriptionShadowProperty, value); }
     }
 

@@ -14,7 +14,7 @@ public class BackgroundEditorViewModel : RibbonButtonModel
 
     public TransitionContent Trans { get; set; }
 
-    public ModelPropertyInfo ModelPropertyDescription { get; set; }
+    public ModelPropertyDescription ModelPropertyDescription { get; set; }
 
     public Brush BackgroundBrush { get; set; }
 
@@ -35,7 +35,7 @@ public class BackgroundEditorViewModel : RibbonButtonModel
 
     public ICommand MoreCommand { get; set; }
 
-    public UserRole Role { get; set; }
+    public RoleType Role { get; set; }
 
     public Visibility LinkVisibility { get; set; }
 

@@ -32,18 +32,6 @@ public partial class BackgroundPickerWindow : System.Windows.Window, System.Wind
     /// </summary>
     private ValteNix.Core.BackgroundStructure startingBackgroundProperties;
     
-    internal BackgroundPickerWindow pickerWindow;
-    
-    internal System.Windows.Controls.TabItem imageTab;
-    
-    internal ColorPicker gradientEditor;
-    
-    internal System.Windows.Controls.TabItem colorTab;
-    
-    internal System.Windows.Controls.TabItem gradientTab;
-
-    private bool _contentLoaded;
-    
     /// <summary>
     /// The accessor is auto-implemented, so it does not read or write BackgroundStructureProperty.
     /// </summary>

@@ -389,5 +389,5 @@ public class SidebarBlockControl : TTBorder, IDesignerModel, BlockModel
     /// </summary>
     public Nullable<double> SidebarWidth { get; set; }
     public string WhoIsNewBlock { get; set; }
-    public Nullable<MenuOpenState> SidebarMenuOpen { get; set; }
+    public Nullable<MenuOpenMode> SidebarMenuOpen { get; set; }
 }

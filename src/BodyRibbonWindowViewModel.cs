@@ -6,6 +6,7 @@ using System.Windows.Input;
 
 using ValteNix.Core;
 using ValteNix.Core.Model.Ribbon;
+using ValteNix.Model.Canvas;
 
 
 /// <summary>

@@ -221,7 +221,7 @@ public partial class BorderEditor : UserControl, IComponentConnector
     }
 
     /// <summary>
-    /// The backup border that Cancel restores when no other was kept: a plain border.
+    /// The default backup border: a plain BorderProperties.
     /// </summary>
     private static BorderProperties SetBackupBorderProperty()
     {

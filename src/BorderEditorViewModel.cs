@@ -8,7 +8,7 @@ using ValteNix.Core;
 /// </summary>
 public class BorderEditorViewModel : RibbonButtonModel
 {
-    public ModelPropertyInfo ModelPropertyDescription { get; set; }
+    public ModelPropertyDescription ModelPropertyDescription { get; set; }
 
     public Cell StartInnercellBorder { get; set; }
 
@@ -55,7 +55,7 @@ public class BorderEditorViewModel : RibbonButtonModel
     /// </summary>
     public ICommand MoreCommand { get; set; }
 
-    public UserRole Role { get; set; }
+    public RoleType Role { get; set; }
 
     public TextBoxImage StartTextBoxImage { get; set; }
 

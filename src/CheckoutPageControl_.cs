@@ -2,7 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using ValteNix.Core;
 
-public partial class CheckoutPageControl : UserControl, IRegistrationLoginSettings, ICheckoutSettings, IRegistrationModel, IDeleteButtonModel
+public partial class CheckoutPageControl : UserControl, IRegistrationLoginSettings, ICheckOutModel, IRegistrationModel, IDeleteButtonModel
 {
     /// <summary>
     /// Registered identifier for the view type, which picks among the checkout page variants.

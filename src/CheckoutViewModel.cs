@@ -270,7 +270,7 @@ public class CheckoutViewModel : ViewModelBase
     /// This field is separate from CheckoutTabControlsVisibiltyCommand. Assigning one does not
     /// change the other.
     /// </summary>
-    private ActionCommand<object> _command;
+    private ParameterizedRelayCommand<object> _command;
 
     /// <summary>
     /// XAML bindings find this property by its exact name, spelling included. If the property is
@@ -279,7 +279,7 @@ public class CheckoutViewModel : ViewModelBase
     /// As an auto-property it raises no change notification, so a binding that has already read the
     /// old command keeps it.
     /// </summary>
-    public ActionCommand<object> CheckoutTabControlsVisibiltyCommand { get; set; }
+    public ParameterizedRelayCommand<object> CheckoutTabControlsVisibiltyCommand { get; set; }
     /// <summary>
     /// The content settings at the end of the checkout. An auto-property raises no PropertyChanged
     /// here, so a view bound to it is not refreshed when it is reassigned. It stays null until it

@@ -31,20 +31,6 @@ public partial class BusyWindow : Window, IComponentConnector
 
     private string? selectedValue;
 
-    internal Grid rootGrid;
-    internal Label titleLabel;
-    internal TextBlock messageBlock;
-    internal TextBox inputBox;
-    internal TextBlock hintBlock;
-    internal ComboBox itemCombo;
-    internal StackPanel buttonPanel;
-    internal System.Windows.Shapes.Ellipse indicatorEllipse;
-    internal TextBlock elapsedBlock;
-    internal Button okButton;
-    internal Button cancelButton;
-
-    private bool _contentLoaded;
-
     private string[]? choiceItems;
 
     private string? inputValue;

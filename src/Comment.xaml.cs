@@ -20,10 +20,10 @@ public partial class CommentFormBorder : TTBorder
     {
         // Registered without defaults, so the border, typography and border color start as
         // whatever RegisterProperty uses when no default is passed.
-        PostCommentBorderProperty = RegisterProperty(nameof(CommentFormBorder), typeof(BorderProperties));
-        PostCommentTypographyProperty = RegisterProperty(nameof(CommentFormBorder), typeof(TextTypography));
-        BorderColorProperty = RegisterProperty(nameof(CommentFormBorder), typeof(Brush));
-        ContentTextboxBackgroundProperty = RegisterProperty(nameof(CommentFormBorder), typeof(Brush), null);
+        PostCommentBorderProperty = RegisterProperty(nameof(PostCommentBorder), typeof(BorderProperties));
+        PostCommentTypographyProperty = RegisterProperty(nameof(PostCommentTypography), typeof(TextTypography));
+        BorderColorProperty = RegisterProperty(nameof(BorderColor), typeof(Brush));
+        ContentTextboxBackgroundProperty = RegisterProperty(nameof(ContentTextboxBackground), typeof(Brush), null);
 
         // DataContext changes on this type are routed through OnDataContextPropertyChanged by
         // overriding its metadata.

@@ -64,4 +64,28 @@ public partial class TableEditor : UserControl, IWeakEventListener
     public TextTypography TableHeaderTextTypography { get; set; }
     public BackgroundStructure TableHeaderBackground1 { get; set; }
     public BackgroundStructure TableBackground1 { get; set; }
+
+    /// <summary>
+    /// The spacing is kept around the table's cells; null leaves none.
+    /// </summary>
+    private static void OnCellSpacingChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        ((TableEditor)d).Padding = new Thickness((double?)e.NewValue ?? 0);
+    }
+
+    /// <summary>
+    /// The border is drawn with as many lines as the kind names: none, single or double.
+    /// </summary>
+    private static void OnBorderTypeChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        ((TableEditor)d).BorderThickness = new Thickness((int)((TableKind?)e.NewValue ?? TableKind.None));
+    }
+
+    /// <summary>
+    /// Handles no event: nothing registers the editor with a weak event manager.
+    /// </summary>
+    public bool ReceiveWeakEvent(System.Type managerType, object sender, System.EventArgs e)
+    {
+        return false;
+    }
 }

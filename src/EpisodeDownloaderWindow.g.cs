@@ -28,31 +28,7 @@ public partial class EpisodeDownloaderWindow : System.Windows.Window, System.Win
     
     public static readonly System.Windows.DependencyProperty SavesCommandProperty = System.Windows.DependencyProperty.Register("SavesCommand", typeof(System.Windows.Input.ICommand), typeof(EpisodeDownloaderWindow), new System.Windows.PropertyMetadata(null));
     
-    internal EpisodeDownloaderWindow downloaderWindow;
-    
-    internal System.Windows.Controls.Grid optionsGrid;
-    
-    internal System.Windows.Controls.RadioButton fileRadioButton;
-    
-    internal System.Windows.Controls.RadioButton youtubeRadioButton;
-    
-    internal System.Windows.Controls.TextBox queryTextBox;
-    
-    internal System.Windows.Controls.Button browseButton;
-    
-    internal System.Windows.Controls.StackPanel youtubePanel;
-    
-    internal System.Windows.Controls.TextBlock youtubeLabel;
-    
-    internal System.Windows.Controls.TextBox youtubePathTextBox;
-    
-    internal System.Windows.Controls.Button saveButton;
-    
-    internal System.Windows.Controls.Button cancelButton;
-    
     private string selectedFormat;
-
-    private bool _contentLoaded;
 
     /// <summary>Gets and sets list item from search result
     /// </summary>

@@ -49,7 +49,7 @@ public class FontMenuItem : RibbonMenuItem
     DependencyProperty.Register("FontControlMenuItemCollection", typeof(System.Collections.ObjectModel.ObservableCollection<RibbonButtonModel>), typeof(FontMenuItem), new PropertyMetadata(null));
 
     public static readonly DependencyProperty ModelPropertyDescriptionProperty = DependencyProperty.Register("ModelPropertyDescription",
-        typeof(ModelPropertyDescriptionContainer), typeof(FontMenuItem), new PropertyMetadata(null));
+        typeof(ModelPropertyDescription), typeof(FontMenuItem), new PropertyMetadata(null));
 
     public static readonly DependencyProperty NoShadowCollectionProperty = DependencyProperty.Register("NoShadowCollection",
        typeof(System.Collections.ObjectModel.ObservableCollection<object>), typeof(FontMenuItem), new PropertyMetadata(null));
@@ -159,9 +159,9 @@ public class FontMenuItem : RibbonMenuItem
         set { SetValue(TextMarginVisibilityProperty, value); }
     }
 
-    public ModelPropertyDescriptionContainer ModelPropertyDescription
+    public ModelPropertyDescription ModelPropertyDescription
     {
-        get { return (ModelPropertyDescriptionContainer)GetValue(ModelPropertyDescriptionProperty); }
+        get { return (ModelPropertyDescription)GetValue(ModelPropertyDescriptionProperty); }
         set { SetValue(ModelPropertyDescriptionProperty, value); }
     }
 

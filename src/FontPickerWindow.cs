@@ -56,42 +56,6 @@ public partial class FontPickerWindow : System.Windows.Window, System.Windows.Ma
     
     private readonly System.Collections.ObjectModel.ObservableCollection<string> fontNames;
     
-    internal System.Windows.Controls.Grid fontPickerRoot;
-    
-    internal System.Windows.Controls.StackPanel customFontPanel;
-    
-    internal System.Windows.Controls.TextBox customFontSearch;
-    
-    internal System.Windows.Controls.ListBox customFontList;
-    
-    internal System.Windows.Controls.Button customBrowseButton;
-    
-    internal System.Windows.Controls.Image customFontPreview;
-    
-    internal System.Windows.Controls.StackPanel googleFontPanel;
-    
-    internal System.Windows.Controls.TextBox googleFontSearch;
-    
-    internal System.Windows.Controls.ListBox googleFontList;
-    
-    internal System.Windows.Controls.Button googleBrowseButton;
-    
-    internal System.Windows.Controls.Image googleFontPreview;
-    
-    internal System.Windows.Controls.StackPanel fontWeightPanel;
-    
-    internal System.Windows.Controls.TextBox fontWeightSearch;
-    
-    internal System.Windows.Controls.ListBox fontWeightList;
-    
-    internal System.Windows.Controls.TextBox fontStyleSearch;
-    
-    internal System.Windows.Controls.ListBox fontStyleList;
-    
-    internal System.Windows.Controls.Button applyFontButton;
-    
-    private bool _contentLoaded;
-    
     /// <summary>
     /// These accessors keep their own storage and bypass the registered dependency properties.
     /// </summary>

@@ -573,4 +573,17 @@ public class FooterControl : System.Windows.Controls.UserControl, FooterModel {
         get;
         set;
     }
+    public System.Nullable<bool> IsFooterVisible {
+        get;
+        set;
+    }
+    public bool IsFooterLinkEnabled {
+        get;
+        set;
+    }
+    /// <summary>
+    /// Returns this footer's command whose property has the given name, or null for another name.
+    /// </summary>
+    public System.Windows.Input.ICommand FooterCommandMethod(string name)
+        => typeof(FooterControl).GetProperty(name)?.GetValue(this) as System.Windows.Input.ICommand;
 }

@@ -30,32 +30,6 @@ public partial class FtpSettingsWindow2 : System.Windows.Window, System.Windows.
     
     public static readonly System.Windows.DependencyProperty PasswordProperty = System.Windows.DependencyProperty.Register("SelectedFtpItem", typeof(TreeNodeItem), typeof(FtpSettingsWindow2), new System.Windows.PropertyMetadata(null));
     
-    internal FtpSettingsWindow2 parentWindow;
-    
-    internal System.Windows.Controls.TextBox hostTextBox;
-    
-    internal System.Windows.Controls.TextBox portTextBox;
-    
-    internal System.Windows.Controls.TextBox userNameTextBox;
-    
-    internal System.Windows.Controls.TextBox remotePathTextBox;
-    
-    internal System.Windows.Controls.PasswordBox passwordBox;
-    
-    internal System.Windows.Controls.Border statusBorder;
-    
-    internal System.Windows.Controls.TreeView ftpTreeView;
-    
-    internal System.Windows.Controls.StackPanel leftPanel;
-    
-    internal System.Windows.Controls.StackPanel buttonPanel;
-    
-    public System.Windows.Controls.Button testConnectionButton;
-    
-    public System.Windows.Controls.Button saveButton;
-    
-    private bool _contentLoaded;
-
     private bool isConnected;
 
     private FluentFTP.FtpClient ftpClient;

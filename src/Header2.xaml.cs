@@ -18,7 +18,7 @@ using CSharpAnalytics.Protocols;
 /// <summary>
 /// Interaction logic for Header.xaml
 /// </summary>
-public partial class HeaderControl : UserControl, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector, IHeaderSettings
+public partial class HeaderControl : UserControl, System.Windows.Markup.IComponentConnector, IHeaderSettings
 {
     #region Declaration
 
@@ -32,51 +32,6 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     private ValteNix.Core.TextBoxImage rrect1;
     private Point _startPoint;
 
-    internal HeaderControl ParentControl;
-    internal StackPanel HeaderPanel;
-    internal StackPanel SlideShowPanel;
-    internal ItemsControl HeaderItemsList;
-    internal Grid SlideShowGrid;
-    internal MediaElement SlideShowMediaElement;
-    internal ContentPresenter HeaderContentPresenter;
-    internal TransitionContentControl SlideShowHostControl;
-    internal Border SlideShowBorder;
-    public Grid RootGrid;
-    public FooterItemModel LeftItemPosition;
-    public FooterItemModel RightItemPosition;
-    public SelectionCanvas ButtonStyleResource;
-    public ArrowButton ArrowButtonElement;
-    internal CanvasItem ElementBrushResource;
-    public ListBox PositionListBox;
-    public ArrowButton ListItemTemplateSlot;
-    internal CanvasItem ElementBrushSlot;
-    internal BlockHeaderControl ElementLayoutSlot;
-    internal CanvasItem ElementBrushSlotTwo;
-    internal BlockHeaderControl ElementLayoutSlotTwo;
-    internal CanvasItem ElementBrushSlotThree;
-    internal CanvasItem ElementBrushSlotFour;
-    internal StackPanel LogoPanel;
-    internal AlignedPanel LogoContentSlot;
-    internal StackPanel TitlePanel;
-    internal System.Windows.Controls.Image LogoImage;
-    internal ValteNix.CustomControls.ButtonControl HeaderMenu;
-    internal Separator MenuSeparator;
-    internal System.Windows.Controls.Image FacebookImage;
-    internal System.Windows.Controls.Image TwitterImage;
-    internal System.Windows.Controls.Image GooglePlusImage;
-    internal CanvasItem SearchBoxElement;
-    internal SearchBoxControl SloganContentSlot;
-    internal CanvasItem SloganBrushSlot;
-    internal BlockHeaderControl SloganLayoutSlot;
-    internal CanvasItem CartBrushSlot;
-    internal ContentControl CartContentControl;
-    internal CanvasItem CartBrushSlotTwo;
-    internal SloganContent CartContentSlot;
-    internal CanvasItem CartBrushSlotThree;
-    internal CurrencyControl PaginationContentSlot;
-    internal StackPanel PaginationPanel;
-    internal ItemsControl PaginationItemsList;
-
     #endregion Declaration
 
     /// <summary>
@@ -84,6 +39,20 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     /// the dependency property store.
     /// </summary>
     public double HeaderActualWidth { get; set; }
+
+    public bool? ArrowEnabled { get; set; }
+
+    public bool? IsHeaderCanvasEnabled { get; set; }
+
+    public bool? IsSlideShowEnabled { get; set; }
+
+    public VerticalAlignment? SlideShowVerAlignment { get; set; }
+
+    /// <summary>
+    /// Returns this header's command whose property has the given name, or null for another name.
+    /// </summary>
+    public ICommand HeaderCommandMethod(string str, ParameterizedRelayCommand<object> cmd = null)
+        => typeof(HeaderControl).GetProperty(str)?.GetValue(this) as ICommand;
 
     #region MediaProperty
 
@@ -1262,7 +1231,7 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public static readonly DependencyProperty DependencyProperty129 = DependencyProperty.Register("SearchBoxPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty130 = DependencyProperty.Register("HeaderWidth", typeof(ControlWidth), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty DependencyProperty130 = DependencyProperty.Register("HeaderWidth", typeof(ControlWidth), typeof(HeaderControl), new UIPropertyMetadata(ControlWidth.full));
 
     public static readonly DependencyProperty DependencyProperty131 = DependencyProperty.Register("DrawPositionTranslationCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 

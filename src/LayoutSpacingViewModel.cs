@@ -8,9 +8,9 @@ using ValteNix.Core;
 /// </summary>
 public class LayoutSpacingViewModel : RibbonButtonModel
 {
-    public ModelPropertyInfo ModelPropertyDescription { get; set; }
+    public ModelPropertyDescription ModelPropertyDescription { get; set; }
 
-    public ModelPropertyInfo MoreModelPropertyDescription { get; set; }
+    public ModelPropertyDescription MoreModelPropertyDescription { get; set; }
 
     public PositionBarItem ResultantControlLayoutPositionBar { get; set; }
 
@@ -38,7 +38,7 @@ public class LayoutSpacingViewModel : RibbonButtonModel
 
     public Visibility PaddingVisibility { get; set; }
 
-    public UserRole Role { get; set; }
+    public RoleType Role { get; set; }
 
     public Visibility MoreLayoutMarginVisibility { get; set; }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
@@ -5,7 +6,7 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Windows.Shapes;
 
-public class BouncingDotsControl : UserControl
+public partial class BouncingDotsControl : UserControl
 {
     #region Dependency Properties
 
@@ -47,21 +48,6 @@ public class BouncingDotsControl : UserControl
     private Dictionary<int, KeyFrameSet> primaryKeyFrames;
     private Dictionary<int, KeyFrameSet> secondaryKeyFrames;
     private Storyboard storyboard;
-
-    /// <summary>
-    /// There are five dots, each with its own TranslateTransform; the transforms carry the per-dot
-    /// movement.
-    /// </summary>
-    internal Rectangle dotOne;
-    internal TranslateTransform dotOneTransform;
-    internal Rectangle dotTwo;
-    internal TranslateTransform dotTwoTransform;
-    internal Rectangle dotThree;
-    internal TranslateTransform dotThreeTransform;
-    internal Rectangle dotFour;
-    internal TranslateTransform dotFourTransform;
-    internal Rectangle dotFive;
-    internal TranslateTransform dotFiveTransform;
 
     #endregion
 
@@ -230,6 +216,87 @@ public class BouncingDotsControl : UserControl
     }
 
     #endregion
+
+    public BouncingDotsControl()
+    {
+        InitializeComponent();
+        Loaded += (sender, e) => StartAnimation();
+        Unloaded += (sender, e) => StopAnimation();
+    }
+
+    /// <summary>
+    /// Each dot takes the size set here and, Delay after the dot before it, rises to KeyFrameA over
+    /// DurationA, moves to KeyFrameB over DurationB and comes back to rest over DurationC. With
+    /// Oscillate it then goes back the same way, each step taking ReverseDuration. The whole run
+    /// repeats every TotalDuration (or when the last dot is done, while TotalDuration is unset).
+    /// </summary>
+    private void StartAnimation()
+    {
+        if (isAnimating)
+        {
+            return;
+        }
+        Rectangle[] dots = { dotOne, dotTwo, dotThree, dotFour, dotFive };
+        primaryKeyFrames = new Dictionary<int, KeyFrameSet>();
+        secondaryKeyFrames = new Dictionary<int, KeyFrameSet>();
+        storyboard = new Storyboard { RepeatBehavior = RepeatBehavior.Forever };
+        if (TotalDuration.HasTimeSpan)
+        {
+            storyboard.Duration = TotalDuration;
+        }
+        for (int i = 0; i < dots.Length; i++)
+        {
+            dots[i].Width = DotWidth;
+            dots[i].Height = DotHeight;
+            dots[i].RadiusX = DotRadiusX;
+            dots[i].RadiusY = DotRadiusY;
+            TimeSpan start = TimeSpan.FromTicks(Span(Delay).Ticks * i);
+            TimeSpan up = start + Span(DurationA);
+            TimeSpan across = up + Span(DurationB);
+            TimeSpan rest = across + Span(DurationC);
+            primaryKeyFrames[i] = Frames(start, (start, 0), (up, KeyFrameA), (across, KeyFrameB), (rest, 0));
+            DoubleAnimationUsingKeyFrames animation = new DoubleAnimationUsingKeyFrames();
+            primaryKeyFrames[i].KeyFrames.ForEach(frame => animation.KeyFrames.Add(frame));
+            if (Oscillate)
+            {
+                TimeSpan step = Span(ReverseDuration);
+                secondaryKeyFrames[i] = Frames(rest, (rest + step, KeyFrameB), (rest + step + step, KeyFrameA), (rest + step + step + step, 0));
+                secondaryKeyFrames[i].KeyFrames.ForEach(frame => animation.KeyFrames.Add(frame));
+            }
+            Storyboard.SetTarget(animation, dots[i]);
+            Storyboard.SetTargetProperty(animation, new PropertyPath("(UIElement.RenderTransform).(TranslateTransform.Y)"));
+            storyboard.Children.Add(animation);
+        }
+        storyboard.Begin(this, true);
+        isAnimating = true;
+    }
+
+    private void StopAnimation()
+    {
+        if (isAnimating)
+        {
+            storyboard.Stop(this);
+            isAnimating = false;
+        }
+    }
+
+    /// <summary>
+    /// An unset Duration (the default of the registrations) counts as no time.
+    /// </summary>
+    private static TimeSpan Span(Duration duration)
+    {
+        return duration.HasTimeSpan ? duration.TimeSpan : TimeSpan.Zero;
+    }
+
+    private static KeyFrameSet Frames(TimeSpan time, params (TimeSpan At, double Offset)[] frames)
+    {
+        List<DoubleKeyFrame> keyFrames = new List<DoubleKeyFrame>();
+        foreach ((TimeSpan at, double offset) in frames)
+        {
+            keyFrames.Add(new LinearDoubleKeyFrame(offset, KeyTime.FromTimeSpan(at)));
+        }
+        return new KeyFrameSet { Time = KeyTime.FromTimeSpan(time), KeyFrames = keyFrames };
+    }
 
     /// <summary>
     /// A holder with no behaviour of its own. The KeyFrames list is not created here, so it is null

@@ -21,20 +21,6 @@ public partial class LoginWindow : System.Windows.Window, System.Windows.Markup.
     
     private static readonly byte[] entropy;
 
-    internal System.Windows.Controls.TextBox usernameTextBox;
-    
-    internal System.Windows.Controls.PasswordBox passwordBox;
-    
-    internal System.Windows.Controls.CheckBox rememberMeCheckBox;
-    
-    internal System.Windows.Controls.TextBlock errorTextBlock;
-    
-    internal System.Windows.Documents.Hyperlink forgotPasswordLink;
-    
-    internal System.Windows.Documents.Hyperlink registerLink;
-    
-    private bool _contentLoaded;
-
     private Microsoft.Win32.RegistryKey settingsKey;
 
     /// <summary>Gets or sets Auth token

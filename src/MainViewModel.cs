@@ -9,6 +9,8 @@ using System.Windows.Controls;
 using System.Windows.Controls.Ribbon;
 using System.Windows.Input;
 using System.Windows.Threading;
+using ValteNix.ProjectHandler;
+using ValteNix.TT;
 
 /// <summary>
 /// View model that the main window binds to. It holds ribbon commands, child view models, page and
@@ -183,8 +185,40 @@ public class MainViewModel : INotifyPropertyChanged {
 	public TemplateEditorViewModel3 DesignerItemViewModel { get; private set; }
 	public TemplateEditorViewModel2 ContentViewModel { get; private set; }
 	public ProductDescriptionPanel ProductDescriptionViewModel { get; private set; }
-	public ProductCheckOutViewModel ProductCheckOutViewModel { get; private set; }
+	public CheckoutViewModel ProductCheckOutViewModel { get; private set; }
 	public SlideShowViewModel SlideShowViewModel { get; private set; }
+
+	/// <summary>
+	/// Makes the view models held here and builds the ribbon from the tabs among them, in this
+	/// order. The position-bar tab works on the given page element of the project.
+	/// </summary>
+	public MainViewModel(IdeBzModel project, Element page)
+	{
+		_bodyTabViewModel = new BodyTabViewModel { Header = "Body" };
+		_previewState = new PreviewState { Header = "Preview" };
+		_footerViewModel = new FooterViewModel { Header = "Footer" };
+		_headerViewModel = new HeaderPresetViewModel { Header = "Header" };
+		_menuViewModel = new RibbonMenuViewModel { Header = "Menu" };
+		_positionBarViewModel = new PositionBarViewModel(page, project) { Header = "Position Bar" };
+		_sidebarViewModel = new SidebarViewModel { Header = "Sidebar" };
+		_editorViewModel = new EditorViewModel { Header = "Editor" };
+		BlockViewModel = new BlocksTabViewModel { Header = "Blocks" };
+		ResponsiveViewModel = new PreferencesViewModel { Header = "Responsive" };
+		SuggestionsViewModel = new TemplateEditorViewModel { Header = "Suggestions" };
+		HtmlContentViewModel = new RichTextEditorViewModel { Header = "Html Content" };
+		DesignerItemViewModel = new TemplateEditorViewModel3 { Header = "Designer Item" };
+		ContentViewModel = new TemplateEditorViewModel2 { Header = "Content" };
+		SlideShowViewModel = new SlideShowViewModel { Header = "Slide Show" };
+		PageViewModel = new PreferenceViewModel();
+		ProductCheckOutViewModel = new CheckoutViewModel();
+		RibbonModel = new RibbonModel();
+		foreach (var tab in new RibbonTabModel[] { _bodyTabViewModel, _previewState, _footerViewModel, _headerViewModel,
+			_menuViewModel, _positionBarViewModel, _sidebarViewModel, _editorViewModel, BlockViewModel, ResponsiveViewModel,
+			SuggestionsViewModel, HtmlContentViewModel, DesignerItemViewModel, ContentViewModel, SlideShowViewModel })
+		{
+			RibbonModel.RibbonTabModelCollection.Add(tab);
+		}
+	}
 	/// <summary>
 	/// Private nested generic delegates that are used only inside this class, for the _textHandler
 	/// and _textTransform fields.

@@ -182,4 +182,12 @@ public partial class MainWindowViewModel : ViewModelBase, IWeakEventListener
     /// Typed as object, so it can hold any value. Cast it only after checking its type.
     /// </summary>
     public object PreviousFamily { get; set; }
+
+    /// <summary>
+    /// No WeakEventManager delivers events to this view model, so none is handled.
+    /// </summary>
+    public bool ReceiveWeakEvent(System.Type managerType, object sender, System.EventArgs e)
+    {
+        return false;
+    }
 }

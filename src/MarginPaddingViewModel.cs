@@ -10,9 +10,9 @@ public class MarginPaddingViewModel : RibbonButtonModel
 {
     public Visibility ControlVisibility { get; set; }
 
-    public ModelPropertyInfo ModelPropertyDescription { get; set; }
+    public ModelPropertyDescription ModelPropertyDescription { get; set; }
 
-    public ModelPropertyInfo MoreModelPropertyDescription { get; set; }
+    public ModelPropertyDescription MoreModelPropertyDescription { get; set; }
 
     public PositionBarItem ResultantControlLayoutPositionBar { get; set; }
 
@@ -41,7 +41,7 @@ public class MarginPaddingViewModel : RibbonButtonModel
 
     public Visibility MarginVisibility { get; set; }
 
-    public UserRole Role { get; set; }
+    public RoleType Role { get; set; }
 
     public Visibility VerticalMarginVisibility { get; set; }
 

@@ -441,4 +441,30 @@ public partial class ModulePositionBar : ValteNix.CustomControls.TTBorder, Syste
         get;
         set;
     }
+
+    /// <summary>
+    /// The bar has no markup in this program, so there is nothing to load or connect.
+    /// </summary>
+    public void InitializeComponent()
+    {
+        _contentLoaded = true;
+    }
+
+    void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target)
+    {
+        _contentLoaded = true;
+    }
+
+    void System.Windows.Markup.IStyleConnector.Connect(int connectionId, object target)
+    {
+    }
+
+    /// <summary>
+    /// Looks up one of the bar's commands by its property name, such as "MoveUpCommand"; an
+    /// unknown name gives null.
+    /// </summary>
+    public System.Windows.Input.ICommand PositionBarCommandMethod(string str)
+    {
+        return typeof(ModulePositionBar).GetProperty(str)?.GetValue(this) as System.Windows.Input.ICommand;
+    }
 }

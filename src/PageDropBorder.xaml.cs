@@ -121,7 +121,7 @@ public partial class PageDropBorder : TTBorder, IDropTarget, ContentProperties
     /// <summary>
     /// Moves the dropped bar to the place of the bar under the pointer.
     /// </summary>
-    public void Drop(DragInfo dragInfo, DropInfo dropInfo)
+    void IDropTarget.Drop(DragInfo dragInfo, DropInfo dropInfo)
     {
         if (dropInfo.TargetItem is PositionBarItem target && HtmlContentBarCollection.Contains(target))
             HtmlContentBarCollection.Move(HtmlContentBarCollection.IndexOf((PositionBarItem)dragInfo.Data), HtmlContentBarCollection.IndexOf(target));

@@ -148,52 +148,52 @@ public partial class PositionBarViewModel : RibbonTabModel
 		// The UpdateCommand, UpdateElementCommand and UpdateAttributeCommand commands all end in
 		// UpdateSource, so every edit made through them rebuilds the document and refreshes the
 		// successors.
-		this.UpdateCommand = new RelayCommand(this.UpdateData);
+		this.UpdateCommand = new ParameterizedRelayCommand<Object>(this.UpdateData);
 		
-		this.UpdateElementCommand = new GenericCommand<Object>(this.UpdateElementData, null);
+		this.UpdateElementCommand = new ParameterizedRelayCommand<Object>(this.UpdateElementData, null);
 		
 
-		this.UpdateAttributeCommand = new GenericCommand<Object>(
+		this.UpdateAttributeCommand = new ParameterizedRelayCommand<Object>(
 			this.UpdateAttributeData,
 			null);
 
 		this.SetPositionButtonsVisibility = new RelayCommand(this.SetPositionButtonVisibility);
 		
-		this.AddPositionBarCommand = new RelayCommand<Object>(
+		this.AddPositionBarCommand = new ParameterizedRelayCommand<Object>(
 			this.AddPositionBar, null);
 
-		this.DrawPositionClickedCommand = new RelayCommand<Object>(
+		this.DrawPositionClickedCommand = new ParameterizedRelayCommand<Object>(
 			this.DrawPositionPoints, null);
 
-		this.DeletePositionBarCommand = new RelayCommand<Object>(
+		this.DeletePositionBarCommand = new ParameterizedRelayCommand<Object>(
 			this.DeletePositionBar, null);
 
-		this.CopyHtmlRowCommand = new RelayCommand<Object>(
+		this.CopyHtmlRowCommand = new ParameterizedRelayCommand<Object>(
 			this.CopyHtmlRow, null);
 
-		this.EditHtmlBarCommand = new RelayCommand<Object>(
+		this.EditHtmlBarCommand = new ParameterizedRelayCommand<Object>(
 			this.EditHtmlBar, null);
 
-		this.MoveUpHtmlRowCommand = new RelayCommand<Object>(
+		this.MoveUpHtmlRowCommand = new ParameterizedRelayCommand<Object>(
 			this.MoveUpHtmlRow, null);
 
-		this.MoveDownHtmlRowCommand = new RelayCommand<Object>(
+		this.MoveDownHtmlRowCommand = new ParameterizedRelayCommand<Object>(
 			this.MoveDownHtmlRow, null);			
 
-		this.PositionBarVisibilityCommand = new RelayCommand(
+		this.PositionBarVisibilityCommand = new ParameterizedRelayCommand<Object>(
 			this.PositionBarLinesVisibility, null);
 
-		this.PositionLinePreviewKeyDownCommand = new GenericCommand<Object>
+		this.PositionLinePreviewKeyDownCommand = new ParameterizedRelayCommand<Object>
 			(PositionLinePreviewKeyDown, null);
 
-		this.PositionLinePreviewKeyUpCommand = new GenericCommand<Object>
+		this.PositionLinePreviewKeyUpCommand = new ParameterizedRelayCommand<Object>
 			(PositionLinePreviewKeyUp, null);
 
 		// SetPositionCommand and EditDrawImageCommand are static, so each new instance replaces
 		// the handlers, and they then act on the most recently built view model.
-		SetPositionCommand = new GenericCommand<Object>(SetPosition, null);
+		SetPositionCommand = new ParameterizedRelayCommand<Object>(SetPosition, null);
 
-		EditDrawImageCommand = new GenericCommand<Object>(EditDrawImagePosition, null);
+		EditDrawImageCommand = new ParameterizedRelayCommand<Object>(EditDrawImagePosition, null);
         // The bar starts at full width until SetPosition is given "left" or "right".
         this.PositionBarParentWidth = ControlWidth.full;
 	}
@@ -230,6 +230,10 @@ public partial class PositionBarViewModel : RibbonTabModel
 	public ICommand MoveDownHtmlRowCommand { private get; set; }
 
 	public ICommand PositionBarVisibilityCommand { private get; set; }
+
+	public ICommand PositionLinePreviewKeyDownCommand { get; set; }
+
+	public ICommand PositionLinePreviewKeyUpCommand { get; set; }
 
 	public ControlWidth PositionBarParentWidth { get; set; }
 
@@ -443,15 +447,15 @@ public partial class PositionBarViewModel : RibbonTabModel
 		{
 			case "left":
 				PositionBarParentWidth = ControlWidth.half;
-				ResultantPositionBarProperties = PositionBarItem.left;
+				ResultantPositionBarProperties = new ValteNix.Model.Canvas.PositionModel { PositionType = "left" };
 				break;
 			case "right":
 				PositionBarParentWidth = ControlWidth.half;
-				ResultantPositionBarProperties = PositionBarItem.right;
+				ResultantPositionBarProperties = new ValteNix.Model.Canvas.PositionModel { PositionType = "right" };
 				break;
 			case "full":
 				PositionBarParentWidth = ControlWidth.full;
-				ResultantPositionBarProperties = PositionBarItem.withoutpunc;
+				ResultantPositionBarProperties = new ValteNix.Model.Canvas.PositionModel { PositionType = "withoutpunc" };
 				break;
 		}
 	}
@@ -701,6 +705,19 @@ public partial class PositionBarViewModel : RibbonTabModel
 			}
 		}
 		UpdateSource();
+	}
+
+	/// <summary>
+	/// Makes the given row the element that the tab edits. Anything that is not an element leaves
+	/// the current one.
+	/// </summary>
+	void EditHtmlBar(Object row)
+	{
+		var element = row as Element;
+		if (null != element)
+		{
+			CodeBlock = element;
+		}
 	}
 
 	void PositionLinePreviewKeyDown(object parameter)

@@ -22,37 +22,37 @@ public partial class PostLayoutBorder : TTBorder
         //  Create the OuterborderProperty. 
         var TempOuterBorder = new BorderProperties
         {
-            BorderCornerRadius =
+            BorderRadius =
                 new CornerRadius(topLeft: 15d, topRight: 15d, bottomRight: 15d, bottomLeft: 15d),
-            BorderThickness = new Core.Thickness(Left: 1, Top: 1, Right: 1, Bottom: 1)
+            BorderThickness = new Thickness(left: 1, top: 1, right: 1, bottom: 1)
         };
 
         // The inner border keeps square corners, 0 on every side, while the outer border uses 15,
         // so the two do not share a default shape.
         var TempInnerBorder = new BorderProperties
         {
-            BorderCornerRadius =
+            BorderRadius =
                 new CornerRadius(topLeft: 0d, topRight: 0d, bottomRight: 0d, bottomLeft: 0d),
-            BorderThickness = new Core.Thickness(Left: 1, Top: 1, Right: 1, Bottom: 1)
+            BorderThickness = new Thickness(left: 1, top: 1, right: 1, bottom: 1)
         };
 
         // Metadata borders default to a 5 radius, smaller than the outer 15, with thickness 1 on
         // each side like the other borders.
         var TempMetaDataContentBorder = new BorderProperties
         {
-            BorderCornerRadius =
+            BorderRadius =
                 new CornerRadius(topLeft: 5d, topRight: 5d, bottomRight: 5d, bottomLeft: 5d),
-            BorderThickness = new Core.Thickness(Left: 1, Top: 1, Right: 1, Bottom: 1)
+            BorderThickness = new Thickness(left: 1, top: 1, right: 1, bottom: 1)
         };
         // The three border defaults are single instances passed as registration defaults, so every
         // control that has not set its own value shares the same object.
-        PostOuterBorderProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(BorderProperties), TempOuterBorder);
-        PostInnerBorderProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(BorderProperties), TempInnerBorder);
-        PostMetaDataContentBorderProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(BorderProperties),
+        PostOuterBorderProperty = RegisterProperty(nameof(PostOuterBorder), typeof(BorderProperties), TempOuterBorder);
+        PostInnerBorderProperty = RegisterProperty(nameof(PostInnerBorder), typeof(BorderProperties), TempInnerBorder);
+        PostMetaDataContentBorderProperty = RegisterProperty(nameof(PostMetaDataContentBorder), typeof(BorderProperties),
             TempMetaDataContentBorder);
         // No default is given here, unlike the other borders, so this property starts with
         // whatever RegisterProperty uses when no default is passed.
-        PostMetaDataContentImageBorderProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(BorderProperties));
+        PostMetaDataContentImageBorderProperty = RegisterProperty(nameof(PostMetaDataContentImageBorder), typeof(BorderProperties));
         // The routed events use Bubble, so handlers on ancestor elements also receive them after
         // the source has been handled.
         CmsContentMouseDownEvent = EventManager.RegisterRoutedEvent(nameof(CmsContentMouseDown), RoutingStrategy.Bubble,
@@ -61,62 +61,75 @@ public partial class PostLayoutBorder : TTBorder
             typeof(RoutedEventHandler), typeof(PostLayoutBorder));
         StatechangeEvent = EventManager.RegisterRoutedEvent(nameof(Statechange), RoutingStrategy.Bubble,
             typeof(RoutedEventHandler), typeof(PostLayoutBorder));
-        MetaLinkTypographyProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(TextTypography));
-        MetaDataTypographyProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(TextTypography));
-        PostContentTypographyProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(TextTypography));
+        MetaLinkTypographyProperty = RegisterProperty(nameof(MetaLinkTypography), typeof(TextTypography));
+        MetaDataTypographyProperty = RegisterProperty(nameof(MetaDataTypography), typeof(TextTypography));
+        PostContentTypographyProperty = RegisterProperty(nameof(PostContentTypography), typeof(TextTypography));
         // Columns defaults to 3 at registration, while the CLR property of the same name is a
         // plain auto-property and does not read this value.
-        ColumnsProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(int), 3);
+        ColumnsProperty = RegisterProperty(nameof(Columns), typeof(int), 3);
         // Registered as double here; the product detail control registers its LineHeight as int,
         // so values are not interchangeable between the two.
-        LineHeightProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(double));
+        LineHeightProperty = RegisterProperty(nameof(LineHeight), typeof(double));
         ContentOuterBorderBackgroundBrushProperty =
-            RegisterProperty(nameof(PostLayoutBorder), typeof(BackgroundStructure), new BackgroundStructure());
+            RegisterProperty(nameof(ContentOuterBorderBackgroundBrush), typeof(BackgroundStructure), new BackgroundStructure());
         ContentPostBorderBackgroundBrushProperty =
-            RegisterProperty(nameof(PostLayoutBorder), typeof(BackgroundStructure), new BackgroundStructure());
-        ContentHeaderHeadingTypeProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(string));
+            RegisterProperty(nameof(ContentPostBorderBackgroundBrush), typeof(BackgroundStructure), new BackgroundStructure());
+        ContentHeaderHeadingTypeProperty = RegisterProperty(nameof(ContentHeaderHeadingType), typeof(string));
         // Registered with type string, while the ContentImage property below is typed Uri, so the
         // two do not hold the same value.
-        ContentImageProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(string));
-        PostHeadlineTypographyProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(TextTypography));
-        PostHeadlineHoverTypographyProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(TextTypography));
-        PostTitleContentProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(string));
-        FeaturedPostsProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(int));
+        ContentImageProperty = RegisterProperty(nameof(ContentImage), typeof(string));
+        PostHeadlineTypographyProperty = RegisterProperty(nameof(PostHeadlineTypography), typeof(TextTypography));
+        PostHeadlineHoverTypographyProperty = RegisterProperty(nameof(PostHeadlineHoverTypography), typeof(TextTypography));
+        PostTitleContentProperty = RegisterProperty(nameof(PostTitleContent), typeof(string));
+        FeaturedPostsProperty = RegisterProperty(nameof(FeaturedPosts), typeof(int));
         // The four image visibility flags start as Hidden, which keeps layout space reserved;
         // MetadataVisibility below starts as Collapsed, which does not.
-        EmailImageVisibilityProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(Visibility), Visibility.Hidden);
-        PdfImageVisibilityProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(Visibility), Visibility.Hidden);
-        EditImageVisibiltyProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(Visibility), Visibility.Hidden);
-        PrintImageVisibiltyProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(Visibility), Visibility.Hidden);
+        EmailImageVisibilityProperty = RegisterProperty("EmailImageVisibility", typeof(Visibility), Visibility.Hidden);
+        PdfImageVisibilityProperty = RegisterProperty("PdfImageVisibility", typeof(Visibility), Visibility.Hidden);
+        EditImageVisibiltyProperty = RegisterProperty(nameof(EditImageVisibilty), typeof(Visibility), Visibility.Hidden);
+        PrintImageVisibiltyProperty = RegisterProperty(nameof(PrintImageVisibilty), typeof(Visibility), Visibility.Hidden);
         // Overriding DataContext metadata for this type routes every DataContext change on a
         // PostLayoutBorder through OnDataContextPropertyChanged.
         DataContextProperty.OverrideMetadata(typeof(PostLayoutBorder),
             new FrameworkPropertyMetadata(OnDataContextPropertyChanged));
-        PostBorderLayoutProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(TypographyTarget?));
-        PostHeadlineControlLayoutProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(LayoutType), null);
+        PostBorderLayoutProperty = RegisterProperty(nameof(PostBorderLayout), typeof(TypographyTarget?));
+        PostHeadlineControlLayoutProperty = RegisterProperty(nameof(PostHeadlineControlLayout), typeof(LayoutType), null);
         PostMetaDataContentBackgroundStructureProperty =
-            RegisterProperty(nameof(PostLayoutBorder), typeof(BackgroundStructure), new BackgroundStructure());
-        PostMetaDataContentControlLayoutProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(LayoutType), null);
-        PostGridViewControlLayoutProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(LayoutType), null);
+            RegisterProperty(nameof(PostMetaDataContentBackgroundStructure), typeof(BackgroundStructure), new BackgroundStructure());
+        PostMetaDataContentControlLayoutProperty = RegisterProperty(nameof(PostMetaDataContentControlLayout), typeof(LayoutType), null);
+        PostGridViewControlLayoutProperty = RegisterProperty(nameof(PostGridViewControlLayout), typeof(LayoutType), null);
         // MetadataVisibiltyChanged is passed as the change callback, so it runs whenever this
         // property's value changes on an instance.
         MetadataVisibilityProperty =
-            RegisterProperty(nameof(PostLayoutBorder), typeof(Visibility), Visibility.Collapsed, MetadataVisibiltyChanged);
-        AuthorIconProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(IconProperties), new IconProperties());
-        EmailIconProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(IconProperties), new IconProperties());
-        PostHeadlineBulletProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(IconProperties), new IconProperties());
-        PdfIconProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(IconProperties), new IconProperties());
-        DateIconProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(IconProperties), new IconProperties());
-        PrintIconProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(IconProperties), new IconProperties());
-        MetaLinkHoverTypographyProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(TextTypography), null);
-        WebsiteTypeProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(WebsiteType?), null);
-        PostOuterBorderStyleProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(BorderStyle), BorderStyle.Solid);
+            RegisterProperty(nameof(MetadataVisibility), typeof(Visibility), Visibility.Collapsed, MetadataVisibiltyChanged);
+        AuthorIconProperty = RegisterProperty(nameof(AuthorIcon), typeof(IconProperties), new IconProperties());
+        EmailIconProperty = RegisterProperty(nameof(EmailIcon), typeof(IconProperties), new IconProperties());
+        PostHeadlineBulletProperty = RegisterProperty(nameof(PostHeadlineBullet), typeof(IconProperties), new IconProperties());
+        PdfIconProperty = RegisterProperty(nameof(PdfIcon), typeof(IconProperties), new IconProperties());
+        DateIconProperty = RegisterProperty(nameof(DateIcon), typeof(IconProperties), new IconProperties());
+        PrintIconProperty = RegisterProperty(nameof(PrintIcon), typeof(IconProperties), new IconProperties());
+        MetaLinkHoverTypographyProperty = RegisterProperty(nameof(MetaLinkHoverTypography), typeof(TextTypography), null);
+        WebsiteTypeProperty = RegisterProperty(nameof(WebsiteType), typeof(WebsiteType?), null);
+        PostOuterBorderStyleProperty = RegisterProperty(nameof(PostOuterBorderStyle), typeof(BorderStyle), BorderStyle.Solid);
         ContentImageMarginProperty =
-            RegisterProperty(nameof(PostLayoutBorder), typeof(LayoutType), null);
+            RegisterProperty(nameof(ContentImageMargin), typeof(LayoutType), null);
         // The active link background is registered under this field, while the CLR property is
         // named PostActiveLinkBackground1 and is an auto-property.
-        PostActiveLinkBackgroundProperty = RegisterProperty(nameof(PostLayoutBorder), typeof(BackgroundStructure),
+        PostActiveLinkBackgroundProperty = RegisterProperty("PostActiveLinkBackground", typeof(BackgroundStructure),
             new BackgroundStructure());
+    }
+
+    public PostLayoutBorder()
+    {
+        InitializeComponent();
+    }
+
+    /// <summary>
+    /// Shows or hides the metadata row (author, date and the email, print and pdf images).
+    /// </summary>
+    private static void MetadataVisibiltyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        ((PostLayoutBorder)d).metaborder.Visibility = (Visibility)e.NewValue;
     }
 
     #endregion
@@ -255,52 +268,6 @@ public partial class PostLayoutBorder : TTBorder
         add => AddHandler(StatechangeEvent, value);
         remove => RemoveHandler(StatechangeEvent, value);
     }
-
-    #endregion
-
-    #region === Named Elements ===
-
-    internal PostLayoutBorder RootControl;
-
-    internal TTBorder outerborder;
-
-    internal TTBorder headlineborder;
-
-    internal BlockHeaderControl HeadlineLabel;
-
-    internal TTBorder metaborder;
-
-    internal StackPanel MetaStackPanel;
-
-    public BlockHeaderControl OuterLabel;
-
-    public Image HeroImage;
-
-    public BlockHeaderControl TitleLabel;
-
-    public BlockHeaderControl AuthorLabel;
-
-    public Image AuthorImage;
-
-    public BlockHeaderControl DateLabel;
-
-    public Image DateImage;
-
-    public Image EmailImage;
-
-    public Image PrintImage;
-
-    public Image PdfImage;
-
-    internal BlockHeaderControl ContentTextLabel;
-
-    internal WrapPanel ContentWrapPanel;
-
-    public BlockHeaderControl ReadMoreLabel;
-
-    public BlockHeaderControl CommentLabel;
-
-    public BlockHeaderControl ShareLabel;
 
     #endregion
 

@@ -30,7 +30,7 @@ using ValteNix.Services.Responsive;
 using ValteNix.Services.Search;
 using ValteNix.UserControls.Preference;
 
-public class PreferenceViewModel : ViewModelBase {
+public partial class PreferenceViewModel : ViewModelBase {
     private readonly GalleryState galleryState = new GalleryState();
     private readonly PreferenceAction preferenceAction = new PreferenceAction();
     private readonly ToggleCommand toggleCommand = new ToggleCommand();

@@ -2,7 +2,7 @@ using System.Windows.Input;
 using Microsoft.Windows.Input;
 using ValteNix.Core;
 
-public class PreferenceViewModel : ViewModelBase
+public partial class PreferenceViewModel : ViewModelBase
 {
     #region Data Members
 

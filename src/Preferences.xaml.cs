@@ -20,41 +20,6 @@ public partial class PreferenceWindow : Window
     private string _finalHomePageToLoad;
     private bool _processStarted;
 
-    internal PreferenceWindow RootWindow;
-    internal TextBlock TitleText;
-    internal ComboBox ThemeComboBox;
-    internal ComboBoxItem ThemeOption01;
-    internal ComboBoxItem ThemeOption02;
-    internal ComboBoxItem ThemeOption03;
-    internal ComboBoxItem ThemeOption04;
-    internal ComboBoxItem ThemeOption05;
-    internal ComboBoxItem ThemeOption06;
-    internal ComboBoxItem ThemeOption07;
-    internal ComboBoxItem ThemeOption08;
-    internal ComboBoxItem ThemeOption09;
-    internal ComboBoxItem ThemeOption10;
-    internal ComboBoxItem ThemeOption11;
-    internal ComboBoxItem ThemeOption12;
-    internal ComboBoxItem ThemeOption13;
-    internal ComboBoxItem ThemeOption14;
-    internal ComboBoxItem ThemeOption15;
-    internal ComboBoxItem ThemeOption16;
-    internal ComboBoxItem ThemeOption17;
-    internal CheckBox AutoStartCheckBox;
-    internal CheckBox NotifyCheckBox;
-    internal TextBlock LanguageLabel;
-    internal ComboBox LanguageComboBox;
-    internal ComboBoxItem LanguageOption01;
-    internal ComboBoxItem LanguageOption02;
-    internal ComboBoxItem LanguageOption03;
-    internal RadioButton LightModeRadio;
-    internal RadioButton DarkModeRadio;
-    internal TextBlock StatusText;
-    internal Grid ContentGrid;
-    internal CheckBox AcceptCheckBox;
-    internal Button SaveButton;
-    internal Button CancelButton;
-
     public ICommand Command { get; set; }
 
     public PreferenceModel Preference { get; set; }

@@ -20,83 +20,83 @@ public class ProductDetailControl : TTBorder
         //  Create the OuterborderProperty. 
         var TempOuterBorder = new BorderProperties
         {
-            BorderCornerRadius =
+            BorderRadius =
                 new CornerRadius(topLeft: 15d, topRight: 15d, bottomRight: 15d, bottomLeft: 15d),
-            BorderThickness = new Core.Thickness(Left: 1, Top: 1, Right: 1, Bottom: 1)
+            BorderThickness = new Thickness(left: 1, top: 1, right: 1, bottom: 1)
         };
 
         // Unlike the post control, the inner border here defaults to 15 rounded corners, the same
         // as the outer border.
         var TempInnerBorder = new BorderProperties
         {
-            BorderCornerRadius =
+            BorderRadius =
                 new CornerRadius(topLeft: 15d, topRight: 15d, bottomRight: 15d, bottomLeft: 15d),
-            BorderThickness = new Core.Thickness(Left: 1, Top: 1, Right: 1, Bottom: 1)
+            BorderThickness = new Thickness(left: 1, top: 1, right: 1, bottom: 1)
         };
 
         var TempMetaDataContentBorder = new BorderProperties
         {
-            BorderCornerRadius =
+            BorderRadius =
                 new CornerRadius(topLeft: 5d, topRight: 5d, bottomRight: 5d, bottomLeft: 5d),
-            BorderThickness = new Core.Thickness(Left: 1, Top: 1, Right: 1, Bottom: 1)
+            BorderThickness = new Thickness(left: 1, top: 1, right: 1, bottom: 1)
         };
 
         // The product image border shares the outer defaults: radius 15 and thickness 1 on every
         // side.
         var TempProductimageBorder = new BorderProperties
         {
-            BorderCornerRadius =
+            BorderRadius =
                 new CornerRadius(topLeft: 15d, topRight: 15d, bottomRight: 15d, bottomLeft: 15d),
-            BorderThickness = new Core.Thickness(Left: 1, Top: 1, Right: 1, Bottom: 1)
+            BorderThickness = new Thickness(left: 1, top: 1, right: 1, bottom: 1)
         };
 
 
         // Each border default is one instance shared by every control that has not set its own
         // value.
-        PostOuterBorderProperty = RegisterProperty(nameof(ProductDetailControl), typeof(BorderProperties), TempOuterBorder);
-        PostInnerBorderProperty = RegisterProperty(nameof(ProductDetailControl), typeof(BorderProperties), TempInnerBorder);
-        PostMetaDataContentBorderProperty = RegisterProperty(nameof(ProductDetailControl), typeof(BorderProperties), TempMetaDataContentBorder);
-        ProductImageBorderProperty = RegisterProperty(nameof(ProductDetailControl), typeof(BorderProperties), TempProductimageBorder);
+        PostOuterBorderProperty = RegisterProperty(nameof(PostOuterBorder), typeof(BorderProperties), TempOuterBorder);
+        PostInnerBorderProperty = RegisterProperty(nameof(PostInnerBorder), typeof(BorderProperties), TempInnerBorder);
+        PostMetaDataContentBorderProperty = RegisterProperty(nameof(PostMetaDataContentBorder), typeof(BorderProperties), TempMetaDataContentBorder);
+        ProductImageBorderProperty = RegisterProperty(nameof(ProductImageBorder), typeof(BorderProperties), TempProductimageBorder);
 
-        PostHeadlineTypographyProperty = RegisterProperty(nameof(ProductDetailControl), typeof(TextTypography));
-        PostHeadlineHoverTypographyProperty = RegisterProperty(nameof(ProductDetailControl), typeof(TextTypography));
-        PostContentTypographyProperty = RegisterProperty(nameof(ProductDetailControl), typeof(TextTypography));
-        MetaDataTypographyProperty = RegisterProperty(nameof(ProductDetailControl), typeof(TextTypography));
-        MetaLinkHoverTypographyProperty = RegisterProperty(nameof(ProductDetailControl), typeof(TextTypography), null);
-        MetaLinkTypographyProperty = RegisterProperty(nameof(ProductDetailControl), typeof(TextTypography));
+        PostHeadlineTypographyProperty = RegisterProperty(nameof(PostHeadlineTypography), typeof(TextTypography));
+        PostHeadlineHoverTypographyProperty = RegisterProperty(nameof(PostHeadlineHoverTypography), typeof(TextTypography));
+        PostContentTypographyProperty = RegisterProperty(nameof(PostContentTypography), typeof(TextTypography));
+        MetaDataTypographyProperty = RegisterProperty(nameof(MetaDataTypography), typeof(TextTypography));
+        MetaLinkHoverTypographyProperty = RegisterProperty(nameof(MetaLinkHoverTypography), typeof(TextTypography), null);
+        MetaLinkTypographyProperty = RegisterProperty(nameof(MetaLinkTypography), typeof(TextTypography));
 
-        PostHeadlineControlLayoutProperty = RegisterProperty(nameof(ProductDetailControl), typeof(LayoutType), null);
-        PostMetaDataContentControlLayoutProperty = RegisterProperty(nameof(ProductDetailControl), typeof(LayoutType), null);
+        PostHeadlineControlLayoutProperty = RegisterProperty(nameof(PostHeadlineControlLayout), typeof(LayoutType), null);
+        PostMetaDataContentControlLayoutProperty = RegisterProperty(nameof(PostMetaDataContentControlLayout), typeof(LayoutType), null);
 
-        WebsiteTypeProperty = RegisterProperty(nameof(ProductDetailControl), typeof(WebsiteType?), null);
+        WebsiteTypeProperty = RegisterProperty(nameof(WebsiteType), typeof(WebsiteType?), null);
 
         // Columns defaults to 3 at registration, but the CLR property below is an auto-property
         // and does not read it.
-        ColumnsProperty = RegisterProperty(nameof(ProductDetailControl), typeof(int), 3);
-        FeaturedPostsProperty = RegisterProperty(nameof(ProductDetailControl), typeof(int));
+        ColumnsProperty = RegisterProperty(nameof(Columns), typeof(int), 3);
+        FeaturedPostsProperty = RegisterProperty(nameof(FeaturedPosts), typeof(int));
         // Registered as int, whereas the post control registers LineHeight as double.
-        LineHeightProperty = RegisterProperty(nameof(ProductDetailControl), typeof(int));
+        LineHeightProperty = RegisterProperty(nameof(LineHeight), typeof(int));
 
 
         ContentOuterBorderBackgroundBrushProperty =
-            RegisterProperty(nameof(ProductDetailControl), typeof(BackgroundStructure), new BackgroundStructure());
+            RegisterProperty(nameof(ContentOuterBorderBackgroundBrush), typeof(BackgroundStructure), new BackgroundStructure());
         ContentPostBorderBackgroundBrushProperty =
-            RegisterProperty(nameof(ProductDetailControl), typeof(BackgroundStructure), new BackgroundStructure());
+            RegisterProperty(nameof(ContentPostBorderBackgroundBrush), typeof(BackgroundStructure), new BackgroundStructure());
         PostMetaDataContentBackgroundStructureProperty =
-            RegisterProperty(nameof(ProductDetailControl), typeof(BackgroundStructure), new BackgroundStructure());
+            RegisterProperty(nameof(PostMetaDataContentBackgroundStructure), typeof(BackgroundStructure), new BackgroundStructure());
 
         // Typed string, matching the string ContentImage property below, unlike the post control
         // where that property is a Uri.
-        ContentImageProperty = RegisterProperty(nameof(ProductDetailControl), typeof(string));
-        ProductDetailsProperty = RegisterProperty(nameof(ProductDetailControl), typeof(string));
+        ContentImageProperty = RegisterProperty(nameof(ContentImage), typeof(string));
+        ProductDetailsProperty = RegisterProperty(nameof(ProductDetails), typeof(string));
         // No default is passed, so the starting value is whatever RegisterProperty uses when none
         // is given.
-        AddToCartButtonProperty = RegisterProperty(nameof(ProductDetailControl), typeof(BootstrapButtonType));
-        PostTitleContentProperty = RegisterProperty(nameof(ProductDetailControl), typeof(string));
+        AddToCartButtonProperty = RegisterProperty(nameof(AddToCartButton), typeof(BootstrapButtonType));
+        PostTitleContentProperty = RegisterProperty(nameof(PostTitleContent), typeof(string));
         // The two alignments are registered separately, so links and the button can be aligned
         // independently.
-        LinksAlignmentProperty = RegisterProperty(nameof(ProductDetailControl), typeof(HorizontalAlignment));
-        ButtonAlignmentProperty = RegisterProperty(nameof(ProductDetailControl), typeof(HorizontalAlignment));
+        LinksAlignmentProperty = RegisterProperty(nameof(LinksAlignment), typeof(HorizontalAlignment));
+        ButtonAlignmentProperty = RegisterProperty(nameof(ButtonAlignment), typeof(HorizontalAlignment));
 
     }
 

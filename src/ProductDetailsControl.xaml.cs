@@ -275,4 +275,10 @@ public class ProductDescriptionControl : UserControl, IProductDescriptionSetting
 		get;
 		set;
 	}
+
+	/// <summary>
+	/// Returns this control's command whose property has the given name, or null for another name.
+	/// </summary>
+	public System.Windows.Input.ICommand ProductDescCommandMethod(string name)
+		=> typeof(ProductDescriptionControl).GetProperty(name)?.GetValue(this) as System.Windows.Input.ICommand;
 }

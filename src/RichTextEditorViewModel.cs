@@ -200,4 +200,12 @@ public class RichTextEditorViewModel : RibbonTabModel, System.Windows.IWeakEvent
     /// other.
     /// </summary>
     public object PreviousFamily { get; set; }
+
+    /// <summary>
+    /// No WeakEventManager delivers events to this view model, so none is handled.
+    /// </summary>
+    public bool ReceiveWeakEvent(System.Type managerType, object sender, System.EventArgs e)
+    {
+        return false;
+    }
 }

@@ -15,4 +15,12 @@ public partial class SpellCheckEditorViewModel : ViewModelBase, IWeakEventListen
     /// </summary>
     public object PreviousFamily { get; set; }
     public bool CanExecute { get; set; }
+
+    /// <summary>
+    /// No WeakEventManager delivers events to this view model, so none is handled.
+    /// </summary>
+    public bool ReceiveWeakEvent(System.Type managerType, object sender, System.EventArgs e)
+    {
+        return false;
+    }
 }

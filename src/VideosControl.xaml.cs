@@ -113,4 +113,10 @@ public partial class PageScrollViewer : ScrollViewer, INotifyPropertyChanged, IB
     /// </summary>
     public PageModel Page { get; set; }
     public ResponsiveLayout? ResponsiveView { get; set; }
+
+    /// <summary>
+    /// Returns this viewer's command whose property has the given name, or null for another name.
+    /// </summary>
+    public System.Windows.Input.ICommand BodyCommandMethod(string str)
+        => typeof(PageScrollViewer).GetProperty(str)?.GetValue(this) as System.Windows.Input.ICommand;
 }

@@ -241,6 +241,19 @@ public partial class BlankUserControl : System.Windows.Controls.UserControl, Sys
     /// Starts false so the XAML connection has not yet been made when the control is constructed.
     /// </summary>
     bool _contentLoaded = false;
+
+    /// <summary>
+    /// The control has no markup in this program, so there is nothing to load or connect.
+    /// </summary>
+    public void InitializeComponent()
+    {
+        _contentLoaded = true;
+    }
+
+    void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target)
+    {
+        _contentLoaded = true;
+    }
 }
 public enum MenuItemKind
 {
@@ -319,6 +332,14 @@ public class IndexComparer : System.Collections.IComparer
 {
 
     private readonly int _direction;
+
+    /// <summary>
+    /// Sorts as SortOrderComparer does: descending for a negative direction, else ascending.
+    /// </summary>
+    public int Compare(object x, object y)
+    {
+        return new SortOrderComparer(_direction).Compare(x, y);
+    }
 }
 public static partial class TextHelpers
 {
@@ -375,6 +396,19 @@ public partial class ProductDetailView : System.Windows.Controls.UserControl, Sy
     /// Starts false so the XAML connection has not yet been made when the view is constructed.
     /// </summary>
     bool _contentLoaded = false;
+
+    /// <summary>
+    /// The view has no markup in this program, so there is nothing to load or connect.
+    /// </summary>
+    public void InitializeComponent()
+    {
+        _contentLoaded = true;
+    }
+
+    void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target)
+    {
+        _contentLoaded = true;
+    }
 }
 public static class QuoteFormatting
 {

@@ -107,39 +107,6 @@ public partial class EffectsWindow : Window, System.Windows.Markup.IComponentCon
 
     private bool isShadowChanged;
 
-    internal EffectsWindow owner;
-    internal TabItem shadowTab;
-    internal Grid shadowGrid;
-    private System.Windows.Controls.Ribbon.RibbonGallery shadowGallery;
-    internal StackPanel shadowPanel;
-    internal TextBlock shadowLabel;
-    internal CheckBox innerShadowCheck;
-    internal CheckBox outerShadowCheck;
-    internal TextBlock blurLabel;
-    internal Slider blurSlider;
-    internal NumericTextBox blurSliderBox;
-    internal TabItem glowTab;
-    private Grid glowGrid;
-    private System.Windows.Controls.Ribbon.RibbonGallery glowGallery;
-    internal StackPanel glowPanel;
-    internal Slider glowSlider;
-    internal NumericTextBox glowSliderBox;
-    internal TabItem textureTab;
-    internal Grid textureGrid;
-    internal System.Windows.Controls.Ribbon.RibbonGallery textureGallery;
-    internal TextBlock textureLabel;
-    internal ColorPicker textureValueBox;
-    internal TextBlock textureSliderLabel;
-    internal Slider textureSlider;
-    internal NumericTextBox textureSliderBox;
-    internal TextBlock opacityLabel;
-    internal Slider opacitySlider;
-    internal NumericTextBox opacitySliderBox;
-    internal TextBlock glareLabel;
-    internal Slider glareSlider;
-    internal NumericTextBox glareSliderBox;
-    private bool _contentLoaded;
-
     public ObservableCollection<DropShadowModel> BorderShadowCollection { get; set; } = null!;
 
     public ICommand Command { get; set; } = null!;

@@ -221,17 +221,6 @@ public partial class LayoutEditor : UserControl, System.Windows.Markup.IComponen
         }
     };
 
-    internal LayoutEditor parentEditor;
-    internal GroupBox marginGroup;
-    internal TextBlock marginLabel;
-    internal ThicknessEditor marginEditor;
-    internal GroupBox paddingGroup;
-    internal TextBlock paddingLabel;
-    internal ThicknessEditor paddingEditor;
-    internal Button marginButton;
-    internal Button paddingButton;
-
-    private bool _contentLoaded;
 
     public bool AssignedValue { get; set; }
 

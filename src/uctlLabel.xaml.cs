@@ -10,11 +10,5 @@ public partial class TextChangeControl : UserControl, System.Windows.Markup.ICom
     public static readonly DependencyProperty ChangeTextofTextBlockProperty = DependencyProperty.Register("ChangeTextofTextBlock", typeof(string),
         typeof(TextChangeControl), new PropertyMetadata(default(string)));
 
-    internal TextChangeControl parentControl;
-    internal TextBlock textBlock;
-    internal Border contentBorder;
-
-    private bool _contentLoaded;
-
     public string ChangeTextofTextBlock { get; set; } = null!;
 }

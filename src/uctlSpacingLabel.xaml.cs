@@ -56,22 +56,6 @@ using System.Windows.Interactivity;
         /// </summary>
         private bool isUpdating;
 
-        internal ThicknessEditor parentEditor;
-        internal Grid editorGrid;
-        /// <summary>
-        /// Public, unlike the other generated fields, so outside code can reach the select-all box.
-        /// </summary>
-        public CheckBox selectAllCheck;
-        internal Label topLabel;
-        internal NumericTextBox topSliderBox;
-        internal Label rightLabel;
-        internal NumericTextBox rightSliderBox;
-        internal Label bottomLabel;
-        internal NumericTextBox bottomSliderBox;
-        internal Label leftLabel;
-        internal NumericTextBox leftSliderBox;
-
-        private bool _contentLoaded;
 
         /// <summary>
         /// Routes handlers through the routed event, so they also receive bubbled notifications.

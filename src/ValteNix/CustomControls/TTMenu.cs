@@ -81,7 +81,7 @@ namespace ValteNix.CustomControls
         /// source.
         /// </summary>
         public static readonly DependencyProperty MenuTextStyleProperty =
-            DependencyProperty.Register("MenuTextStyle", typeof (TextShow?), typeof (TTMenu),
+            DependencyProperty.Register("MenuTextStyle", typeof (ButtonContentMode?), typeof (TTMenu),
                 new FrameworkPropertyMetadata(MenuTextStyleChanged)
                 {
                     BindsTwoWayByDefault = true
@@ -762,7 +762,7 @@ namespace ValteNix.CustomControls
 
         public ToggleState? MenuItemOpenClose { get; set; }
 
-        public TextShow? MenuTextStyle { get; set; }
+        public ButtonContentMode? MenuTextStyle { get; set; }
 
         public LayoutType FirstLevelMenuChildControlLayout { get; set; }
 
@@ -1070,7 +1070,7 @@ namespace ValteNix.CustomControls
                 // canExecute always returns true, so a bound control is never disabled by this
                 // command. The click path passes false explicitly as the second argument.
                 return _ClickCommand ??
-                       (_ClickCommand = new RelayCommand<object>(item => ClickCommand(item, false), obj => true));
+                       (_ClickCommand = new ParameterizedRelayCommand<object>(item => ClickCommand(item, false), obj => true));
             }
             // Assigning null here makes the next read build a fresh default command again.
             set { _ClickCommand = value; }
@@ -1086,7 +1086,7 @@ namespace ValteNix.CustomControls
                 // Hover calls the same ClickCommand handler with only the item. The second
                 // parameter therefore takes its declared default, while click passes false.
                 return _HoverCommand ??
-                       (_HoverCommand = new RelayCommand<object>(item => ClickCommand(item), obj => true));
+                       (_HoverCommand = new ParameterizedRelayCommand<object>(item => ClickCommand(item), obj => true));
             }
             // Assigning a command replaces the hover behaviour. Assigning null makes the next read
             // rebuild the default.
@@ -1104,7 +1104,7 @@ namespace ValteNix.CustomControls
                 // Passes false explicitly. The hover version below omits that argument and gets
                 // the parameter's default.
                 return _HamClickCommand ??
-                       (_HamClickCommand = new RelayCommand<object>(obj => HamClickCommand(obj, false),
+                       (_HamClickCommand = new ParameterizedRelayCommand<object>(obj => HamClickCommand(obj, false),
                            obj => true));
             }
             set { _HamClickCommand = value; }
@@ -1119,7 +1119,7 @@ namespace ValteNix.CustomControls
             get
             {
                 return _HamHoverCommand ??
-                       (_HamHoverCommand = new RelayCommand<object>(item => HamClickCommand(item), obj => true));
+                       (_HamHoverCommand = new ParameterizedRelayCommand<object>(item => HamClickCommand(item), obj => true));
             }
             set { _HamHoverCommand = value; }
         }
@@ -1136,7 +1136,7 @@ namespace ValteNix.CustomControls
                 // blocked by the command.
                 return _TouchClickCommand ??
                        (_TouchClickCommand =
-                           new RelayCommand<object>(obj => TouchClickCommand(obj, false), obj => true));
+                           new ParameterizedRelayCommand<object>(obj => TouchClickCommand(obj, false), obj => true));
             }
             // Setting null makes the next read rebuild the default touch command.
             set { _TouchClickCommand = value; }
@@ -1181,6 +1181,8 @@ namespace ValteNix.CustomControls
         private static void ArrowStrokeThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
         private static void BelowPositionBarChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
         private static void ChildOrientationChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildOuterBorderRadiusChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        private static void ChildOuterBorderWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
         private static void ChildStripBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
         private static void IsMagazineMenuChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
         private static void ItemDesignChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);

@@ -107,14 +107,7 @@ namespace ValteNix.Controls.ImageEditor
             this.history.CurrentImageChanged += this.OnHistoryCurrentImageChanged;
             this.Commands = new ImageEditorCommands.ImageEditorCommands(this);
 
-            RoutedCommand[] routedCommands =
-            {
-                ImageEditorRoutedCommands.ExecuteTool, ImageEditorRoutedCommands.FlipHorizontal, ImageEditorRoutedCommands.FlipVertical,
-                ImageEditorRoutedCommands.InvertColors, ImageEditorRoutedCommands.Open, ImageEditorRoutedCommands.Redo,
-                ImageEditorRoutedCommands.Rotate180, ImageEditorRoutedCommands.Rotate90Clockwise, ImageEditorRoutedCommands.Rotate90Counterclockwise,
-                ImageEditorRoutedCommands.Save, ImageEditorRoutedCommands.Undo,
-            };
-            foreach (RoutedCommand routedCommand in routedCommands)
+            foreach (RoutedCommand routedCommand in ImageEditorRoutedCommands.All)
             {
                 this.CommandBindings.Add(new CommandBinding(routedCommand, this.OnRoutedCommandExecuted, this.OnRoutedCommandCanExecute));
             }

@@ -85,14 +85,7 @@ namespace ValteNix.Controls.ImageEditor
         {
             this.ImageToolsSections = new ImageToolsSectionsCollection();
 
-            RoutedCommand[] routedCommands =
-            {
-                ImageEditorRoutedCommands.ExecuteTool, ImageEditorRoutedCommands.FlipHorizontal, ImageEditorRoutedCommands.FlipVertical,
-                ImageEditorRoutedCommands.InvertColors, ImageEditorRoutedCommands.Open, ImageEditorRoutedCommands.Redo,
-                ImageEditorRoutedCommands.Rotate180, ImageEditorRoutedCommands.Rotate90Clockwise, ImageEditorRoutedCommands.Rotate90Counterclockwise,
-                ImageEditorRoutedCommands.Save, ImageEditorRoutedCommands.Undo,
-            };
-            foreach (RoutedCommand routedCommand in routedCommands)
+            foreach (RoutedCommand routedCommand in ImageEditorRoutedCommands.All)
             {
                 this.CommandBindings.Add(new CommandBinding(
                     routedCommand,

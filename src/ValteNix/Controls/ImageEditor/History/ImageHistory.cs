@@ -169,47 +169,27 @@ namespace ValteNix.Controls.ImageEditor.History
 
         protected virtual void OnCurrentImageChanged(EventArgs e)
         {
-            EventHandler handler = this.CurrentImageChanged;
-            if (handler != null)
-            {
-                handler(this, e);
-            }
+            this.CurrentImageChanged?.Invoke(this, e);
         }
 
         protected virtual void OnRedoExecuted(EventArgs e)
         {
-            EventHandler handler = this.RedoExecuted;
-            if (handler != null)
-            {
-                handler(this, e);
-            }
+            this.RedoExecuted?.Invoke(this, e);
         }
 
         protected virtual void OnRedoExecuting(EventArgs e)
         {
-            EventHandler handler = this.RedoExecuting;
-            if (handler != null)
-            {
-                handler(this, e);
-            }
+            this.RedoExecuting?.Invoke(this, e);
         }
 
         protected virtual void OnUndoExecuted(EventArgs e)
         {
-            EventHandler handler = this.UndoExecuted;
-            if (handler != null)
-            {
-                handler(this, e);
-            }
+            this.UndoExecuted?.Invoke(this, e);
         }
 
         protected virtual void OnUndoExecuting(EventArgs e)
         {
-            EventHandler handler = this.UndoExecuting;
-            if (handler != null)
-            {
-                handler(this, e);
-            }
+            this.UndoExecuting?.Invoke(this, e);
         }
         #endregion
     }

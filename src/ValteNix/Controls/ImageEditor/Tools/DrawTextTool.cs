@@ -122,13 +122,17 @@ namespace ValteNix.Controls.ImageEditor.Tools
             return this.settingsUI;
         }
 
+        /// <summary>
+        /// The font size goes first: each setting raises SettingsChanged, and the preview refuses a
+        /// font size of 0.
+        /// </summary>
         public void ResetSettings()
         {
-            this.settingsUI.Text = DefaultText;
-            this.settingsUI.TextColor = DefaultTextColor;
             this.settingsUI.TextFontSize = DefaultFontSize;
+            this.settingsUI.TextColor = DefaultTextColor;
             this.settingsUI.TextPosition = new Point();
             this.settingsUI.TextRotationDegrees = 0;
+            this.settingsUI.Text = DefaultText;
             this.UpdatePreview();
             this.isDirty = false;
         }

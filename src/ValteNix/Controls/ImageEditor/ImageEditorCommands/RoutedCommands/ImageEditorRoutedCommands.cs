@@ -43,6 +43,17 @@ namespace ValteNix.Controls.ImageEditor.ImageEditorCommands.RoutedCommands
         #region Properties
 
         /// <summary>
+        /// Every command above, for the editor's command bindings.
+        /// </summary>
+        internal static RoutedCommand[] All
+        {
+            get
+            {
+                return new RoutedCommand[] { executeTool, flipHorizontal, flipVertical, invertColors, open, redo, rotate180, rotate90Clockwise, rotate90Counterclockwise, save, undo };
+            }
+        }
+
+        /// <summary>
         /// Each property returns its static field as it stands, which is null until that field is
         /// assigned.
         /// </summary>

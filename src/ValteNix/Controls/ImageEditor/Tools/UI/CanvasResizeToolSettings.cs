@@ -227,10 +227,7 @@ namespace ValteNix.Controls.ImageEditor.Tools.UI
 
         private void OnSettingsChanged()
         {
-            if (this.SettingsChanged != null)
-            {
-                this.SettingsChanged(this, EventArgs.Empty);
-            }
+            this.SettingsChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private double ToNumericValue(int value)

@@ -185,10 +185,7 @@ namespace ValteNix.Controls.ImageEditor.Tools.UI
             }
 
             this.CropRect = new Rect(new Point(Math.Round(left), Math.Round(top)), new Point(Math.Round(right), Math.Round(bottom)));
-            if (this.CropRectChanged != null)
-            {
-                this.CropRectChanged(this, EventArgs.Empty);
-            }
+            this.CropRectChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>

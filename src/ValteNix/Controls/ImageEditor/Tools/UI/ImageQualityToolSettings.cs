@@ -75,10 +75,7 @@ namespace ValteNix.Controls.ImageEditor.Tools.UI
         {
             this.qualityLevel = (int)Math.Round(this.sliderQuality.Value);
             this.qualityText.Text = this.qualityLevel.ToString();
-            if (this.SettingsChanged != null)
-            {
-                this.SettingsChanged(this, EventArgs.Empty);
-            }
+            this.SettingsChanged?.Invoke(this, EventArgs.Empty);
         }
 
         #endregion Methods

@@ -150,10 +150,7 @@ namespace ValteNix.Controls.ImageEditor.Tools.UI
             this.imageWidth = Math.Max(1, width);
             this.imageHeight = Math.Max(1, height);
             this.UpdateValues();
-            if (this.SettingsChanged != null)
-            {
-                this.SettingsChanged(this, EventArgs.Empty);
-            }
+            this.SettingsChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private void UpdateValues()

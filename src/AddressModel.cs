@@ -1,0 +1,6 @@
+/// <summary>
+/// A value that CheckoutViewModel and MainWindowViewModel hold; nothing of it is used yet.
+/// </summary>
+public class AddressModel
+{
+}

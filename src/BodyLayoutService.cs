@@ -1,0 +1,7 @@
+/// <summary>
+/// A value that BodyEditorViewModel, TabSettingsViewModel and StorefrontViewModel hold; nothing of
+/// it is used yet.
+/// </summary>
+public class BodyLayoutService
+{
+}

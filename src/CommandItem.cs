@@ -1,0 +1,6 @@
+/// <summary>
+/// A value that BodyRibbonWindowViewModel and MainWindowViewModel hold; nothing of it is used yet.
+/// </summary>
+public class CommandItem
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// A value that StorefrontViewModel holds; nothing of it is used yet.
+/// </summary>
+public class DialogCommand
+{
+}

@@ -1,0 +1,31 @@
+using System.IO;
+using Newtonsoft.Json;
+using ValteNix.Core;
+
+namespace ValteNix.DataAccess
+{
+    /// <summary>
+    /// The program's stored preferences: a JSON file of PreferenceModel's properties beside the program.
+    /// </summary>
+    public static class SystemSettingsJson
+    {
+        /// <summary>
+        /// The settings file's name, in GlobalConstants.InstallationPath.
+        /// </summary>
+        public const string FileName = "SystemSettings.json";
+
+        /// <summary>
+        /// Reads the stored preferences; with no file yet, a new, empty PreferenceModel.
+        /// </summary>
+        public static PreferenceModel Load()
+        {
+            var path = Path.Combine(GlobalConstants.InstallationPath, FileName);
+            if (!File.Exists(path))
+            {
+                return new PreferenceModel();
+            }
+
+            return JsonConvert.DeserializeObject<PreferenceModel>(File.ReadAllText(path)) ?? new PreferenceModel();
+        }
+    }
+}

@@ -1,0 +1,3 @@
+public class _KrIafoguPv0zwcTol8jVLFU0HMp
+{
+}
