@@ -197,6 +197,84 @@ public partial class ColorPickerWindow : Window
         set => SetValue(SelectedColorProperty, value);
     }
 
+    // A channel set through SetValue (a binding or XAML) replaces that channel of SelectedColor.
+    private static void OnAlphaChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) =>
+        ((ColorPickerWindow)d).ChangeColor(c => Color.FromArgb((byte)e.NewValue, c.R, c.G, c.B));
+
+    private static void OnRedChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) =>
+        ((ColorPickerWindow)d).ChangeColor(c => Color.FromArgb(c.A, (byte)e.NewValue, c.G, c.B));
+
+    private static void OnGreenChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) =>
+        ((ColorPickerWindow)d).ChangeColor(c => Color.FromArgb(c.A, c.R, (byte)e.NewValue, c.B));
+
+    private static void OnBlueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) =>
+        ((ColorPickerWindow)d).ChangeColor(c => Color.FromArgb(c.A, c.R, c.G, (byte)e.NewValue));
+
+    // A slider moves its channel of SelectedColor.
+    private static void OnAlphaSliderValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) =>
+        ((ColorPickerWindow)d).ChangeColor(c => Color.FromArgb((byte)(double)e.NewValue, c.R, c.G, c.B));
+
+    private static void OnRedSliderValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) =>
+        ((ColorPickerWindow)d).ChangeColor(c => Color.FromArgb(c.A, (byte)(double)e.NewValue, c.G, c.B));
+
+    private static void OnGreenSliderValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) =>
+        ((ColorPickerWindow)d).ChangeColor(c => Color.FromArgb(c.A, c.R, (byte)(double)e.NewValue, c.B));
+
+    private static void OnBlueSliderValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) =>
+        ((ColorPickerWindow)d).ChangeColor(c => Color.FromArgb(c.A, c.R, c.G, (byte)(double)e.NewValue));
+
+    /// <summary>
+    /// Eight hex digits, alpha first, become SelectedColor; other text leaves the colour as it is.
+    /// </summary>
+    private static void OnHexadecimalStringChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        var text = (string)e.NewValue;
+        if (text != null && text.Length == 8 && uint.TryParse(text, System.Globalization.NumberStyles.HexNumber, null, out var argb))
+        {
+            ((ColorPickerWindow)d).ChangeColor(_ => Color.FromArgb((byte)(argb >> 24), (byte)(argb >> 16), (byte)(argb >> 8), (byte)argb));
+        }
+    }
+
+    /// <summary>
+    /// Writes the new colour back to the channels, the sliders and the hex text.
+    /// </summary>
+    private static void OnSelectedColorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        var window = (ColorPickerWindow)d;
+        var color = (Color)e.NewValue;
+        window.currentColor = color;
+        if (window.isUpdating)
+        {
+            return;
+        }
+
+        window.isUpdating = true;
+        try
+        {
+            window.SetValue(AlphaProperty, color.A);
+            window.SetValue(RedProperty, color.R);
+            window.SetValue(GreenProperty, color.G);
+            window.SetValue(BlueProperty, color.B);
+            window.AlphaSliderValue = color.A;
+            window.RedSliderValue = color.R;
+            window.GreenSliderValue = color.G;
+            window.BlueSliderValue = color.B;
+            window.HexadecimalString = $"{color.A:X2}{color.R:X2}{color.G:X2}{color.B:X2}";
+        }
+        finally
+        {
+            window.isUpdating = false;
+        }
+    }
+
+    private void ChangeColor(Func<Color, Color> change)
+    {
+        if (!isUpdating)
+        {
+            SelectedColor = change(SelectedColor);
+        }
+    }
+
     /// <summary>
     ///     Provide access to GDI methods
     /// </summary>

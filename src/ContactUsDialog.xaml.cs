@@ -54,15 +54,11 @@ using ValteNix.Core;
 	  public static readonly DependencyProperty BrowseButtonVisibilityProperty = DependencyProperty.Register("BrowseButtonVisibility", typeof(Visibility), typeof(ContactUsDialog), new PropertyMetadata(Visibility.Collapsed));
 
 	  /// <summary>
-	  /// A null default is allowed only when the enum is nullable or a reference type; for a plain
-	  /// enum, registration throws at type load.
+	  /// A plain enum takes no null default, so the default is the enum's zero value.
 	  /// </summary>
-	  public static readonly DependencyProperty ButtonTypeProperty = DependencyProperty.Register("ButtonType", typeof(BootstrapButtonType), typeof(ContactUsDialog), new UIPropertyMetadata(null));
+	  public static readonly DependencyProperty ButtonTypeProperty = DependencyProperty.Register("ButtonType", typeof(BootstrapButtonType), typeof(ContactUsDialog), new UIPropertyMetadata(default(BootstrapButtonType)));
 
-	  /// <summary>
-	  /// The same null-default rule applies to ButtonSize.
-	  /// </summary>
-	  public static readonly DependencyProperty ButtonSizeProperty = DependencyProperty.Register("ButtonSize", typeof(ButtonSize), typeof(ContactUsDialog), new UIPropertyMetadata(null));
+	  public static readonly DependencyProperty ButtonSizeProperty = DependencyProperty.Register("ButtonSize", typeof(ButtonSize), typeof(ContactUsDialog), new UIPropertyMetadata(default(ButtonSize)));
 
 	  public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(ContactUsDialog), new UIPropertyMetadata(null));
 

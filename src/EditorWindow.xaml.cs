@@ -21,7 +21,7 @@ using Microsoft.Win32;
 /// instance in the process, so anything stored there outlives a single window and is seen by all of
 /// them.
 /// </summary>
-public class EditorWindow : Window
+public partial class EditorWindow : Window
 {
     /// <summary>
     /// Static, so it holds one window for the whole process. A second EditorWindow reads and
@@ -659,66 +659,20 @@ public class EditorWindow : Window
     /// auto-property raises no property-changed notification.
     /// </summary>
     public ICommand SaveCommand { get; set; }
-    /// <summary>
-    /// These internal fields hold the window's named elements from its markup. They stay null until
-    /// that markup has been loaded, so they cannot be used before then.
-    /// </summary>
-    internal EditorWindow Instance;
-    internal System.Windows.Controls.ToolBar MainToolBar;
-    internal System.Windows.Controls.Button OpenButton;
-    /// <summary>
-    /// The encoding picked here only takes effect when text is converted to or from bytes, on open
-    /// or save. Changing it does not re-encode text already in the editor.
-    /// </summary>
-    internal System.Windows.Controls.ComboBox EncodingComboBox;
-    internal System.Windows.Controls.Button SaveButton;
-    internal System.Windows.Controls.Button RunButton;
-    /// <summary>
-    /// AvalonEdit editor that the folding manager and completion popup above are attached to.
-    /// </summary>
-    internal ICSharpCode.AvalonEdit.TextEditor CodeEditor;
-    internal System.Windows.Controls.StackPanel SidePanel;
-    internal System.Windows.Controls.Border PanelBorder1;
-    internal System.Windows.Controls.Border PanelBorder2;
-    internal System.Windows.Controls.Border PanelBorder3;
-    internal System.Windows.Controls.Border PanelBorder4;
-    internal System.Windows.Controls.Border PanelBorder5;
-    /// <summary>
-    /// The status line is a UI element, so progress reported from the worker thread must be
-    /// marshalled to the UI thread before it is written here.
-    /// </summary>
-    internal System.Windows.Controls.TextBlock StatusText;
     private HighlightColorizer _highlightColorizer;
     private TextDecorationColorizer _wordColorizer;
 
     /// <summary>
-    /// Builds the window: the tool bar (open, encoding, save), the code editor and the status line.
-    /// The editor folds brackets and comments, marks the ends of the fold around the caret, underlines
-    /// the word at the caret, shades every occurrence of the selection and offers the document's
-    /// words as completions while a word is typed.
+    /// Loads the window (tool bar with open, encoding and save, the code editor, the status line) and
+    /// wires the editor: it folds brackets and comments, marks the ends of the fold around the caret,
+    /// underlines the word at the caret, shades every occurrence of the selection and offers the
+    /// document's words as completions while a word is typed.
     /// </summary>
     public EditorWindow()
     {
-        Width = 900;
-        Height = 650;
-        OpenButton = new Button { Content = "Open" };
-        EncodingComboBox = new ComboBox { ItemsSource = new[] { Encoding.UTF8, Encoding.Unicode, Encoding.Default }, DisplayMemberPath = "WebName", SelectedIndex = 0, Width = 100 };
+        InitializeComponent();
         SaveCommand = ApplicationCommands.Save;
-        SaveButton = new Button { Content = "Save", Command = SaveCommand };
-        MainToolBar = new ToolBar();
-        MainToolBar.Items.Add(OpenButton);
-        MainToolBar.Items.Add(EncodingComboBox);
-        MainToolBar.Items.Add(SaveButton);
-        CodeEditor = new ICSharpCode.AvalonEdit.TextEditor();
-        StatusText = new TextBlock();
-        var root = new DockPanel();
-        DockPanel.SetDock(MainToolBar, Dock.Top);
-        DockPanel.SetDock(StatusText, Dock.Bottom);
-        root.Children.Add(MainToolBar);
-        root.Children.Add(StatusText);
-        root.Children.Add(CodeEditor);
-        Content = root;
-
+        SaveButton.Command = SaveCommand;
         OpenButton.Click += (s, e) => OpenFile();
         CommandBindings.Add(new CommandBinding(SaveCommand, (s, e) => SaveFile()));
 

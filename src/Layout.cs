@@ -212,11 +212,11 @@ public interface IMenuSettings : IStyleSettingsBase {
     Nullable<bool> IsMenuPositioncanvas { get; set; }
     BorderProperties MenuBorder { get; set; }
     BorderProperties HamMenuBorder { get; set; }
-    Nullable<MenuOpenState> MenuOpen { get; set; }
+    Nullable<MenuOpenMode> MenuOpen { get; set; }
     Nullable<ResponsiveLayout> MenuResponsiveView { get; set; }
     Nullable<ToggleState> MenuItemOpenClose { get; set; }
-    Nullable<MenuTextStyleKind> MenuTextStyle { get; set; }
-    Nullable<ToggleMenuOpenState> ToggleMenuOpen { get; set; }
+    Nullable<ButtonContentMode> MenuTextStyle { get; set; }
+    Nullable<ToggleMenuOpenMode> ToggleMenuOpen { get; set; }
     BackgroundStructure ToggleButtonBackground { get; set; }
     Nullable<System.Windows.HorizontalAlignment> ToggleButtonAlignment { get; set; }
     Nullable<HorizontalPlacement> ToggleAlignment { get; set; }

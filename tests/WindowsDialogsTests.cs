@@ -1,0 +1,39 @@
+using System.IO;
+using ValteNix.Core;
+using ValteNix.DataAccess;
+using Xunit;
+
+public class WindowsDialogsTests
+{
+    private static string SettingsPath => Path.Combine(GlobalConstants.InstallationPath, SystemSettingsJson.FileName);
+
+    [Fact]
+    public void PreferenceWindow_LoadsTheStoredSettings()
+    {
+        File.WriteAllText(SettingsPath, "{ \"AuthorName\": \"Ann\", \"CssPrefix\": \"tt-\", \"MaxPageWidth\": 1200, \"ResponsiveLayout\": true }");
+        try
+        {
+            var preference = SystemSettingsJson.Load();
+
+            Assert.Equal("Ann", preference.AuthorName);
+            Assert.Equal("tt-", preference.CssPrefix);
+            Assert.Equal(1200, preference.MaxPageWidth);
+            Assert.True(preference.ResponsiveLayout);
+        }
+        finally
+        {
+            File.Delete(SettingsPath);
+        }
+    }
+
+    [Fact]
+    public void PreferenceWindow_WithNoSettingsFile_GetsEmptyPreferences()
+    {
+        File.Delete(SettingsPath);
+
+        var preference = SystemSettingsJson.Load();
+
+        Assert.NotNull(preference);
+        Assert.Null(preference.AuthorName);
+    }
+}
