@@ -29,7 +29,8 @@ public enum CollectionKind
 	WishListProduct = 14,
 	PhoneImages = 15,
 	CheckoutImages = 16,
-	CartImages = 17
+	CartImages = 17,
+	None = 18
 }
 
 public enum TextCase

@@ -34,8 +34,8 @@ public class TabSettingsViewModel : ViewModelBase
     private GeneralSettingsModel _generalModel;
     private Microsoft.Windows.Input.IPreviewCommand _previewCommand;
     private System.Windows.Input.ICommand _command;
-    private PageLayout _pageLayout;
-    private PageLayout _secondPageLayout;
+    private PageModel _pageLayout;
+    private PageModel _secondPageLayout;
     private object _currentItem;
     private ValteNix.Core.PreferenceModel _preference;
     private System.Windows.Input.ICommand _tabEnableDisableCommand;

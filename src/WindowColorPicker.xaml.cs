@@ -356,7 +356,7 @@ public static partial class TextHelpers
 
     static readonly string _escapedQuote;
 
-    static ContentHost _contentHost;
+    static CanvasItem _contentHost;
 
     static System.Collections.Generic.HashSet<string> _knownNames;
 

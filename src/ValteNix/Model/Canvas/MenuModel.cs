@@ -888,8 +888,8 @@ namespace ValteNix.Model.Canvas
         /// <summary>
         /// Collapsed menu text shows as an icon by default.
         /// </summary>
-        [DefaultValue(TextShow.Icon)]
-        public TextShow? MenuTextStyle { get; set; }
+        [DefaultValue(ButtonContentMode.Icon)]
+        public ButtonContentMode? MenuTextStyle { get; set; }
 
         [DefaultValue(ToggleMenuOpenMode.Slide)]
         public ToggleMenuOpenMode? ToggleMenuOpen { get; set; }
