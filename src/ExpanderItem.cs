@@ -1,3 +1,6 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using ValteNix.Core;
 using GongSolutions.Wpf.DragDrop;
@@ -52,5 +55,16 @@ public class ExpanderItem : RibbonButtonModel
             content = value;
             NotifyPropertyChanged();
         }
+    }
+
+    /// <summary>
+    /// The models of type T that the expander holds: its Content, or the items of a Content that
+    /// is a collection.
+    /// </summary>
+    IEnumerable<T> GetModelChildren<T>()
+    {
+        if (content is T)
+            return new[] { (T)content };
+        return (content as IEnumerable)?.OfType<T>() ?? Enumerable.Empty<T>();
     }
 }

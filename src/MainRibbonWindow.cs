@@ -1,5 +1,7 @@
 using System.Windows;
 using System.Windows.Controls.Ribbon;
+using System.Windows.Data;
+using ValteNix.ProjectHandler;
 
 public class MainRibbonWindow : RibbonWindow {
     public static readonly DependencyProperty ActiveStateProperty;
@@ -8,4 +10,24 @@ public class MainRibbonWindow : RibbonWindow {
     /// </summary>
     readonly Microsoft.Win32.RegistryKey registryKey;
     internal MainRibbonWindow rootWindow;
+
+    /// <summary>
+    /// Opens a project with one page and shows the ribbon of the main view model: a tab for each of
+    /// its tab models, headed by the model's Header.
+    /// </summary>
+    public MainRibbonWindow()
+    {
+        var page = new Design("index");
+        var project = new IdeBzModel { SelectedProjectProperties = new ProjectProperties { SelectedDesignItem = new DesignItem { Design = page } } };
+        var viewModel = new MainViewModel(project, page.Body);
+        DataContext = viewModel;
+        var tabStyle = new Style(typeof(RibbonTab));
+        tabStyle.Setters.Add(new Setter(RibbonTab.HeaderProperty, new Binding("Header")));
+        Content = new Ribbon
+        {
+            Title = viewModel.RibbonModel.RibbonTitle,
+            ItemsSource = viewModel.RibbonModel.RibbonTabModelCollection,
+            ItemContainerStyle = tabStyle
+        };
+    }
 }

@@ -145,6 +145,12 @@ public class RibbonTabModel : RibbonButtonModel
             NotifyPropertyChanged();
         }
     }
+
+    /// <summary>
+    /// Whether the tab is expanded; an ExpanderItem that opens reselects its expanded tabs.
+    /// </summary>
+    public bool IsExpanded { get; set; }
+
     public ObservableCollection<ControlGroup> RibbonGroupModelCollection
     {
         get { return ribbonGroupModelCollection; }

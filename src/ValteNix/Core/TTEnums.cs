@@ -48,7 +48,10 @@ namespace ValteNix.Core
         BelowContent,
         AboveContent,
         AboveSlideShow,
-        BelowSlideShow
+        BelowSlideShow,
+        After,
+        Before,
+        Child
     }
 
     /// <summary>
