@@ -6,7 +6,7 @@ using ValteNix.CustomControls;
 
 public partial class ThemeInfoWindow : Window
 {
-    public static readonly DependencyProperty SaveButtonCommandProperty = DependencyProperty.Register("SaveButtonCommand", typeof(TTRelayCommand), typeof(ThemeInfoWindow));
+    public static readonly DependencyProperty SaveButtonCommandProperty = DependencyProperty.Register("SaveButtonCommand", typeof(RelayCommand), typeof(ThemeInfoWindow));
     public static readonly DependencyProperty CssPrefixProperty = DependencyProperty.Register("CssPrefix", typeof(string), typeof(ThemeInfoWindow));
     /// <summary>
     /// A new window shows version 1.0 and license GPLv3 until they are set.
@@ -25,7 +25,7 @@ public partial class ThemeInfoWindow : Window
     private string _themePath;
 
     /// <summary>
-    /// The registered property is typed TTRelayCommand, but this auto-property is ICommand and is
+    /// The registered property is typed RelayCommand, but this auto-property is ICommand and is
     /// separate from it, so assigning here has no effect on the registered value.
     /// </summary>
     public ICommand SaveButtonCommand { get; set; }

@@ -36,4 +36,16 @@ public class WindowsDialogsTests
         Assert.NotNull(preference);
         Assert.Null(preference.AuthorName);
     }
+
+    [Fact]
+    public void TooltipTable_HasARowForEachMatchingTooltipAndItsDataAsCells()
+    {
+        var table = (object[,])XmlResourceHelper.ReadTable("WindowsDialogsTooltips.xml", "//tooltip[@location='social']", "data");
+
+        Assert.Equal(2, table.GetLength(0));
+        Assert.Equal(2, table.GetLength(1));
+        Assert.Equal("Link to your page", table[0, 1]);
+        Assert.Equal("Logo", table[1, 0]);
+        Assert.Null(table[1, 1]);
+    }
 }

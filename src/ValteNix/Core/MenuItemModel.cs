@@ -12,6 +12,13 @@ namespace ValteNix.Core
     /// </summary>
     public class MenuItemModel : NotifyBase
     {
+        public MenuItemModel() { }
+
+        /// <summary>
+        /// An item that shows the given name; MenuModel starts its list with such placeholders.
+        /// </summary>
+        public MenuItemModel(string name) { Name = name; }
+
         #region config items
         public Visibility TreeViewItemVisibility { get; set; }
         public bool IsInEditMode { get; set; }

@@ -17,6 +17,7 @@ namespace ValteNix.Core
         WordPressContent,
         JoomlaVirtuemart,
         WordpressWooCommerce,
-        OpenCart
+        OpenCart,
+        BootStrap4
     }
 }

@@ -175,7 +175,8 @@ namespace ValteNix.Model.Canvas
         }
 
         /// <summary>
-        /// A missing glare is replaced by GlareType.None on first read, so callers never get null.
+        /// A missing glare is replaced on first read by an empty glare that names no effect, so
+        /// callers never get null.
         /// </summary>
         [System.Windows.Markup.ValueSerializer(typeof(GlareStructureSerializer))]
         [TypeConverter(typeof(GlareStructureTypeConverter))]
@@ -184,7 +185,7 @@ namespace ValteNix.Model.Canvas
             get
             {
                 if (htmlcontentBodyGlare == null)
-                    htmlcontentBodyGlare = new GlareStruct(GlareType.None);
+                    htmlcontentBodyGlare = new GlareStruct();
                 return htmlcontentBodyGlare;
             }
             set
@@ -194,8 +195,8 @@ namespace ValteNix.Model.Canvas
         }
 
         /// <summary>
-        /// A missing texture is replaced by TextureType.None on first read, so callers never get
-        /// null.
+        /// A missing texture is replaced on first read by an empty texture that names none, so
+        /// callers never get null.
         /// </summary>
         [System.Windows.Markup.ValueSerializer(typeof(TextureStructureSerializer))]
         [TypeConverter(typeof(TextureStructureTypeConverter))]
@@ -205,7 +206,7 @@ namespace ValteNix.Model.Canvas
             {
 
                 if (htmlcontentBodyTexture == null)
-                    htmlcontentBodyTexture = new TextureStruct(TextureType.None);
+                    htmlcontentBodyTexture = new TextureStruct();
                 return htmlcontentBodyTexture;
             }
             set
@@ -289,21 +290,21 @@ namespace ValteNix.Model.Canvas
             get
             {
                 if (htmlContentBorder != null)
-                    return HtmlContentBorder.BorderStyle.BorderColor;
+                    return HtmlContentBorder.BorderStroke;
               
                 return htmlContentBorderColor;
             }
             set
             {
                 if (htmlContentBorder != null)
-                    HtmlContentBorder.BorderStyle.BorderColor = value;
+                    HtmlContentBorder.BorderStroke = value;
                 htmlContentBorderColor = value;
             }
         }
 
         /// <summary>
         /// This is marked obsolete as an error, so new code that uses it will not compile. It stays
-        /// hidden from designer serialization. Its value is kept in HtmlContentBorder.BoxShadow
+        /// hidden from designer serialization. Its value is kept in HtmlContentBorder.BorderShadow
         /// when the border exists, and in the local field otherwise.
         /// </summary>
         [Obsolete("use HtmlContentBorder", true)]
@@ -313,14 +314,14 @@ namespace ValteNix.Model.Canvas
             get
             {
                 if (htmlContentBorder != null)
-                    return HtmlContentBorder.BoxShadow;
+                    return HtmlContentBorder.BorderShadow;
              
                 return this.htmlContentBorderShadow;
             }
             set
             {
                 if (htmlContentBorder != null)
-                    HtmlContentBorder.BoxShadow = value;
+                    HtmlContentBorder.BorderShadow = value;
             
                 this.htmlContentBorderShadow = value;
             }
@@ -328,7 +329,7 @@ namespace ValteNix.Model.Canvas
 
         /// <summary>
         /// This is obsolete as an error and hidden from serialization. It goes through to
-        /// HtmlContentBorder.BorderStyle.Border once the border exists, and the local field always
+        /// HtmlContentBorder.BorderStyle once the border exists, and the local field always
         /// gets a copy.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -338,21 +339,21 @@ namespace ValteNix.Model.Canvas
             get
             {
                 if (htmlContentBorder != null)
-                    return HtmlContentBorder.BorderStyle.Border;
+                    return HtmlContentBorder.BorderStyle;
 
                 return htmlContentBorderStyle;
             }
             set
             {
                 if (htmlContentBorder != null)
-                    HtmlContentBorder.BorderStyle.Border = value;
+                    HtmlContentBorder.BorderStyle = value;
                 this.htmlContentBorderStyle = value;
             }
         }
 
         /// <summary>
         /// This is obsolete as an error. Once the border exists, the width is read from
-        /// BorderStyle.BorderWidth and written to it, with a copy always kept in the local field.
+        /// BorderThickness and written to it, with a copy always kept in the local field.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [Obsolete("use HtmlContentBorder", true)]
@@ -361,14 +362,14 @@ namespace ValteNix.Model.Canvas
             get
             {
                 if (htmlContentBorder != null)
-                    return HtmlContentBorder.BorderStyle.BorderWidth;
+                    return HtmlContentBorder.BorderThickness;
                 
                 return htmlContentBorderWidth;
             }
             set
             {
                 if (htmlContentBorder != null)
-                    HtmlContentBorder.BorderStyle.BorderWidth = value;
+                    HtmlContentBorder.BorderThickness = value;
                 htmlContentBorderWidth = value;
             }
         }
@@ -383,7 +384,7 @@ namespace ValteNix.Model.Canvas
         }
 
         /// <summary>
-        /// This is obsolete as an error. The radius is read from BorderStyle.Border.BorderRadius
+        /// This is obsolete as an error. The radius is read from HtmlContentBorder.BorderRadius
         /// when the border exists, and from the local field otherwise.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -393,13 +394,13 @@ namespace ValteNix.Model.Canvas
             get
             {
                 if (htmlContentBorder != null)
-                    return HtmlContentBorder.BorderStyle.Border.BorderRadius;
+                    return HtmlContentBorder.BorderRadius;
                 return htmlContentCornerRadius;
             }
             set
             {
                 if (htmlContentBorder != null)
-                    HtmlContentBorder.BorderStyle.Border.BorderRadius = value;
+                    HtmlContentBorder.BorderRadius = value;
                 htmlContentCornerRadius = value;
             }
         }

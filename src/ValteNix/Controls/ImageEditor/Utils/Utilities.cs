@@ -30,7 +30,7 @@ namespace ValteNix.Controls.ImageEditor.Utils
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DependencyProperty RegisterPixelShaderSamplerProperty(string name, int samplerIndex)
         {
-            return ShaderEffect.RegisterPixelShaderSamplerProperty(name, GetCallingType(), samplerIndex);
+            return ShaderRegistration.RegisterSampler(name, GetCallingType(), samplerIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -95,7 +95,7 @@ namespace ValteNix.Controls.ImageEditor.Utils
                 nextRegisters[ownerType] = register + 1;
             }
 
-            return DependencyProperty.Register(name, type, ownerType, new UIPropertyMetadata(defaultValue, ShaderEffect.PixelShaderConstantCallback(register), coerce));
+            return DependencyProperty.Register(name, type, ownerType, new UIPropertyMetadata(defaultValue, ShaderRegistration.ConstantCallback(register), coerce));
         }
 
         /// <summary>
@@ -107,5 +107,22 @@ namespace ValteNix.Controls.ImageEditor.Utils
             return new StackFrame(2).GetMethod().DeclaringType;
         }
         #endregion
+
+        /// <summary>
+        /// ShaderEffect keeps its registration helpers protected, so they are reached from a
+        /// class derived from it.
+        /// </summary>
+        private abstract class ShaderRegistration : ShaderEffect
+        {
+            public static DependencyProperty RegisterSampler(string name, Type ownerType, int samplerIndex)
+            {
+                return RegisterPixelShaderSamplerProperty(name, ownerType, samplerIndex);
+            }
+
+            public static PropertyChangedCallback ConstantCallback(int register)
+            {
+                return PixelShaderConstantCallback(register);
+            }
+        }
     }
 }
