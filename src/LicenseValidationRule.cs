@@ -18,12 +18,13 @@ public partial class LicenseValidationRule : ValidationRule
     #endregion
 
     /// <summary>
-    /// An empty entry fails only when a value is required; this checks presence, not the licence.
+    /// An empty entry fails when a value is required. A key that was entered is never accepted here:
+    /// nothing in the program can verify one, so the licence check stays in force.
     /// </summary>
     public override ValidationResult Validate(object value, CultureInfo cultureInfo)
     {
-        if (IsRequired && string.IsNullOrWhiteSpace(value as string))
-            return new ValidationResult(false, "A value is required.");
-        return ValidationResult.ValidResult;
+        if (string.IsNullOrWhiteSpace(value as string))
+            return IsRequired ? new ValidationResult(false, "A value is required.") : ValidationResult.ValidResult;
+        return new ValidationResult(false, "The licence key can't be verified.");
     }
 }
