@@ -26,7 +26,7 @@ public partial class ColumnWidthConverter : IMultiValueConverter
     }
 
     /// <summary>
-    /// A column width gives back no total; the sources keep their values.
+    /// One-way: a column width gives back no total.
     /// </summary>
     public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)
     {

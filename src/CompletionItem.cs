@@ -72,14 +72,6 @@ public partial class CompletionItem : ICompletionData
     }
 
     /// <summary>
-    /// Gets the description shown beside the entry: the Payload
-    /// </summary>
-    public object Description
-    {
-        get { return Payload; }
-    }
-
-    /// <summary>
     /// Puts Text in place of the typed part of the word
     /// </summary>
     public void Complete(TextArea textArea, ISegment completionSegment, EventArgs insertionRequestEventArgs)

@@ -40,11 +40,6 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     /// </summary>
     public double HeaderActualWidth { get; set; }
 
-    public HeaderControl()
-    {
-        InitializeComponent();
-    }
-
     public bool? ArrowEnabled { get; set; }
 
     public bool? IsHeaderCanvasEnabled { get; set; }

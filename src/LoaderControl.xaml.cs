@@ -225,10 +225,11 @@ public partial class BouncingDotsControl : UserControl
     }
 
     /// <summary>
-    /// Each dot takes the size set here and, Delay after the dot before it, rises to KeyFrameA over
-    /// DurationA, moves to KeyFrameB over DurationB and comes back to rest over DurationC. With
-    /// Oscillate it then goes back the same way, each step taking ReverseDuration. The whole run
-    /// repeats every TotalDuration (or when the last dot is done, while TotalDuration is unset).
+    /// Each dot takes the size set here, drawn in the Foreground, and, Delay after the dot before
+    /// it, rises to KeyFrameA over DurationA, moves to KeyFrameB over DurationB and comes back to
+    /// rest over DurationC. With Oscillate it then goes back the same way, each step taking
+    /// ReverseDuration. The whole run repeats every TotalDuration (or when the last dot is done,
+    /// while TotalDuration is unset).
     /// </summary>
     private void StartAnimation()
     {
@@ -239,17 +240,14 @@ public partial class BouncingDotsControl : UserControl
         Rectangle[] dots = { dotOne, dotTwo, dotThree, dotFour, dotFive };
         primaryKeyFrames = new Dictionary<int, KeyFrameSet>();
         secondaryKeyFrames = new Dictionary<int, KeyFrameSet>();
-        storyboard = new Storyboard { RepeatBehavior = RepeatBehavior.Forever };
-        if (TotalDuration.HasTimeSpan)
-        {
-            storyboard.Duration = TotalDuration;
-        }
+        storyboard = new Storyboard { Duration = TotalDuration, RepeatBehavior = RepeatBehavior.Forever };
         for (int i = 0; i < dots.Length; i++)
         {
             dots[i].Width = DotWidth;
             dots[i].Height = DotHeight;
             dots[i].RadiusX = DotRadiusX;
             dots[i].RadiusY = DotRadiusY;
+            dots[i].Fill = Foreground;
             TimeSpan start = TimeSpan.FromTicks(Span(Delay).Ticks * i);
             TimeSpan up = start + Span(DurationA);
             TimeSpan across = up + Span(DurationB);

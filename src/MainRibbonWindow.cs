@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls.Ribbon;
-using System.Windows.Data;
 using ValteNix.ProjectHandler;
 
 public class MainRibbonWindow : RibbonWindow {
@@ -13,7 +12,7 @@ public class MainRibbonWindow : RibbonWindow {
 
     /// <summary>
     /// Opens a project with one page and shows the ribbon of the main view model: a tab for each of
-    /// its tab models, headed by the model's Header.
+    /// its tab models, which WPF heads with the model itself (its type's name).
     /// </summary>
     public MainRibbonWindow()
     {
@@ -21,13 +20,10 @@ public class MainRibbonWindow : RibbonWindow {
         var project = new IdeBzModel { SelectedProjectProperties = new ProjectProperties { SelectedDesignItem = new DesignItem { Design = page } } };
         var viewModel = new MainViewModel(project, page.Body);
         DataContext = viewModel;
-        var tabStyle = new Style(typeof(RibbonTab));
-        tabStyle.Setters.Add(new Setter(RibbonTab.HeaderProperty, new Binding("Header")));
         Content = new Ribbon
         {
             Title = viewModel.RibbonModel.RibbonTitle,
-            ItemsSource = viewModel.RibbonModel.RibbonTabModelCollection,
-            ItemContainerStyle = tabStyle
+            ItemsSource = viewModel.RibbonModel.RibbonTabModelCollection
         };
     }
 }

@@ -194,21 +194,21 @@ public class MainViewModel : INotifyPropertyChanged {
 	/// </summary>
 	public MainViewModel(IdeBzModel project, Element page)
 	{
-		_bodyTabViewModel = new BodyTabViewModel { Header = "Body" };
-		_previewState = new PreviewState { Header = "Preview" };
-		_footerViewModel = new FooterViewModel { Header = "Footer" };
-		_headerViewModel = new HeaderPresetViewModel { Header = "Header" };
-		_menuViewModel = new RibbonMenuViewModel { Header = "Menu" };
-		_positionBarViewModel = new PositionBarViewModel(page, project) { Header = "Position Bar" };
-		_sidebarViewModel = new SidebarViewModel { Header = "Sidebar" };
-		_editorViewModel = new EditorViewModel { Header = "Editor" };
-		BlockViewModel = new BlocksTabViewModel { Header = "Blocks" };
-		ResponsiveViewModel = new PreferencesViewModel { Header = "Responsive" };
-		SuggestionsViewModel = new TemplateEditorViewModel { Header = "Suggestions" };
-		HtmlContentViewModel = new RichTextEditorViewModel { Header = "Html Content" };
-		DesignerItemViewModel = new TemplateEditorViewModel3 { Header = "Designer Item" };
-		ContentViewModel = new TemplateEditorViewModel2 { Header = "Content" };
-		SlideShowViewModel = new SlideShowViewModel { Header = "Slide Show" };
+		_bodyTabViewModel = new BodyTabViewModel();
+		_previewState = new PreviewState();
+		_footerViewModel = new FooterViewModel();
+		_headerViewModel = new HeaderPresetViewModel();
+		_menuViewModel = new RibbonMenuViewModel();
+		_positionBarViewModel = new PositionBarViewModel(page, project);
+		_sidebarViewModel = new SidebarViewModel();
+		_editorViewModel = new EditorViewModel();
+		BlockViewModel = new BlocksTabViewModel();
+		ResponsiveViewModel = new PreferencesViewModel();
+		SuggestionsViewModel = new TemplateEditorViewModel();
+		HtmlContentViewModel = new RichTextEditorViewModel();
+		DesignerItemViewModel = new TemplateEditorViewModel3();
+		ContentViewModel = new TemplateEditorViewModel2();
+		SlideShowViewModel = new SlideShowViewModel();
 		PageViewModel = new PreferenceViewModel();
 		ProductCheckOutViewModel = new CheckoutViewModel();
 		RibbonModel = new RibbonModel();

@@ -460,11 +460,11 @@ public partial class ModulePositionBar : ValteNix.CustomControls.TTBorder, Syste
     }
 
     /// <summary>
-    /// Looks up one of the bar's commands by its property name, such as "MoveUpCommand"; an
-    /// unknown name gives null.
+    /// Looks up one of the bar's commands by its field name, such as "moveUpCommand"; an unknown
+    /// name gives null.
     /// </summary>
     public System.Windows.Input.ICommand PositionBarCommandMethod(string str)
     {
-        return typeof(ModulePositionBar).GetProperty(str)?.GetValue(this) as System.Windows.Input.ICommand;
+        return typeof(ModulePositionBar).GetField(str, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(this) as System.Windows.Input.ICommand;
     }
 }

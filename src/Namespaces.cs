@@ -19,11 +19,9 @@ namespace dotless.Core.Plugins { }
 namespace GongSolutions.Wpf.DragDrop.Utilities { }
 namespace SharpRaven.Data { }
 namespace ValteNix.PresentationLayer { }
-namespace ValteNix.BusinessLayer { }
 namespace ValteNix.Controls.Styling { }
 namespace ValteNix.TranslationService { }
 namespace ValteNix.Definations { }
-namespace ValteNix.Services { }
 namespace ValteNix.HelperClass { }
 namespace ValteNix.SiteGeneration { }
 namespace ValteNix.CustomControls.Controller { }
@@ -41,7 +39,6 @@ namespace ValteNix.TT.Commands { }
 namespace ValteNix.ColorPickerLib { }
 namespace ValteNix.UserControlGallery { }
 namespace CodeEditor { }
-namespace ValteNix.Properties { }
 namespace ValteNix.GalleryDownloader { }
 namespace ValteNix.Model.Admin { }
 namespace ValteNix.Model.Common { }
@@ -58,7 +55,6 @@ namespace ValteNix.Services.License { }
 namespace ValteNix.Services.Responsive { }
 namespace ValteNix.Services.Search { }
 namespace ValteNix.UserControls.Preference { }
-namespace CSharpAnalytics { }
 namespace Microsoft.Expression.Media.Effects { }
 namespace ValteNix.Aid { }
 namespace ValteNix.TTUserControls { }

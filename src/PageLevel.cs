@@ -1,8 +1,7 @@
 /// <summary>
 /// InnerPage is implicitly 0 and therefore the default value.
 /// </summary>
-public enum PageLevel
-{
-	InnerPage = 0,
-	OuterPage = 1
+public enum PageLevel {
+    InnerPage,
+    OuterPage
 }

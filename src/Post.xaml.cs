@@ -84,8 +84,8 @@ public partial class PostLayoutBorder : TTBorder
         FeaturedPostsProperty = RegisterProperty(nameof(FeaturedPosts), typeof(int));
         // The four image visibility flags start as Hidden, which keeps layout space reserved;
         // MetadataVisibility below starts as Collapsed, which does not.
-        EmailImageVisibilityProperty = RegisterProperty("EmailImageVisibility", typeof(Visibility), Visibility.Hidden);
-        PdfImageVisibilityProperty = RegisterProperty("PdfImageVisibility", typeof(Visibility), Visibility.Hidden);
+        EmailImageVisibilityProperty = RegisterProperty(nameof(EmailImageVisibilty), typeof(Visibility), Visibility.Hidden);
+        PdfImageVisibilityProperty = RegisterProperty(nameof(PdfImageVisibilty), typeof(Visibility), Visibility.Hidden);
         EditImageVisibiltyProperty = RegisterProperty(nameof(EditImageVisibilty), typeof(Visibility), Visibility.Hidden);
         PrintImageVisibiltyProperty = RegisterProperty(nameof(PrintImageVisibilty), typeof(Visibility), Visibility.Hidden);
         // Overriding DataContext metadata for this type routes every DataContext change on a
@@ -113,9 +113,9 @@ public partial class PostLayoutBorder : TTBorder
         PostOuterBorderStyleProperty = RegisterProperty(nameof(PostOuterBorderStyle), typeof(BorderStyle), BorderStyle.Solid);
         ContentImageMarginProperty =
             RegisterProperty(nameof(ContentImageMargin), typeof(LayoutType), null);
-        // The active link background is registered under this field, while the CLR property is
-        // named PostActiveLinkBackground1 and is an auto-property.
-        PostActiveLinkBackgroundProperty = RegisterProperty("PostActiveLinkBackground", typeof(BackgroundStructure),
+        // The active link background is registered under this field by the name of its CLR
+        // property, PostActiveLinkBackground1, which is an auto-property.
+        PostActiveLinkBackgroundProperty = RegisterProperty(nameof(PostActiveLinkBackground1), typeof(BackgroundStructure),
             new BackgroundStructure());
     }
 

@@ -43,12 +43,24 @@ public partial class RelayCommand<T0, T1> : ICommand
     /// <summary>
     /// Handle when CanExecute Changes
     /// </summary>
-    public event EventHandler CanExecuteChanged;
+    public event EventHandler CanExecuteChanged
+    {
+        add { WeakHandlers.Add(ref canExecuteChangedHandlers, value); }
+        remove { WeakHandlers.Remove(canExecuteChangedHandlers, value); }
+    }
 
     /// <summary>
     /// Gets or sets disable Command
     /// </summary>
-    public Boolean IsBusy { get; set; }
+    public Boolean IsBusy
+    {
+        get { return isBusy; }
+        set
+        {
+            isBusy = value;
+            WeakHandlers.Raise(canExecuteChangedHandlers, this);
+        }
+    }
     #endregion
 
     public RelayCommand(Func<T0, T1> execute, Func<T0, Boolean> canExecute = null)

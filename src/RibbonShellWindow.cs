@@ -1,8 +1,7 @@
 using System.Windows;
 using System.Windows.Controls.Ribbon;
-using System.Windows.Markup;
 
-public partial class RibbonShellWindow : RibbonWindow, IComponentConnector, IStyleConnector
+public partial class RibbonShellWindow : RibbonWindow
 {
     /// <summary>
     /// Static dependency property field, so its registration runs once for all windows and not per
@@ -10,6 +9,4 @@ public partial class RibbonShellWindow : RibbonWindow, IComponentConnector, ISty
     /// </summary>
     public static readonly DependencyProperty RibbonProperty;
     private readonly Microsoft.Win32.RegistryKey _registryKey;
-    internal RibbonShellWindow OwnerWindow;
-    private bool _contentLoaded;
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Linq;
 using System.Windows.Input;
 using ValteNix.ProjectHandler;
 using ValteNix.TT;
@@ -28,21 +27,18 @@ public class RibbonTabModel : RibbonButtonModel
     }
 
     /// <summary>
-    /// A tab that edits a page element: element is the one it works on, ideBzModel the project
-    /// whose selected design holds it, and isHeader tells a header tab.
+    /// A tab that edits a page element: element is the one it works on, and ideBzModel the project
+    /// whose selected design holds it. Nothing here reads isHeader.
     /// </summary>
     public RibbonTabModel(Element element, IdeBzModel ideBzModel, bool isHeader)
     {
         CodeBlock = element;
         IdeBzModel = ideBzModel;
-        IsHeader = isHeader;
     }
 
     public Element CodeBlock { get; set; }
 
     public IdeBzModel IdeBzModel { get; }
-
-    public bool IsHeader { get; }
 
     /// <summary>
     /// The design selected in the project, which the tab's edits rebuild.
@@ -98,16 +94,16 @@ public class RibbonTabModel : RibbonButtonModel
     }
 
     /// <summary>
-    /// Each given attribute replaces the value of the element's attribute of that name, whatever
-    /// its case, or is added.
+    /// Each given attribute replaces the element's attribute of that name, whatever its case, or
+    /// is added.
     /// </summary>
     public void UpdateAttributes(BlockElement element, Attributes attributes)
     {
         foreach (var attribute in attributes)
         {
-            var existing = element.Attributes.FirstOrDefault(x => string.Equals(x.Name, attribute.Name, StringComparison.OrdinalIgnoreCase));
-            if (existing != null)
-                existing.Value = attribute.Value;
+            var index = element.Attributes.FindIndex(x => string.Equals(x.Name, attribute.Name, StringComparison.OrdinalIgnoreCase));
+            if (index >= 0)
+                element.Attributes[index] = attribute;
             else
                 element.Attributes.Add(attribute);
         }

@@ -235,6 +235,11 @@ public partial class TickSpinner : Control, IDisposable
                 new FrameworkPropertyMetadata(
                     DefaultTickWidth,
                         FrameworkPropertyMetadataOptions.AffectsRender));
+    /// <summary>
+    /// Alpha comes from DefaultLowestAlpha (250), and all three colour channels are 255, since
+    /// byte.MaxValue is also 255. That gives a nearly opaque white.
+    /// </summary>
+    private static readonly Color DefaultTickColor = System.Windows.Media.Color.FromArgb(DefaultLowestAlpha, 255, byte.MaxValue, byte.MaxValue);
     public static readonly DependencyProperty TickColorProperty = DependencyProperty.Register(
             nameof(TickColor),
                 typeof(Color),
@@ -252,11 +257,6 @@ public partial class TickSpinner : Control, IDisposable
                 new PropertyMetadata(
                     RotationDirection.CLOCKWISE,
                     OnAnimationPropertyChanged));
-    /// <summary>
-    /// Alpha comes from DefaultLowestAlpha (250), and all three colour channels are 255, since
-    /// byte.MaxValue is also 255. That gives a nearly opaque white.
-    /// </summary>
-    private static readonly Color DefaultTickColor = System.Windows.Media.Color.FromArgb(DefaultLowestAlpha, 255, byte.MaxValue, byte.MaxValue);
 
     /// <summary>
     /// An indeterminate spinner turns on a timer; a determinate one stops and shows its progress.

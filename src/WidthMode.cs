@@ -3,7 +3,7 @@
 /// </summary>
 public enum WidthMode
 {
-	FullWidth = 0,
-	EqualToPage = 1,
-	None = 2
+    FullWidth,
+    EqualToPage,
+    None
 }

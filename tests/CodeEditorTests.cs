@@ -7,7 +7,7 @@ public class CodeEditorTests
 {
     static List<string> Folds(BracketFoldingStrategy strategy, string text)
     {
-        var document = new TextDocument(text);
+        var document = new TextDocument { Text = text };
         var foldings = strategy.CreateNewFoldings(document, out int firstErrorOffset);
         Assert.Equal(-1, firstErrorOffset);
         return foldings.Select(f => document.GetText(f.StartOffset, f.EndOffset - f.StartOffset)).ToList();

@@ -28,7 +28,15 @@ public class CommandsBehavioursTests
         Assert.True(new ParameterizedRelayCommand<string>(_ => { }, p => p == "ok").CanExecute("ok"));
         Assert.False(new ParameterizedRelayCommand<string>(_ => { }, p => p == "ok").CanExecute("no"));
         Assert.False(new RelayCommand2(() => { }, () => false).CanExecute(null));
-        Assert.False(new RelayCommand<int, int>(n => n, n => true) { IsBusy = true }.CanExecute(1));
+
+        var busy = new RelayCommand<int, int>(n => n, n => true);
+        int raised = 0;
+        EventHandler handler = (sender, e) => raised++;
+        busy.CanExecuteChanged += handler;
+        busy.IsBusy = true;
+        Assert.False(busy.CanExecute(1));
+        Assert.Equal(1, raised);
+        GC.KeepAlive(handler);
     }
 
     [Fact]

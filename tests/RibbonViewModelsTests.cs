@@ -16,7 +16,7 @@ public class RibbonViewModelsTests
     }
 
     [Fact]
-    public void Elements_PutIntoABlock_TakeItAsParentAndItsScope_AlsoWhenMoved()
+    public void Elements_PutIntoABlock_TakeItAsParentAndItsScope_AlsoWhenMoved_AndLoseItWhenTakenOut()
     {
         var page = new Design("index");
         var first = BlockCreationFactory.GetBlockItemByElementName("div");
@@ -30,6 +30,9 @@ public class RibbonViewModelsTests
         Assert.Equal(new Element[] { first, second }, page.Body.Elements);
         Assert.All(page.Body.Elements, x => Assert.Same(page.Body, x.Parent));
         Assert.Same(page.Body.Scope, first.Scope);
+
+        page.Body.Elements.Remove(second);
+        Assert.Null(second.Parent);
     }
 
     [Fact]

@@ -27,17 +27,6 @@ public class WindowsDialogsTests
     }
 
     [Fact]
-    public void PreferenceWindow_WithNoSettingsFile_GetsEmptyPreferences()
-    {
-        File.Delete(SettingsPath);
-
-        var preference = SystemSettingsJson.Load();
-
-        Assert.NotNull(preference);
-        Assert.Null(preference.AuthorName);
-    }
-
-    [Fact]
     public void TooltipTable_HasARowForEachMatchingTooltipAndItsDataAsCells()
     {
         var table = (object[,])XmlResourceHelper.ReadTable("WindowsDialogsTooltips.xml", "//tooltip[@location='social']", "data");

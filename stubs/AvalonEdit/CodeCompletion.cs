@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using System.Windows.Media;
 using ICSharpCode.AvalonEdit.Document;
 using ICSharpCode.AvalonEdit.Editing;
 
@@ -15,10 +14,8 @@ namespace ICSharpCode.AvalonEdit.CodeCompletion
     /// <summary>An entry of a completion list.</summary>
     public interface ICompletionData
     {
-        ImageSource Image { get; }
         string Text { get; }
         object Content { get; }
-        object Description { get; }
         double Priority { get; }
 
         /// <summary>Puts the entry in place of completionSegment.</summary>

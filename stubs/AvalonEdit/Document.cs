@@ -58,13 +58,6 @@ namespace ICSharpCode.AvalonEdit.Document
         string text = "";
         List<DocumentLine> lines;
 
-        public TextDocument() { }
-
-        public TextDocument(string initialText)
-        {
-            text = initialText ?? "";
-        }
-
         public event EventHandler<DocumentChangeEventArgs> Changed;
         public event EventHandler TextChanged;
 
@@ -73,8 +66,6 @@ namespace ICSharpCode.AvalonEdit.Document
             get { return text; }
             set { Replace(0, text.Length, value); }
         }
-
-        public int TextLength => text.Length;
 
         public IList<DocumentLine> Lines => lines ?? (lines = SplitLines(text));
 

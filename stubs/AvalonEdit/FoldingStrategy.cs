@@ -7,8 +7,6 @@ namespace ICSharpCode.AvalonEdit.Folding
     /// <summary>A fold to be made from StartOffset to EndOffset.</summary>
     public class NewFolding
     {
-        public NewFolding() { }
-
         public NewFolding(int start, int end)
         {
             StartOffset = start;

@@ -17,11 +17,7 @@ namespace ICSharpCode.AvalonEdit
 
         public TextArea TextArea { get; }
 
-        public TextDocument Document
-        {
-            get { return TextArea.Document; }
-            set { TextArea.Document = value; }
-        }
+        public TextDocument Document => TextArea.Document;
 
         public string Text
         {

@@ -27,18 +27,11 @@ namespace GongSolutions.Wpf.DragDrop
     /// <summary>Where the drag is over or is dropped.</summary>
     public class DropInfo
     {
+        /// <summary>dropPosition is the mouse position relative to visualTarget, the element whose drop handler is asked.</summary>
         public DropInfo(UIElement visualTarget, Point dropPosition)
         {
-            VisualTarget = visualTarget;
-            DropPosition = dropPosition;
             TargetItem = (visualTarget.InputHitTest(dropPosition) as FrameworkElement)?.DataContext;
         }
-
-        /// <summary>The element whose drop handler is asked.</summary>
-        public UIElement VisualTarget { get; }
-
-        /// <summary>The mouse position relative to VisualTarget.</summary>
-        public Point DropPosition { get; }
 
         /// <summary>The data item of the element under the mouse, if any.</summary>
         public object TargetItem { get; }

@@ -1,6 +1,4 @@
 // Stand-in for System.Windows.Interactivity (Blend SDK; not served by any registry): a behaviour that attaches to one element.
-using System;
-
 namespace System.Windows.Interactivity
 {
     /// <summary>Logic that is attached to one element of type T and detached from it again.</summary>
@@ -12,13 +10,7 @@ namespace System.Windows.Interactivity
         /// <summary>Attaches the behaviour to the element and lets the subclass hook its events.</summary>
         public void Attach(DependencyObject dependencyObject)
         {
-            if (dependencyObject == AssociatedObject)
-                return;
-            if (AssociatedObject != null)
-                throw new InvalidOperationException("The behavior is already attached to another element.");
-            if (!(dependencyObject is T element))
-                throw new InvalidOperationException("The behavior cannot be attached to a " + dependencyObject?.GetType().Name + ".");
-            AssociatedObject = element;
+            AssociatedObject = (T)dependencyObject;
             OnAttached();
         }
 

@@ -8,12 +8,12 @@ namespace ValteNix.BusinessLayer
         public static class Language
         {
             /// <summary>
-            /// No language table ships with the program, so every key is missing: with
-            /// keyWhenMissing the key itself is given, else an empty text.
+            /// The text of the key in the application's resources (LanguageHelper); where it is
+            /// missing, the key itself with keyWhenMissing, else an empty text.
             /// </summary>
             public static string Translate(string key, bool keyWhenMissing)
             {
-                return keyWhenMissing ? key : string.Empty;
+                return LanguageHelper.GetString(key) ?? (keyWhenMissing ? key : string.Empty);
             }
         }
     }

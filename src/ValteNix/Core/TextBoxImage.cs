@@ -96,7 +96,7 @@ namespace ValteNix.Core
         /// Glare structure
         /// </summary>
         [TypeConverter(typeof(GlareStructureTypeConverter))]
-        [ValueSerializer(typeof(GlareStructSerializer))]
+        [ValueSerializer(typeof(GlareStructureSerializer))]
         public GlareStruct GlareStructure { get; set; }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace ValteNix.Core
         /// TextureStructure
         /// </summary>
         [TypeConverter(typeof(TextureStructureTypeConverter))]
-        [ValueSerializer(typeof(TextureStructSerializer))]
+        [ValueSerializer(typeof(TextureStructureSerializer))]
         public TextureStruct TextureStructure { get; set; }
 
         /// <summary>

@@ -199,7 +199,7 @@ namespace ValteNix.Core
         }
 
         [TypeConverter(typeof(GlareStructureTypeConverter))]
-        [ValueSerializer(typeof(GlareStructSerializer))]
+        [ValueSerializer(typeof(GlareStructureSerializer))]
         public GlareStruct GlareStructure
         {
             get { return glareStructure; }
@@ -259,7 +259,7 @@ namespace ValteNix.Core
         /// Texture structure
         /// </summary>
         [TypeConverter(typeof(TextureStructureTypeConverter))]
-        [ValueSerializer(typeof(TextureStructSerializer))]
+        [ValueSerializer(typeof(TextureStructureSerializer))]
         public TextureStruct TextureStructure
         {
             get { return textureStructure; }

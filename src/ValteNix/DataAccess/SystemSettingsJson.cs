@@ -15,17 +15,12 @@ namespace ValteNix.DataAccess
         public const string FileName = "SystemSettings.json";
 
         /// <summary>
-        /// Reads the stored preferences; with no file yet, a new, empty PreferenceModel.
+        /// Reads the stored preferences (the file ships with the program).
         /// </summary>
         public static PreferenceModel Load()
         {
             var path = Path.Combine(GlobalConstants.InstallationPath, FileName);
-            if (!File.Exists(path))
-            {
-                return new PreferenceModel();
-            }
-
-            return JsonConvert.DeserializeObject<PreferenceModel>(File.ReadAllText(path)) ?? new PreferenceModel();
+            return JsonConvert.DeserializeObject<PreferenceModel>(File.ReadAllText(path));
         }
     }
 }

@@ -1,7 +1,8 @@
 namespace ValteNix.TT
 {
     /// <summary>
-    /// An element of a page. A block sets Parent when the element is put into its Elements.
+    /// An element of a page. A block sets Parent when the element is put into its Elements, and
+    /// clears it when the element is taken out.
     /// </summary>
     public class Element
     {

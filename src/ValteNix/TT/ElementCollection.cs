@@ -4,7 +4,8 @@ using System.Collections.ObjectModel;
 namespace ValteNix.TT
 {
     /// <summary>
-    /// The child elements of a block; an element put in gets the block as its Parent.
+    /// The child elements of a block; an element put in gets the block as its Parent, and loses it
+    /// when taken out.
     /// </summary>
     public class ElementCollection : Collection<Element>
     {
@@ -27,6 +28,16 @@ namespace ValteNix.TT
         {
             item.Parent = owner;
             base.InsertItem(index, item);
+        }
+
+        /// <summary>
+        /// An element taken out of the block no longer has it as Parent.
+        /// </summary>
+        protected override void RemoveItem(int index)
+        {
+            if (this[index].Parent == owner)
+                this[index].Parent = null;
+            base.RemoveItem(index);
         }
     }
 }

@@ -1,7 +1,8 @@
 namespace ValteNix.TT
 {
     /// <summary>
-    /// One name="value" attribute of an element.
+    /// One name="value" attribute of an element. It never changes, so a copied element may share
+    /// it; an update puts another attribute in its place.
     /// </summary>
     public class HtmlAttribute
     {
@@ -13,6 +14,6 @@ namespace ValteNix.TT
 
         public string Name { get; }
 
-        public string Value { get; set; }
+        public string Value { get; }
     }
 }

@@ -319,15 +319,11 @@ namespace ValteNix.Controls.ImageEditor
 
         /// <summary>
         /// Runs the command on the image through the history, so it can be undone. A tool that is
-        /// open is cancelled first, unless it is the one being applied.
+        /// open is cancelled first.
         /// </summary>
         public void ExecuteCommand(IImageCommand command, object context)
         {
-            if (!this.toolCommiting)
-            {
-                this.CancelExecuteTool();
-            }
-
+            this.CancelExecuteTool();
             this.history.Execute(command, context);
         }
 
@@ -368,15 +364,7 @@ namespace ValteNix.Controls.ImageEditor
             this.CancelExecuteTool();
             if (command != null)
             {
-                this.toolCommiting = true;
-                try
-                {
-                    this.ExecuteCommand(command, context);
-                }
-                finally
-                {
-                    this.toolCommiting = false;
-                }
+                this.ExecuteCommand(command, context);
             }
         }
 

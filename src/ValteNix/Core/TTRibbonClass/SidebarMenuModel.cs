@@ -276,7 +276,7 @@ namespace ValteNix.Core.TTRibbonClass
         /// representation depends on those two classes.
         /// </summary>
         [TypeConverter(typeof(TextureStructureTypeConverter))]
-        [ValueSerializer(typeof(TextureStructSerializer))]
+        [ValueSerializer(typeof(TextureStructureSerializer))]
         public TextureStruct SidebarTextureStructure
         {
             get
@@ -298,7 +298,7 @@ namespace ValteNix.Core.TTRibbonClass
         /// Glare uses the same converter-and-serializer pairing as texture, and both must stay in
         /// step with the struct.
         /// </summary>
-        [ValueSerializer(typeof(GlareStructSerializer))]
+        [ValueSerializer(typeof(GlareStructureSerializer))]
         [TypeConverter(typeof(GlareStructureTypeConverter))]
         public GlareStruct SidebarGlareStructure
         {

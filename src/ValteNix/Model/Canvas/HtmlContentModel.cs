@@ -587,8 +587,7 @@ namespace ValteNix.Model.Canvas
         /// </summary>
         public void Drop(DragInfo dragInfo, DropInfo dropInfo)
         {
-            var target = (dropInfo.VisualTarget.InputHitTest(dropInfo.DropPosition) as FrameworkElement)?.DataContext as PositionBarItem;
-            if (target != null && HtmlContentBarCollection.Contains(target))
+            if (dropInfo.TargetItem is PositionBarItem target && HtmlContentBarCollection.Contains(target))
                 HtmlContentBarCollection.Move(HtmlContentBarCollection.IndexOf((PositionBarItem)dragInfo.Data), HtmlContentBarCollection.IndexOf(target));
         }
     }

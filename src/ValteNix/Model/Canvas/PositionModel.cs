@@ -511,8 +511,7 @@ namespace ValteNix.Model.Canvas
         /// </summary>
         public void Drop(DragInfo dragInfo, DropInfo dropInfo)
         {
-            var target = (dropInfo.VisualTarget.InputHitTest(dropInfo.DropPosition) as FrameworkElement)?.DataContext as Core.Cell;
-            if (target != null && Columns.Contains(target))
+            if (dropInfo.TargetItem is Core.Cell target && Columns.Contains(target))
                 Columns.Move(Columns.IndexOf((Core.Cell)dragInfo.Data), Columns.IndexOf(target));
         }
     }

@@ -146,11 +146,11 @@ namespace ValteNix.Controls.ImageEditor.History
                 return;
             }
 
-            this.OnUndoExecuting(EventArgs.Empty);
+            this.UndoExecuting?.Invoke(this, EventArgs.Empty);
             ImageHistoryItem item = this.undoStack.Pop();
             this.redoStack.Push(new ImageHistoryItem(item.Command, item.Context, this.currentImage));
             this.CurrentImage = item.Image;
-            this.OnUndoExecuted(EventArgs.Empty);
+            this.UndoExecuted?.Invoke(this, EventArgs.Empty);
         }
 
         public void Redo()
@@ -160,36 +160,16 @@ namespace ValteNix.Controls.ImageEditor.History
                 return;
             }
 
-            this.OnRedoExecuting(EventArgs.Empty);
+            this.RedoExecuting?.Invoke(this, EventArgs.Empty);
             ImageHistoryItem item = this.redoStack.Pop();
             this.undoStack.Push(new ImageHistoryItem(item.Command, item.Context, this.currentImage));
             this.CurrentImage = item.Image;
-            this.OnRedoExecuted(EventArgs.Empty);
+            this.RedoExecuted?.Invoke(this, EventArgs.Empty);
         }
 
         protected virtual void OnCurrentImageChanged(EventArgs e)
         {
             this.CurrentImageChanged?.Invoke(this, e);
-        }
-
-        protected virtual void OnRedoExecuted(EventArgs e)
-        {
-            this.RedoExecuted?.Invoke(this, e);
-        }
-
-        protected virtual void OnRedoExecuting(EventArgs e)
-        {
-            this.RedoExecuting?.Invoke(this, e);
-        }
-
-        protected virtual void OnUndoExecuted(EventArgs e)
-        {
-            this.UndoExecuted?.Invoke(this, e);
-        }
-
-        protected virtual void OnUndoExecuting(EventArgs e)
-        {
-            this.UndoExecuting?.Invoke(this, e);
         }
         #endregion
     }

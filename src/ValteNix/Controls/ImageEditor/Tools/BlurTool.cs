@@ -54,14 +54,17 @@ namespace ValteNix.Controls.ImageEditor.Tools
 
         #region Methods
 
+        /// <summary>
+        /// The preview starts unblurred, as the amount starts at 0.
+        /// </summary>
         public void AttachUI(ToolInitInfo previewInitInfo)
         {
             this.radImageEditor = previewInitInfo.ImageEditor;
             this.previewPanel = previewInitInfo.PreviewPanel;
             this.inputSize = new Size(this.radImageEditor.Image.Width, this.radImageEditor.Image.Height);
 
-            this.horizontalBlurEffect = new HorizontalBlurEffect();
-            this.verticalBlurEffect = new VerticalBlurEffect();
+            this.horizontalBlurEffect = new HorizontalBlurEffect { Offset = 0 };
+            this.verticalBlurEffect = new VerticalBlurEffect { Offset = 0 };
             this.previewImage = new Image { Source = this.radImageEditor.Image.Bitmap, Stretch = System.Windows.Media.Stretch.None, Effect = this.verticalBlurEffect };
             this.previewPanel.Children.Add(this.previewImage);
             this.previewPanel.Effect = this.horizontalBlurEffect;

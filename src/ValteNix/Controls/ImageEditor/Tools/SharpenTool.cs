@@ -66,7 +66,6 @@ namespace ValteNix.Controls.ImageEditor.Tools
         public override void AttachUI(ToolInitInfo previewInitInfo)
         {
             this.editor = previewInitInfo.ImageEditor;
-            this.previewPanel = previewInitInfo.PreviewPanel;
             this.SharpenEffect.InputSize = new Size(this.editor.Image.Width, this.editor.Image.Height);
             base.AttachUI(previewInitInfo);
         }

@@ -1,6 +1,0 @@
-using System.Windows.Markup;
-
-namespace ValteNix.Core {
-    public class GlareStructSerializer : ValueSerializer {
-    }
-}
