@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 /// control event sink.
 /// </summary>
 [ComImport]
-[Guid("E6FDD51A-BD39-4B6A-953F-B3FE94C4E3A2")]
+[Guid("E6FDD21A-163F-4975-9C8C-A69F1BA37034")]
 [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 internal interface IRibbonFrame
 {

@@ -277,8 +277,7 @@ public class ProductDescriptionControl : UserControl, IProductDescriptionSetting
 	}
 
 	/// <summary>
-	/// Returns this control's command whose property has the given name, or null for another name.
+	/// The control holds no commands of its own, so no name finds one.
 	/// </summary>
-	public System.Windows.Input.ICommand ProductDescCommandMethod(string name)
-		=> typeof(ProductDescriptionControl).GetProperty(name)?.GetValue(this) as System.Windows.Input.ICommand;
+	public System.Windows.Input.ICommand ProductDescCommandMethod(string name) => null;
 }

@@ -74,23 +74,6 @@ public partial class ImageGalleryControl : BaseGalleryControl
     public bool TemplateGridHitTestVisible { get; set; }
     public bool IsLoadingItems { get; set; }
     public RootObject PropertyName { get; set; }
-
-    /// <summary>
-    /// Once the gallery is shown, the window that holds it asks it before closing.
-    /// </summary>
-    public ImageGalleryControl()
-    {
-        Loaded += (sender, e) =>
-        {
-            Window window = Window.GetWindow(this);
-            if (window != null)
-            {
-                window.Closing -= CategoryDownloadWindow_OnClosing;
-                window.Closing += CategoryDownloadWindow_OnClosing;
-            }
-        };
-    }
-
     /// <summary>
     /// Stops the window from closing while a download is still running. Once the client is idle it
     /// is disposed. If no client was ever created, the window closes as normal.

@@ -294,6 +294,66 @@ public partial class TickSpinner : Control, IDisposable
         }));
     }
 
+    /// <summary>
+    /// Draws TickCount ticks round the centre, the first at StartAngle degrees from the top.
+    /// Active ticks take TickColor; the others take LowestAlpha scaled by AlphaTicksPercentage.
+    /// An indeterminate spinner lights the Interval degrees that trail its turning head; a
+    /// determinate one lights Progress percent of the circle from the first tick.
+    /// </summary>
+    protected override void OnRender(DrawingContext drawingContext)
+    {
+        base.OnRender(drawingContext);
+        int tickCount = (int)GetValue(TickCountProperty);
+        if (tickCount <= StartIndex)
+        {
+            return;
+        }
+        double tickWidth = (double)GetValue(TickWidthProperty);
+        halfWidth = ActualWidth / HalfDivisor;
+        halfHeight = ActualHeight / HalfDivisor;
+        centerPoint = new Point(halfWidth, halfHeight);
+        outerRadius = Math.Max(Math.Min(halfWidth, halfHeight) - DefaultMargin, MinimumRadius);
+        innerRadius = Math.Max(outerRadius - tickWidth * TickLengthFactor, outerRadius / RadiusFactor);
+
+        double step = 360d / tickCount;
+        double startAngle = (double)GetValue(StartAngleProperty);
+        tickSegments.Clear();
+        for (int i = StartIndex; i < tickCount; i++)
+        {
+            double radians = (startAngle + i * step) * Math.PI / 180d;
+            Vector direction = new Vector(Math.Sin(radians), -Math.Cos(radians));
+            tickSegments.Add(new TickSegment
+            {
+                StartPoint = centerPoint + direction * innerRadius,
+                EndPoint = centerPoint + direction * outerRadius
+            });
+        }
+
+        Color activeColor = (Color)GetValue(TickColorProperty);
+        double inactiveAlpha = (int)GetValue(LowestAlphaProperty) * (double)GetValue(AlphaTicksPercentageProperty);
+        Color inactiveColor = Color.FromArgb((byte)Math.Max(0d, Math.Min(255d, inactiveAlpha)), activeColor.R, activeColor.G, activeColor.B);
+        PenLineCap cap = (PenLineCap)GetValue(TickStyleProperty);
+        Pen activePen = new Pen(new SolidColorBrush(activeColor), tickWidth) { StartLineCap = cap, EndLineCap = cap };
+        Pen inactivePen = new Pen(new SolidColorBrush(inactiveColor), tickWidth) { StartLineCap = cap, EndLineCap = cap };
+
+        bool indeterminate = (bool)GetValue(IsIndeterminateProperty);
+        bool clockwise = (RotationDirection)GetValue(RotationProperty) == RotationDirection.CLOCKWISE;
+        double litAngle = indeterminate
+            ? (double)GetValue(IntervalProperty)
+            : 360d * (double)GetValue(ProgressProperty) / 100d;
+        for (int i = StartIndex; i < tickSegments.Count; i++)
+        {
+            double angle = i * step;
+            if (indeterminate)
+            {
+                // How far the tick lies behind the head, in the direction the head turns.
+                angle = ((clockwise ? currentAngle - angle : angle - currentAngle) % 360d + 360d) % 360d;
+            }
+            drawingContext.DrawLine(angle < litAngle ? activePen : inactivePen,
+                tickSegments[i].StartPoint, tickSegments[i].EndPoint);
+        }
+    }
+
     public void Dispose()
     {
         if (animationTimer != null)

@@ -49,10 +49,9 @@ using System.Windows.Input;
 	  public static readonly DependencyProperty TypoSchemeNameProperty = DependencyProperty.Register("TypoSchemeName", typeof(ObservableCollection<string>), typeof(TypographySchemeWindow), new UIPropertyMetadata(new ObservableCollection<string> { "SYSTEM FONTS", "GOOGLE FONTS" }));
 
 	  /// <summary>
-	  /// A null default is accepted only if SiteSettingKey is a reference or nullable type; for a
-	  /// non-nullable value type, registration throws.
+	  /// The default scheme type is Logo, the first SiteSettingKey.
 	  /// </summary>
-	  public static readonly DependencyProperty SchemeTypeProperty = DependencyProperty.Register("SchemeType", typeof(SiteSettingKey), typeof(TypographySchemeWindow), new UIPropertyMetadata(null));
+	  public static readonly DependencyProperty SchemeTypeProperty = DependencyProperty.Register("SchemeType", typeof(SiteSettingKey), typeof(TypographySchemeWindow), new UIPropertyMetadata(SiteSettingKey.Logo));
 
 	  public static readonly DependencyProperty UserSchemeNameProperty = DependencyProperty.Register("UserSchemeName", typeof(string), typeof(TypographySchemeWindow), new UIPropertyMetadata(null));
 

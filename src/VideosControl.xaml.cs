@@ -115,8 +115,7 @@ public partial class PageScrollViewer : ScrollViewer, INotifyPropertyChanged, IB
     public ResponsiveLayout? ResponsiveView { get; set; }
 
     /// <summary>
-    /// Returns this viewer's command whose property has the given name, or null for another name.
+    /// The viewer holds no commands of its own, so no name finds one.
     /// </summary>
-    public System.Windows.Input.ICommand BodyCommandMethod(string str)
-        => typeof(PageScrollViewer).GetProperty(str)?.GetValue(this) as System.Windows.Input.ICommand;
+    public System.Windows.Input.ICommand BodyCommandMethod(string str) => null;
 }

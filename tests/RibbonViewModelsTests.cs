@@ -36,6 +36,27 @@ public class RibbonViewModelsTests
     }
 
     [Fact]
+    public void ARowCopiedAsCopyHtmlRowDoes_KeepsItsTagClassAndArrangement_AndTheSharedChildrenKeepTheirParent()
+    {
+        var page = new Design("index");
+        var row = new BlockElement(page.Body.Scope) { HtmlTag = "SECTION", HtmlClass = "row", ArrangementType = "columns" };
+        var cell = new BlockElement(null);
+        row.Elements.Add(cell);
+        page.Body.Elements.Add(row);
+
+        var copy = new BlockElement(row.Scope);
+        copy.Elements.AddRange(row.Elements);
+        copy.Attributes.AddRange(row.Attributes);
+        page.Body.Elements.Add(copy);
+        page.UpdateDocument();
+
+        Assert.Equal("<body><section class=\"row\"><div></div></section><section class=\"row\"><div></div></section></body>",
+            page.Document);
+        Assert.Equal("columns", copy.ArrangementType);
+        Assert.Same(row, cell.Parent);
+    }
+
+    [Fact]
     public void BlockCreationFactory_MakesWidgetImagesAnImg_OtherNamesTheirTag_BlankNothing()
     {
         var images = BlockCreationFactory.GetBlockItemByElementName("fswdWidgetImages");

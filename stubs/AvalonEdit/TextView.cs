@@ -12,13 +12,10 @@ using ICSharpCode.AvalonEdit.Editing;
 
 namespace ICSharpCode.AvalonEdit.Rendering
 {
-    /// <summary>The layers of the view, from the bottom up.</summary>
+    /// <summary>The layer of the view that a background renderer draws in.</summary>
     public enum KnownLayer
     {
-        Background,
-        Selection,
-        Text,
-        Caret
+        Selection
     }
 
     /// <summary>Draws beneath the text of a TextView.</summary>
@@ -137,7 +134,7 @@ namespace ICSharpCode.AvalonEdit.Rendering
 
         protected override void OnRender(DrawingContext drawingContext)
         {
-            foreach (IBackgroundRenderer renderer in BackgroundRenderers.OrderBy(r => r.Layer))
+            foreach (IBackgroundRenderer renderer in BackgroundRenderers)
                 renderer.Draw(this, drawingContext);
         }
     }

@@ -139,6 +139,23 @@ namespace ValteNix.CustomControls
         #region Registration and change handlers
 
         /// <summary>
+        /// The default template, which the subclasses use too: PART_TextureBorder, a Border that
+        /// shows the control's Background, BorderBrush, BorderThickness and CornerRadius round its
+        /// content.
+        /// </summary>
+        static TTBorder()
+        {
+            FrameworkElementFactory textureBorder = new FrameworkElementFactory(typeof(Border), "PART_TextureBorder");
+            textureBorder.SetValue(System.Windows.Controls.Border.BackgroundProperty, new TemplateBindingExtension(BackgroundProperty));
+            textureBorder.SetValue(System.Windows.Controls.Border.BorderBrushProperty, new TemplateBindingExtension(BorderBrushProperty));
+            textureBorder.SetValue(System.Windows.Controls.Border.BorderThicknessProperty, new TemplateBindingExtension(BorderThicknessProperty));
+            textureBorder.SetValue(System.Windows.Controls.Border.CornerRadiusProperty, new TemplateBindingExtension(CornerRadiusProperty));
+            textureBorder.AppendChild(new FrameworkElementFactory(typeof(ContentPresenter)));
+            TemplateProperty.OverrideMetadata(typeof(TTBorder),
+                new FrameworkPropertyMetadata(new ControlTemplate(typeof(TTBorder)) { VisualTree = textureBorder }));
+        }
+
+        /// <summary>
         /// Registers a dependency property owned by the calling control's class (the class whose
         /// static constructor calls this); a null default leaves the type's own default.
         /// </summary>

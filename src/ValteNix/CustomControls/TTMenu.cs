@@ -526,11 +526,11 @@ namespace ValteNix.CustomControls
 
         public static readonly DependencyProperty MenuWidthProperty =
             DependencyProperty.Register("MenuWidth", typeof (ControlWidth), typeof (TTMenu),
-                new PropertyMetadata(null, MenuWidthChanged));
+                new PropertyMetadata(ControlWidth.full, MenuWidthChanged));
 
         public static readonly DependencyProperty ChildMenuWidthProperty =
             DependencyProperty.Register("ChildMenuWidth", typeof (ControlWidth), typeof (TTMenu),
-                new PropertyMetadata(null, ChildMenuWidthChanged));
+                new PropertyMetadata(ControlWidth.full, ChildMenuWidthChanged));
 
         public static readonly DependencyProperty OrientationProperty =
             DependencyProperty.Register("Orientation", typeof (Orientation?), typeof (TTMenu),
@@ -553,7 +553,7 @@ namespace ValteNix.CustomControls
 
         public static readonly DependencyProperty MenuResponsiveViewProperty =
             DependencyProperty.Register("MenuResponsiveView", typeof (ResponsiveLayout), typeof (TTMenu),
-                new PropertyMetadata(null, MenuResponsiveViewChanged));
+                new PropertyMetadata(ResponsiveLayout.Desktop, MenuResponsiveViewChanged));
 
         public static readonly DependencyProperty ToggleButtonBackgroundProperty =
             DependencyProperty.Register("ToggleButtonBackground", typeof (BackgroundStructure), typeof (TTMenu),
@@ -641,7 +641,7 @@ namespace ValteNix.CustomControls
         /// </summary>
         public static readonly DependencyProperty IsStickyMenuProperty =
             DependencyProperty.Register("IsStickyMenu", typeof (Layout), typeof (TTMenu),
-                new PropertyMetadata(null, IsStickyMenuChanged));
+                new PropertyMetadata(Layout.None, IsStickyMenuChanged));
 
         /// <summary>
         /// Three-state: null, true or false. Only a change between these states raises

@@ -15,8 +15,16 @@ namespace ValteNix.TT
         /// <summary>
         /// How the block arranges its children; adding a child keeps it.
         /// </summary>
-        public string ArrangementType { get; set; }
+        public string ArrangementType
+        {
+            get { return Attributes.ArrangementType; }
+            set { Attributes.ArrangementType = value; }
+        }
 
-        public string HtmlClass { get; set; }
+        public string HtmlClass
+        {
+            get { return Attributes.HtmlClass; }
+            set { Attributes.HtmlClass = value; }
+        }
     }
 }

@@ -1,8 +1,8 @@
 namespace ValteNix.TT
 {
     /// <summary>
-    /// An element of a page. A block sets Parent when the element is put into its Elements, and
-    /// clears it when the element is taken out.
+    /// An element of a page. A block sets Parent when an element without one is put into its
+    /// Elements, and clears it when the element is taken out.
     /// </summary>
     public class Element
     {
@@ -20,7 +20,11 @@ namespace ValteNix.TT
         /// <summary>
         /// The tag in upper case, such as DIV or IMG.
         /// </summary>
-        public string HtmlTag { get; set; }
+        public string HtmlTag
+        {
+            get { return Attributes.HtmlTag; }
+            set { Attributes.HtmlTag = value; }
+        }
 
         /// <summary>
         /// An element made without a scope, as the factories make them, takes its parent's.

@@ -4,8 +4,9 @@ using System.Collections.ObjectModel;
 namespace ValteNix.TT
 {
     /// <summary>
-    /// The child elements of a block; an element put in gets the block as its Parent, and loses it
-    /// when taken out.
+    /// The child elements of a block; an element put in without a parent gets the block as its
+    /// Parent, and loses it when taken out. One put in that has a parent, as a copy's children do,
+    /// keeps it.
     /// </summary>
     public class ElementCollection : Collection<Element>
     {
@@ -26,7 +27,8 @@ namespace ValteNix.TT
 
         protected override void InsertItem(int index, Element item)
         {
-            item.Parent = owner;
+            if (item.Parent == null)
+                item.Parent = owner;
             base.InsertItem(index, item);
         }
 

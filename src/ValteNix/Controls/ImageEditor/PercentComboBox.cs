@@ -39,12 +39,13 @@ namespace ValteNix.Controls.ImageEditor
             }
             set
             {
-                // zoomPercent keeps the raw value, but the selection is clamped to 1..98. For
-                // example, 150 selects 98 and 0 selects 1.
+                // zoomPercent keeps the raw value, but the selection is clamped to the zoom's own
+                // range, 10..800 (ZoomController's scale factors). For example, 900 selects 800 and
+                // 5 selects 10.
                 int compareValue = value;
                 this.zoomPercent = value;
-                compareValue = Math.Min(98, compareValue);
-                compareValue = Math.Max(1, compareValue);
+                compareValue = Math.Min((int)Math.Round(ZoomController.MaxScaleFactor * 100), compareValue);
+                compareValue = Math.Max((int)Math.Round(ZoomController.MinScaleFactor * 100), compareValue);
 
                 this.comboPercent.SelectedItem = this.comboPercent.Items.Cast<ComboBoxItem>().FirstOrDefault(item => item.Content.ToString() == compareValue + "%");
             }
