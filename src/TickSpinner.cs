@@ -304,10 +304,6 @@ public partial class TickSpinner : Control, IDisposable
     {
         base.OnRender(drawingContext);
         int tickCount = (int)GetValue(TickCountProperty);
-        if (tickCount <= StartIndex)
-        {
-            return;
-        }
         double tickWidth = (double)GetValue(TickWidthProperty);
         halfWidth = ActualWidth / HalfDivisor;
         halfHeight = ActualHeight / HalfDivisor;
