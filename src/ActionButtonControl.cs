@@ -12,8 +12,8 @@ public class ActionButtonControl : ButtonHostBase
     private const string ActionButtonPartName = "PART_ActionButton";
     public CornerRadius CornerRadius
     {
-        get;
-        set;
+        get { return (CornerRadius)GetValue(CornerRadiusProperty); }
+        set { SetValue(CornerRadiusProperty, value); }
     }
     /// <summary>
     /// new CornerRadius() is zero on every corner, so the default is square corners.
