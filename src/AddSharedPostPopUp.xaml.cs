@@ -4,9 +4,9 @@ using System.Windows.Input;
 
 public partial class InputDialog : Window
     {
-        public static readonly DependencyProperty HeaderTextProperty = DependencyProperty.Register("OkButtonCommand", typeof(ICommand), typeof(InputDialog), new PropertyMetadata(null));
-        private bool isRequired;
-        private bool isEditable;
+        public static readonly DependencyProperty OkButtonCommandProperty = DependencyProperty.Register("OkButtonCommand", typeof(ICommand), typeof(InputDialog), new PropertyMetadata(null));
+        private bool isRequired = true;
+        private bool isEditable = true;
 
         public string Title
         {
@@ -18,10 +18,9 @@ public partial class InputDialog : Window
         {
             get
             {
-                // Recomputed on every read from IsRequired, so it also needs a non-empty Title. A
-                // value set directly is discarded.
-                isEditable = IsRequired && isRequired;
-                return isEditable;
+                // Combined with IsRequired on every read, so it also needs a non-empty Title and
+                // the assigned value true.
+                return isEditable && IsRequired;
             }
             set { isEditable = value; }
         }
@@ -29,13 +28,16 @@ public partial class InputDialog : Window
         {
             get
             {
-                // Recomputed on every read. It is true only when Title is non-null and non-empty,
-                // so a value stored through the setter is overwritten here.
-                isRequired = Title != null && Title.Length > 0;
-                return isRequired;
+                // Combined with Title on every read. It is true only when Title is non-null and
+                // non-empty and the assigned value is true.
+                return isRequired && Title != null && Title.Length > 0;
             }
             set { isRequired = value; }
         }
 
-        public ICommand OkButtonCommand { get; set; }
+        public ICommand OkButtonCommand
+        {
+            get { return (ICommand)GetValue(OkButtonCommandProperty); }
+            set { SetValue(OkButtonCommandProperty, value); }
+        }
     }
