@@ -9,11 +9,15 @@ public class AlignedPanel : Panel
 {
     /// <summary>
     /// AffectsMeasure only takes effect when the dependency value changes; the CLR property below
-    /// keeps its own value and does not write it.
+    /// reads and writes the dependency value.
     /// </summary>
     public static readonly DependencyProperty HorizontalContentAlignmentProperty =
        DependencyProperty.Register("HorizontalContentAlignment", typeof(HorizontalAlignment), typeof(AlignedPanel),
            new FrameworkPropertyMetadata(HorizontalAlignment.Stretch, FrameworkPropertyMetadataOptions.AffectsMeasure));
 
-    public HorizontalAlignment HorizontalContentAlignment { get; set; }
+    public HorizontalAlignment HorizontalContentAlignment
+    {
+        get { return (HorizontalAlignment)GetValue(HorizontalContentAlignmentProperty); }
+        set { SetValue(HorizontalContentAlignmentProperty, value); }
+    }
 }
