@@ -19,12 +19,12 @@ public class ArrowButton : Button
 
     #region Public Methods and Operators
 
-    public double ButtonHeight { get; set; }
-    public double ButtonWidth { get; set; }
-    public Geometry ArrowPath { get; set; }
-    public Brush ArrowFill { get; set; }
-    public double ArrowThickness { get; set; }
-    public ArrowButtonType ButtonType { get; set; }
+    public double ButtonHeight { get { return (double)GetValue(ButtonHeightProperty); } set { SetValue(ButtonHeightProperty, value); } }
+    public double ButtonWidth { get { return (double)GetValue(ButtonWidthProperty); } set { SetValue(ButtonWidthProperty, value); } }
+    public Geometry ArrowPath { get { return (Geometry)GetValue(ArrowPathProperty); } set { SetValue(ArrowPathProperty, value); } }
+    public Brush ArrowFill { get { return (Brush)GetValue(ArrowFillProperty); } set { SetValue(ArrowFillProperty, value); } }
+    public double ArrowThickness { get { return (double)GetValue(ArrowThicknessProperty); } set { SetValue(ArrowThicknessProperty, value); } }
+    public ArrowButtonType ButtonType { get { return (ArrowButtonType)GetValue(ButtonTypeProperty); } set { SetValue(ButtonTypeProperty, value); } }
 
     /// <summary>
     /// Marked as an error, so any code that reads or writes this member fails to compile;
@@ -34,10 +34,10 @@ public class ArrowButton : Button
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public CornerRadius CornerRadius { get; set; }
 
-    public BorderProperties BorderControl { get; set; }
-    public BackgroundStructure BackgroundStructure { get; set; }
-    public Thickness ArrowPadding { get; set; }
-    public Stretch ArrowStretch { get; set; }
+    public BorderProperties BorderControl { get { return (BorderProperties)GetValue(BorderControlProperty); } set { SetValue(BorderControlProperty, value); } }
+    public BackgroundStructure BackgroundStructure { get { return (BackgroundStructure)GetValue(BackgroundStructureProperty); } set { SetValue(BackgroundStructureProperty, value); } }
+    public Thickness ArrowPadding { get { return (Thickness)GetValue(ArrowPaddingProperty); } set { SetValue(ArrowPaddingProperty, value); } }
+    public Stretch ArrowStretch { get { return (Stretch)GetValue(ArrowStretchProperty); } set { SetValue(ArrowStretchProperty, value); } }
 
     #endregion
 
