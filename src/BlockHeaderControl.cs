@@ -14,8 +14,8 @@ public class BlockHeaderControl : TextBox
 {
     public double LineHeight
     {
-        get;
-        set;
+        get => (double)GetValue(LineHeightProperty);
+        set => SetValue(LineHeightProperty, value);
     }
     /// <summary>
     /// IsLineHeightApply defaults to false and LineHeight defaults to 0.
