@@ -3,11 +3,11 @@ using System.Windows.Input;
 
 public partial class PageSettingsDialog : Window
     {
-        public static readonly DependencyProperty HeaderTextProperty = DependencyProperty.Register("OkButtonCommand", typeof(ICommand), typeof(PageSettingsDialog), new PropertyMetadata(null));
+        public static readonly DependencyProperty OkButtonCommandProperty = DependencyProperty.Register("OkButtonCommand", typeof(ICommand), typeof(PageSettingsDialog), new PropertyMetadata(null));
         public static readonly DependencyProperty SlugProperty = DependencyProperty.Register("SlugFileName", typeof(ICommand), typeof(PageSettingsDialog), new PropertyMetadata(null));
         public static readonly DependencyProperty MetaProperty = DependencyProperty.Register("MetaDescription", typeof(ICommand), typeof(PageSettingsDialog), new PropertyMetadata(null));
-        private bool isFeatured;
-        private bool isPublished;
+        private bool isFeatured = true;
+        private bool isPublished = true;
 
         public string Description { get; set; }
         public string Keywords { get; set; }
@@ -18,10 +18,9 @@ public partial class PageSettingsDialog : Window
         {
             get
             {
-                // Recomputed on every read from IsFeatured. A page therefore reads as published
-                // only while it has a non-empty Title, whatever was assigned.
-                isPublished = IsFeatured && isFeatured;
-                return isPublished;
+                // Combined with IsFeatured on every read. A page therefore reads as published
+                // only while it is featured and the assigned value is true.
+                return isPublished && IsFeatured;
             }
             set { isPublished = value; }
         }
@@ -29,15 +28,18 @@ public partial class PageSettingsDialog : Window
         {
             get
             {
-                // Recomputed on every read. It is true only when Title is non-null and non-empty,
-                // so assigning false while a Title exists has no lasting effect.
-                isFeatured = Title != null && Title.Length > 0;
-                return isFeatured;
+                // Combined with Title on every read. It is true only when Title is non-null and non-empty
+                // and the assigned value is true.
+                return isFeatured && Title != null && Title.Length > 0;
             }
             set { isFeatured = value; }
         }
 
-        public ICommand OkButtonCommand { get; set; }
+        public ICommand OkButtonCommand
+        {
+            get { return (ICommand)GetValue(OkButtonCommandProperty); }
+            set { SetValue(OkButtonCommandProperty, value); }
+        }
 
         /// <summary>
         /// Auto-property. Setting it does not touch the value held under SlugProperty, and the same
