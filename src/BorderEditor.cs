@@ -15,24 +15,24 @@ using Microsoft.Windows.Input;
 
 public partial class BorderEditor : UserControl, IComponentConnector
 {
-    public bool AssignedValue { get; set; }
-    public Visibility BorderStyleVisibility { get; set; }
-    public Visibility BorderRadiusVisibility { get; set; }
-    public Visibility MoreborderStrokeVisibility { get; set; }
-    public Visibility OkVisibility { get; set; }
-    public Visibility Thicknessvisibility { get; set; }
-    public Visibility ThicknessAlternateVisibility { get; set; }
-    public bool SelectAllIsEnabled { get; set; }
-    public BorderProperties Border { get; set; }
-    public ObservableCollection<BorderStyle> BorderStyleCollection { get; }
-    public IPreviewCommand Command { get; set; }
-    public ICommand DelegateCommand { get; set; }
-    public BorderProperties BackupBorder { get; set; }
-    public ObservableCollection<DropShadowModel> NoShadowCollection { get; set; }
-    public Visibility BorderShadowVisibility { get; set; }
-    public ObservableCollection<DropShadowModel> OuterGlowCollection { get; set; }
-    public Visibility LineControlThicknessControlVisibility { get; set; }
-    public Visibility LineControlMoreThicknessVisibility { get; set; }
+    public bool AssignedValue { get { return (bool)GetValue(AssignedValueProperty); } set { SetValue(AssignedValueProperty, value); } }
+    public Visibility BorderStyleVisibility { get { return (Visibility)GetValue(BorderStyleVisibilityProperty); } set { SetValue(BorderStyleVisibilityProperty, value); } }
+    public Visibility BorderRadiusVisibility { get { return (Visibility)GetValue(BorderRadiusVisibilityProperty); } set { SetValue(BorderRadiusVisibilityProperty, value); } }
+    public Visibility MoreborderStrokeVisibility { get { return (Visibility)GetValue(MoreborderStrokeVisibilityProperty); } set { SetValue(MoreborderStrokeVisibilityProperty, value); } }
+    public Visibility OkVisibility { get { return (Visibility)GetValue(OkVisibilityProperty); } set { SetValue(OkVisibilityProperty, value); } }
+    public Visibility Thicknessvisibility { get { return (Visibility)GetValue(ThicknessvisibilityProperty); } set { SetValue(ThicknessvisibilityProperty, value); } }
+    public Visibility ThicknessAlternateVisibility { get { return (Visibility)GetValue(ThicknessAlternateVisibilityProperty); } set { SetValue(ThicknessAlternateVisibilityProperty, value); } }
+    public bool SelectAllIsEnabled { get { return (bool)GetValue(SelectAllIsEnabledProperty); } set { SetValue(SelectAllIsEnabledProperty, value); } }
+    public BorderProperties Border { get { return (BorderProperties)GetValue(BorderProperty); } set { SetValue(BorderProperty, value); } }
+    public ObservableCollection<BorderStyle> BorderStyleCollection { get { return (ObservableCollection<BorderStyle>)GetValue(BorderStyleCollectionProperty); } }
+    public IPreviewCommand Command { get { return (IPreviewCommand)GetValue(CommandProperty); } set { SetValue(CommandProperty, value); } }
+    public ICommand DelegateCommand { get { return (ICommand)GetValue(DelegateCommandProperty); } set { SetValue(DelegateCommandProperty, value); } }
+    public BorderProperties BackupBorder { get { return (BorderProperties)GetValue(BackupBorderProperty); } set { SetValue(BackupBorderProperty, value); } }
+    public ObservableCollection<DropShadowModel> NoShadowCollection { get { return (ObservableCollection<DropShadowModel>)GetValue(NoShadowCollectionProperty); } set { SetValue(NoShadowCollectionProperty, value); } }
+    public Visibility BorderShadowVisibility { get { return (Visibility)GetValue(BorderShadowVisibilityProperty); } set { SetValue(BorderShadowVisibilityProperty, value); } }
+    public ObservableCollection<DropShadowModel> OuterGlowCollection { get { return (ObservableCollection<DropShadowModel>)GetValue(OuterGlowCollectionProperty); } set { SetValue(OuterGlowCollectionProperty, value); } }
+    public Visibility LineControlThicknessControlVisibility { get { return (Visibility)GetValue(LineControlThicknessControlVisibilityProperty); } set { SetValue(LineControlThicknessControlVisibilityProperty, value); } }
+    public Visibility LineControlMoreThicknessVisibility { get { return (Visibility)GetValue(LineControlMoreThicknessVisibilityProperty); } set { SetValue(LineControlMoreThicknessVisibilityProperty, value); } }
     /// <summary>
     /// Instance flag, separate from the dependency property values.
     /// </summary>
