@@ -50,30 +50,58 @@ public class BorderRadioButton : RadioButton
     /// <summary>
     /// Gets or Sets the Property changed is ICommand for Custom ICommand
     /// </summary>
-    public ICommand RadioButtonMouseDownCommand { get; set; }
+    public ICommand RadioButtonMouseDownCommand
+    {
+        get { return (ICommand)GetValue(RadioButtonMouseDownProperty); }
+        set { SetValue(RadioButtonMouseDownProperty, value); }
+    }
     /// <summary>
     /// Gets or Sets the Property changed is BorderProperties
     /// </summary>
-    public BorderProperties InnerBorder { get; set; }
+    public BorderProperties InnerBorder
+    {
+        get { return (BorderProperties)GetValue(InnerBorderProperty); }
+        set { SetValue(InnerBorderProperty, value); }
+    }
     /// <summary>
     /// Gets or Sets the Property changed is BackgroundStructure
     /// </summary>
-    public BackgroundStructure InnerBorderFill { get; set; }
+    public BackgroundStructure InnerBorderFill
+    {
+        get { return (BackgroundStructure)GetValue(InnerBorderFillProperty); }
+        set { SetValue(InnerBorderFillProperty, value); }
+    }
     /// <summary>
     /// Gets or Sets the Property changed is Nullable<bool> for Custom Nullable<bool>
     /// </summary>
-    public bool? IsRadioButtonDefault { get; set; }
+    public bool? IsRadioButtonDefault
+    {
+        get { return (bool?)GetValue(IsRadioButtonDefaultProperty); }
+        set { SetValue(IsRadioButtonDefaultProperty, value); }
+    }
     /// <summary>
     /// Gets or Sets the Property changed is IsSelected
     /// </summary>
-    public bool IsSelected { get; set; }
+    public bool IsSelected
+    {
+        get { return (bool)GetValue(IsSelectedProperty); }
+        set { SetValue(IsSelectedProperty, value); }
+    }
     /// <summary>
     /// Gets or Sets the Property changed is BorderProperties
     /// </summary>
-    public BorderProperties OuterBorder { get; set; }
+    public BorderProperties OuterBorder
+    {
+        get { return (BorderProperties)GetValue(OuterBorderProperty); }
+        set { SetValue(OuterBorderProperty, value); }
+    }
     /// <summary>
     /// Gets or Sets the Property changed is BackgroundStructure
     /// </summary>
-    public BackgroundStructure OuterBorderFill { get; set; }
+    public BackgroundStructure OuterBorderFill
+    {
+        get { return (BackgroundStructure)GetValue(OuterBorderFillProperty); }
+        set { SetValue(OuterBorderFillProperty, value); }
+    }
     #endregion Properties
 }
