@@ -81,13 +81,21 @@ public class TemplateEditorControl : UserControl
     #region Properties (4) 
 
     /// <summary>
-    /// Plain auto-properties like this hold their own backing values.
+    /// Wraps the registered dependency property, so bound values are seen here.
     /// </summary>
-    public bool IsSpellCheck { get; set; }
+    public bool IsSpellCheck
+    {
+        get { return (bool)GetValue(IsSpellCheckProperty); }
+        set { SetValue(IsSpellCheckProperty, value); }
+    }
 
     public RootObject PropertyName { get; set; }
 
-    public ObservableCollection<CategoryModel> CategoryList { get; set; }
+    public ObservableCollection<CategoryModel> CategoryList
+    {
+        get { return (ObservableCollection<CategoryModel>)GetValue(CategoryListProperty); }
+        set { SetValue(CategoryListProperty, value); }
+    }
 
     public ObservableCollection<CategoryModel> OnlineCategories { get; set; }
 
