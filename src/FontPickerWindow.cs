@@ -57,40 +57,40 @@ public partial class FontPickerWindow : System.Windows.Window, System.Windows.Ma
     private readonly System.Collections.ObjectModel.ObservableCollection<string> fontNames;
     
     /// <summary>
-    /// These accessors keep their own storage and bypass the registered dependency properties.
+    /// These accessors wrap the registered dependency properties.
     /// </summary>
     public System.Windows.Input.ICommand CustomBrowseCommand {
-        get;
-        set;
+        get { return (System.Windows.Input.ICommand)GetValue(CustomBrowseCommandProperty); }
+        set { SetValue(CustomBrowseCommandProperty, value); }
     }
 
     public System.Windows.Input.ICommand CustomFontDeleteCommand {
-        get;
-        set;
+        get { return (System.Windows.Input.ICommand)GetValue(CustomFontDeleteCommandProperty); }
+        set { SetValue(CustomFontDeleteCommandProperty, value); }
     }
     
     public System.Windows.Input.ICommand GoogleBrowseCommand {
-        get;
-        set;
+        get { return (System.Windows.Input.ICommand)GetValue(GoogleBrowseCommandProperty); }
+        set { SetValue(GoogleBrowseCommandProperty, value); }
     }
     
     public System.Windows.Input.ICommand GoogleFontDeleteCommand {
-        get;
-        set;
+        get { return (System.Windows.Input.ICommand)GetValue(GoogleFontDeleteCommandProperty); }
+        set { SetValue(GoogleFontDeleteCommandProperty, value); }
     }
     
     public System.Windows.Media.FontFamily RichFontFamily {
-        get;
-        set;
+        get { return (System.Windows.Media.FontFamily)GetValue(RichFontFamilyProperty); }
+        set { SetValue(RichFontFamilyProperty, value); }
     }
     
     public string TextFontStyle {
-        get;
-        set;
+        get { return (string)GetValue(TextFontStyleProperty); }
+        set { SetValue(TextFontStyleProperty, value); }
     }
     
     public string TextFontWeight {
-        get;
-        set;
+        get { return (string)GetValue(TextFontWeightProperty); }
+        set { SetValue(TextFontWeightProperty, value); }
     }
 }
