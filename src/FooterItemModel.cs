@@ -53,32 +53,32 @@ public class FooterItemModel : ItemsControl
 
     public ICommand Command
     {
-        get;
-        set;
+        get { return (ICommand)GetValue(CommandProperty); }
+        set { SetValue(CommandProperty, value); }
     }
     public ICommand SelectionCommand
     {
-        get;
-        set;
+        get { return (ICommand)GetValue(SelectionCommandProperty); }
+        set { SetValue(SelectionCommandProperty, value); }
     }
     public ICommand DelCommand
     {
-        get;
-        set;
+        get { return (ICommand)GetValue(DelCommandProperty); }
+        set { SetValue(DelCommandProperty, value); }
     }
     public ICommand CopyCommand
     {
-        get;
-        set;
+        get { return (ICommand)GetValue(CopyCommandProperty); }
+        set { SetValue(CopyCommandProperty, value); }
     }
     public ICommand MoveCommand
     {
-        get;
-        set;
+        get { return (ICommand)GetValue(MoveCommandProperty); }
+        set { SetValue(MoveCommandProperty, value); }
     }
     public ICommand ResizeCommand
     {
-        get;
-        set;
+        get { return (ICommand)GetValue(ResizeCommandProperty); }
+        set { SetValue(ResizeCommandProperty, value); }
     }
 }
