@@ -760,7 +760,8 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public bool? IsSelected
     {
-        get; set;
+        get { return (bool?)GetValue(DependencyProperty133); }
+        set { SetValue(DependencyProperty133, value); }
     }
     public bool? ShowHeaderInTabMobile
     {
