@@ -32,9 +32,18 @@ public partial class HyperlinkWindow : Window
     public string UidText { get; set; }
     public string WindowHeader { get; set; }
     /// <summary>
-    /// Auto-property, so it does not read the registered RemoveHyperLinkCommandProperty.
+    /// Wraps the registered RemoveHyperLinkCommandProperty.
     /// </summary>
-    public ICommand RemoveHyperLinkCommand { get; set; }
-    public Visibility RemoveHyperLinkButtonVisibility { get; set; }
-    public bool SameWindow { get; set; }
+    public ICommand RemoveHyperLinkCommand {
+        get { return (ICommand)GetValue(RemoveHyperLinkCommandProperty); }
+        set { SetValue(RemoveHyperLinkCommandProperty, value); }
+    }
+    public Visibility RemoveHyperLinkButtonVisibility {
+        get { return (Visibility)GetValue(RemoveHyperLinkButtonVisibilityProperty); }
+        set { SetValue(RemoveHyperLinkButtonVisibilityProperty, value); }
+    }
+    public bool SameWindow {
+        get { return (bool)GetValue(SameWindowProperty); }
+        set { SetValue(SameWindowProperty, value); }
+    }
 }
