@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 internal interface IFolderNavigator
 {
     [MethodImpl(MethodImplOptions.InternalCall)]
-    void BindToHandler([In] [MarshalAs(UnmanagedType.Interface)] IntPtr pbc, [In] ref System.Guid bhid, [In] ref System.Guid riid, out IntPtr ppv);
+    void BindToHandler([In] IntPtr pbc, [In] ref System.Guid bhid, [In] ref System.Guid riid, out IntPtr ppv);
     [MethodImpl(MethodImplOptions.InternalCall)]
     void GetParent([MarshalAs(UnmanagedType.Interface)] out IFolderNavigator ppsi);
     [MethodImpl(MethodImplOptions.InternalCall)]
