@@ -65,11 +65,11 @@ public partial class ThemePreviewWindow : Window
     private bool _isApplied;
 
     private string _selectedTheme;
-    public ImageSource ThumbnailSource { get; set; }
-    public ImageSource ThumbnailSource1 { get; set; }
-    public ThemeScreenShortModel ThemeScreenshots { get; set; }
-    public string RecommendedText { get; set; }
-    public string RecommendedText1 { get; set; }
-    public Visibility JoomlaThumbnailVisibility { get; set; }
-    public WebsiteType ThemeWebsiteType { get; set; }
+    public ImageSource ThumbnailSource { get { return (ImageSource)GetValue(ThumbnailSourceProperty); } set { SetValue(ThumbnailSourceProperty, value); } }
+    public ImageSource ThumbnailSource1 { get { return (ImageSource)GetValue(ThumbnailSource1Property); } set { SetValue(ThumbnailSource1Property, value); } }
+    public ThemeScreenShortModel ThemeScreenshots { get { return (ThemeScreenShortModel)GetValue(ThemeScreenshotsProperty); } set { SetValue(ThemeScreenshotsProperty, value); } }
+    public string RecommendedText { get { return (string)GetValue(RecommendedTextProperty); } set { SetValue(RecommendedTextProperty, value); } }
+    public string RecommendedText1 { get { return (string)GetValue(RecommendedText1Property); } set { SetValue(RecommendedText1Property, value); } }
+    public Visibility JoomlaThumbnailVisibility { get { return (Visibility)GetValue(JoomlaThumbnailVisibilityProperty); } set { SetValue(JoomlaThumbnailVisibilityProperty, value); } }
+    public WebsiteType ThemeWebsiteType { get { return (WebsiteType)GetValue(ThemeWebsiteTypeProperty); } set { SetValue(ThemeWebsiteTypeProperty, value); } }
 }
