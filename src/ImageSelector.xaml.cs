@@ -17,7 +17,11 @@ public partial class ImagePreviewWindow : Window
     /// </summary>
     public object ImageTag { get; set; }
 
-    public string ImgSource { get; set; }
+    public string ImgSource
+    {
+        get { return (string)GetValue(ImgSourceProperty); }
+        set { SetValue(ImgSourceProperty, value); }
+    }
 
     /// <summary>
     /// Gets or sets a value indicating whether this instance is local.
@@ -25,7 +29,11 @@ public partial class ImagePreviewWindow : Window
     /// <value>
     ///   <c>true</c> if this instance is local; otherwise, <c>false</c>.
     /// </value>
-    public bool IsLocal { get; set; }
+    public bool IsLocal
+    {
+        get { return (bool)GetValue(IsLocalProperty); }
+        set { SetValue(IsLocalProperty, value); }
+    }
 
     /// <summary>
     /// Gets or sets the command.
@@ -33,5 +41,9 @@ public partial class ImagePreviewWindow : Window
     /// <value>
     /// The command.
     /// </value>
-    public ICommand Command { get; set; }
+    public ICommand Command
+    {
+        get { return (ICommand)GetValue(CommandProperty); }
+        set { SetValue(CommandProperty, value); }
+    }
 }
