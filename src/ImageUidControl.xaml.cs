@@ -6,7 +6,7 @@ using ValteNix.Properties;
 	{
 	  /// <summary>
 	  /// The registration is private, so outside code cannot reach the property through GetValue or
-	  /// SetValue; the UidText auto-property below does not use it.
+	  /// SetValue; the UidText property below wraps it.
 	  /// </summary>
 	  private static readonly DependencyProperty UidTextProperty = DependencyProperty.Register("UidText", typeof(string), typeof(ImageUidControl), new PropertyMetadata(null));
 
@@ -16,5 +16,9 @@ using ValteNix.Properties;
 	  /// </summary>
 	  private readonly string version = AssemblyHelper.Assembly.GetName().Version.ToString();
 
-		public string UidText { get; set; }
+		public string UidText
+		{
+			get { return (string)GetValue(UidTextProperty); }
+			set { SetValue(UidTextProperty, value); }
+		}
 	}
