@@ -15,13 +15,13 @@ public class ItemActionControl : Control
     #region Public Properties
 
     /// <summary>
-    /// Plain auto-properties; bindings and styles go through the registered properties further
-    /// down, not these.
+    /// The command properties wrap the registered properties further down; the rest are plain
+    /// auto-properties, and bindings and styles go through the registered properties, not these.
     /// </summary>
-    public ICommand Command { get; set; }
-    public ICommand ResizeCommand { get; set; }
-    public ICommand DelCommand { get; set; }
-    public ICommand CopyCommand { get; set; }
+    public ICommand Command { get { return (ICommand)GetValue(CommandProperty); } set { SetValue(CommandProperty, value); } }
+    public ICommand ResizeCommand { get { return (ICommand)GetValue(ResizeCommandProperty); } set { SetValue(ResizeCommandProperty, value); } }
+    public ICommand DelCommand { get { return (ICommand)GetValue(DelCommandProperty); } set { SetValue(DelCommandProperty, value); } }
+    public ICommand CopyCommand { get { return (ICommand)GetValue(CopyCommandProperty); } set { SetValue(CopyCommandProperty, value); } }
 
     public bool IsResize { get; set; }
 
