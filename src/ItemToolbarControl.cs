@@ -30,10 +30,14 @@ public class ItemToolbarControl : Control
       });
 
     /// <summary>
-    /// An auto-property, not a GetValue/SetValue wrapper, so values set here and values set on
-    /// AdornerTypeProperty are kept apart.
+    /// A GetValue/SetValue wrapper, so values set here and values set on
+    /// AdornerTypeProperty are the same value.
     /// </summary>
-    public AdornerKind AdornerType { get; set; }
+    public AdornerKind AdornerType
+    {
+        get { return (AdornerKind)GetValue(AdornerTypeProperty); }
+        set { SetValue(AdornerTypeProperty, value); }
+    }
 
     /// <summary>
     /// Like the other command properties, this one has no default value. It stays null until bound,
