@@ -29,7 +29,11 @@ public class KeyDownCommandBehavior : Behavior<UIElement>
     /// <summary>
     /// Gets or sets KeyDownCommand for Behavior
     /// </summary>
-    public ICommand KeyDownCommand { get; set; }
+    public ICommand KeyDownCommand
+    {
+        get { return (ICommand)GetValue(KeyDownCommandProperty); }
+        set { SetValue(KeyDownCommandProperty, value); }
+    }
     #endregion
 
     protected override void OnAttached()
