@@ -92,97 +92,97 @@ public class MenuDragState : ToggleButton
     #region ToggleButton Active Border Type
     public BorderProperties ToggleActiveBorder
     {
-        get;
-        set;
+        get { return (BorderProperties)GetValue(ToggleActiveBorderProperty); }
+        set { SetValue(ToggleActiveBorderProperty, value); }
     }
     #endregion
     #region ToggleButton Border Type
     public BorderProperties ToggleHoverBorder
     {
-        get;
-        set;
+        get { return (BorderProperties)GetValue(ToggleHoverBorderProperty); }
+        set { SetValue(ToggleHoverBorderProperty, value); }
     }
     public BorderProperties ToggleNormalBorder
     {
-        get;
-        set;
+        get { return (BorderProperties)GetValue(ToggleNormalBorderProperty); }
+        set { SetValue(ToggleNormalBorderProperty, value); }
     }
     #endregion
     #region Button Header Text
     public string Header
     {
-        get;
-        set;
+        get { return (string)GetValue(HeaderProperty); }
+        set { SetValue(HeaderProperty, value); }
     }
     #endregion
     #region ToggleButton Hover Background Type
     public BackgroundStructure ToggleButtonBackground
     {
-        get;
-        set;
+        get { return (BackgroundStructure)GetValue(ToggleButtonBackgroundProperty); }
+        set { SetValue(ToggleButtonBackgroundProperty, value); }
     }
     #endregion
     #region ToggleButton Border Border Type
     public BorderProperties ToggleButtonBorder
     {
-        get;
-        set;
+        get { return (BorderProperties)GetValue(ToggleButtonBorderProperty); }
+        set { SetValue(ToggleButtonBorderProperty, value); }
     }
     #endregion
     public BackgroundStructure ToggleButtonHoverBackground
     {
-        get;
-        set;
+        get { return (BackgroundStructure)GetValue(ToggleButtonHoverBackgroundProperty); }
+        set { SetValue(ToggleButtonHoverBackgroundProperty, value); }
     }
     public BackgroundStructure ToggleButtonOnHoverBackground
     {
-        get;
-        set;
+        get { return (BackgroundStructure)GetValue(ToggleButtonOnHoverBackgroundProperty); }
+        set { SetValue(ToggleButtonOnHoverBackgroundProperty, value); }
     }
     #region ToggleButton Hover Border Type
     public BorderProperties ToggleButtonHoverBorder
     {
-        get;
-        set;
+        get { return (BorderProperties)GetValue(ToggleButtonHoverBorderProperty); }
+        set { SetValue(ToggleButtonHoverBorderProperty, value); }
     }
     public BorderProperties ToggleButtonOnHoverBorder
     {
-        get;
-        set;
+        get { return (BorderProperties)GetValue(ToggleButtonOnHoverBorderProperty); }
+        set { SetValue(ToggleButtonOnHoverBorderProperty, value); }
     }
     #endregion
     #region ToggleButton Hover Font Type
     public TextTypography ToggleButtonHoverTextTypography
     {
-        get;
-        set;
+        get { return (TextTypography)GetValue(ToggleButtonHoverTextTypographyProperty); }
+        set { SetValue(ToggleButtonHoverTextTypographyProperty, value); }
     }
     public TextTypography ToggleButtonOnHoverTextTypography
     {
-        get;
-        set;
+        get { return (TextTypography)GetValue(ToggleButtonOnHoverTextTypographyProperty); }
+        set { SetValue(ToggleButtonOnHoverTextTypographyProperty, value); }
     }
     #endregion
     #region ToggleButton Font Type
     public TextTypography ToggleButtonTypography
     {
-        get;
-        set;
+        get { return (TextTypography)GetValue(ToggleButtonTypographyProperty); }
+        set { SetValue(ToggleButtonTypographyProperty, value); }
     }
     #endregion
 
     #region Bool Checked
     public bool IsToggleButtonChecked
     {
-        get;
-        set;
+        get { return (bool)GetValue(IsToggleButtonCheckedProperty); }
+        set { SetValue(IsToggleButtonCheckedProperty, value); }
     }
     #endregion
     #region Horizantal Vertical ToggleButton
     public LayoutType ToggleButtonLayout
     {
-        get;
-        set;
+        get { return (LayoutType)GetValue(ToggleButtonLayoutProperty); }
+        set { SetValue(ToggleButtonLayoutProperty, value); }
     }
     #endregion
     #endregion
