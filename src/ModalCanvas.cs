@@ -9,13 +9,17 @@ using System.Windows.Media;
 public class ModalCanvas : Canvas
 {
     public static readonly DependencyProperty ModalBackgroundBrushProperty =
-        DependencyProperty.Register("ModalBackgroundBrush", typeof(Brush), typeof(ModalCanvas));
+        DependencyProperty.Register("ModalBackgroundBrush", typeof(Brush), typeof(ModalCanvas),
+            new PropertyMetadata(new SolidColorBrush(Color.FromArgb(108, 0, 0, 0))));
 
     /// <summary>
-    /// This initializer sets only the CLR property; the registered dependency property has no
-    /// default brush.
+    /// Wraps the registered dependency property, whose metadata supplies the default brush.
     /// </summary>
-    public Brush ModalBackgroundBrush { get; set; } = new SolidColorBrush(Color.FromArgb(108, 0, 0, 0));
+    public Brush ModalBackgroundBrush
+    {
+        get { return (Brush)GetValue(ModalBackgroundBrushProperty); }
+        set { SetValue(ModalBackgroundBrushProperty, value); }
+    }
 
     #region Private Fields
 
