@@ -6,8 +6,8 @@ using ValteNix.Core;
 public partial class PageTemplateWindow : Window
 {
     /// <summary>
-    /// Commands are registered as dependency properties so XAML can bind them; the auto-property
-    /// wrappers bypass that storage.
+    /// Commands are registered as dependency properties so XAML can bind them; the property
+    /// wrappers read and write that storage.
     /// </summary>
     public static readonly DependencyProperty AddButtonCommandProperty = DependencyProperty.Register(nameof(AddButtonCommand), typeof(ICommand), typeof(PageTemplateWindow));
     public static readonly DependencyProperty DeleteButtonCommandProperty = DependencyProperty.Register(nameof(DeleteButtonCommand), typeof(ICommand), typeof(PageTemplateWindow));
@@ -37,27 +37,27 @@ public partial class PageTemplateWindow : Window
     #endregion
 
     /// <summary>
-    /// Auto-property: reading it returns its own value, not the bound AddButtonCommandProperty
+    /// Reading it returns the bound AddButtonCommandProperty
     /// value.
     /// </summary>
-    public ICommand AddButtonCommand { get; set; }
+    public ICommand AddButtonCommand { get => (ICommand)GetValue(AddButtonCommandProperty); set => SetValue(AddButtonCommandProperty, value); }
 
-    public ICommand DeleteButtonCommand { get; set; }
+    public ICommand DeleteButtonCommand { get => (ICommand)GetValue(DeleteButtonCommandProperty); set => SetValue(DeleteButtonCommandProperty, value); }
 
-    public ICommand ModifyButtonCommand { get; set; }
+    public ICommand ModifyButtonCommand { get => (ICommand)GetValue(ModifyButtonCommandProperty); set => SetValue(ModifyButtonCommandProperty, value); }
 
-    public ICommand PageTemplateCommand { get; set; }
+    public ICommand PageTemplateCommand { get => (ICommand)GetValue(PageTemplateCommandProperty); set => SetValue(PageTemplateCommandProperty, value); }
 
-    public ICommand PagesDragDropCommand { get; set; }
+    public ICommand PagesDragDropCommand { get => (ICommand)GetValue(PagesDragDropCommandProperty); set => SetValue(PagesDragDropCommandProperty, value); }
 
-    public ObservableCollection<MenuItemModel> MenuGalleryCollection { get; set; }
+    public ObservableCollection<MenuItemModel> MenuGalleryCollection { get => (ObservableCollection<MenuItemModel>)GetValue(MenuGalleryCollectionPorperty); set => SetValue(MenuGalleryCollectionPorperty, value); }
 
-    public ObservableCollection<PageItemModel> PageGalleryCollection { get; set; }
+    public ObservableCollection<PageItemModel> PageGalleryCollection { get => (ObservableCollection<PageItemModel>)GetValue(PageGalleryCollectionPorperty); set => SetValue(PageGalleryCollectionPorperty, value); }
 
     /// <summary>
-    /// Auto-property; its value is held apart from IsWordPressWebsiteTypeProperty.
+    /// Its value is held in IsWordPressWebsiteTypeProperty.
     /// </summary>
-    public bool IsWordPressWebsiteType { get; set; }
+    public bool IsWordPressWebsiteType { get => (bool)GetValue(IsWordPressWebsiteTypeProperty); set => SetValue(IsWordPressWebsiteTypeProperty, value); }
 
-    public bool IsPageOrTemplate { get; set; }
+    public bool IsPageOrTemplate { get => (bool)GetValue(IsPageOrTemplateProperty); set => SetValue(IsPageOrTemplateProperty, value); }
 }
