@@ -8,9 +8,8 @@ using ValteNix.CustomControls;
 public partial class PageDropBorder : TTBorder, IDropTarget, ContentProperties
 {
     /// <summary>
-    /// Each property below is registered as a dependency property, but its CLR wrapper is an
-    /// auto-property that does not call GetValue or SetValue, so bindings and code update separate
-    /// storage.
+    /// Each property below is registered as a dependency property, and its CLR wrapper calls
+    /// GetValue and SetValue, so bindings and code share the same storage.
     /// </summary>
     public static readonly DependencyProperty IsScaleAllProperty = DependencyProperty.Register(nameof(IsScaleAll), typeof(bool), typeof(PageDropBorder));
     /// <summary>
@@ -56,54 +55,54 @@ public partial class PageDropBorder : TTBorder, IDropTarget, ContentProperties
     private static Action _emptyDelegate;
 
     /// <summary>
-    /// Auto-property; setting it in code does not change IsScaleAllProperty, so bindings to the
-    /// dependency property will not see the value.
+    /// Setting it in code changes IsScaleAllProperty, so bindings to the dependency property
+    /// see the value.
     /// </summary>
-    public bool IsScaleAll { get; set; }
+    public bool IsScaleAll { get { return (bool)GetValue(IsScaleAllProperty); } set { SetValue(IsScaleAllProperty, value); } }
 
-    public Thickness? FormMargin { get; set; }
+    public Thickness? FormMargin { get { return (Thickness?)GetValue(FormMarginProperty); } set { SetValue(FormMarginProperty, value); } }
 
-    public BorderProperties HtmlContentBorder { get; set; }
+    public BorderProperties HtmlContentBorder { get { return (BorderProperties)GetValue(HtmlContentBorderProperty); } set { SetValue(HtmlContentBorderProperty, value); } }
 
-    public GlareStruct HtmlContentBodyGlare { get; set; }
+    public GlareStruct HtmlContentBodyGlare { get { return (GlareStruct)GetValue(HtmlContentBodyGlareProperty); } set { SetValue(HtmlContentBodyGlareProperty, value); } }
 
-    public TextureStruct HtmlContentBodyTexture { get; set; }
+    public TextureStruct HtmlContentBodyTexture { get { return (TextureStruct)GetValue(HtmlContentBodyTextureProperty); } set { SetValue(HtmlContentBodyTextureProperty, value); } }
 
-    public BackgroundStructure HtmlContentBackground { get; set; }
+    public BackgroundStructure HtmlContentBackground { get { return (BackgroundStructure)GetValue(HtmlContentBackgroundProperty); } set { SetValue(HtmlContentBackgroundProperty, value); } }
 
-    public PositionBarItem HtmlContentSelectedbar { get; set; }
+    public PositionBarItem HtmlContentSelectedbar { get { return (PositionBarItem)GetValue(HtmlContentSelectedbarProperty); } set { SetValue(HtmlContentSelectedbarProperty, value); } }
 
-    public ObservableCollection<PositionBarItem> HtmlContentBarCollection { get; set; }
+    public ObservableCollection<PositionBarItem> HtmlContentBarCollection { get { return (ObservableCollection<PositionBarItem>)GetValue(HtmlContentBarCollectionProperty); } set { SetValue(HtmlContentBarCollectionProperty, value); } }
 
-    public LayoutType HtmlContentControlLayout { get; set; }
+    public LayoutType HtmlContentControlLayout { get { return (LayoutType)GetValue(HtmlContentControlLayoutProperty); } set { SetValue(HtmlContentControlLayoutProperty, value); } }
 
-    public bool? IsSelected { get; set; }
+    public bool? IsSelected { get { return (bool?)GetValue(IsSelectedProperty); } set { SetValue(IsSelectedProperty, value); } }
 
-    public int? HtmlColumns { get; set; }
+    public int? HtmlColumns { get { return (int?)GetValue(HtmlColumnsProperty); } set { SetValue(HtmlColumnsProperty, value); } }
 
-    public int? HtmlFeaturedPosts { get; set; }
+    public int? HtmlFeaturedPosts { get { return (int?)GetValue(HtmlFeaturedPostsProperty); } set { SetValue(HtmlFeaturedPostsProperty, value); } }
 
-    public IInputElement TargetControl { get; set; }
+    public IInputElement TargetControl { get { return (IInputElement)GetValue(TargetControlProperty); } set { SetValue(TargetControlProperty, value); } }
 
-    public double? ContactFormWidth { get; set; }
+    public double? ContactFormWidth { get { return (double?)GetValue(ContactFormWidthProperty); } set { SetValue(ContactFormWidthProperty, value); } }
 
-    public TextTypography BrowseTextTypography { get; set; }
+    public TextTypography BrowseTextTypography { get { return (TextTypography)GetValue(BrowseTextTypographyProperty); } set { SetValue(BrowseTextTypographyProperty, value); } }
 
-    public TextTypography CFormTypography { get; set; }
+    public TextTypography CFormTypography { get { return (TextTypography)GetValue(CFormTypographyProperty); } set { SetValue(CFormTypographyProperty, value); } }
 
-    public string AdminMail { get; set; }
+    public string AdminMail { get { return (string)GetValue(AdminMailProperty); } set { SetValue(AdminMailProperty, value); } }
 
-    public string MailMessage { get; set; }
+    public string MailMessage { get { return (string)GetValue(MailMessageProperty); } set { SetValue(MailMessageProperty, value); } }
 
-    public BootstrapButtonType ContactFormButtonType { get; set; }
+    public BootstrapButtonType ContactFormButtonType { get { return (BootstrapButtonType)GetValue(ContactFormButtonTypeProperty); } set { SetValue(ContactFormButtonTypeProperty, value); } }
 
-    public ButtonSize ContactFormButtonSize { get; set; }
+    public ButtonSize ContactFormButtonSize { get { return (ButtonSize)GetValue(ContactFormButtonSizeProperty); } set { SetValue(ContactFormButtonSizeProperty, value); } }
 
-    public string ContactFormButtonHeader { get; set; }
+    public string ContactFormButtonHeader { get { return (string)GetValue(ContactFormButtonHeaderProperty); } set { SetValue(ContactFormButtonHeaderProperty, value); } }
 
-    public SMTPModel SMTPModel { get; set; }
+    public SMTPModel SMTPModel { get { return (SMTPModel)GetValue(SMTPModelProperty); } set { SetValue(SMTPModelProperty, value); } }
 
-    public RecaptchaModel RecaptchaModel { get; set; }
+    public RecaptchaModel RecaptchaModel { get { return (RecaptchaModel)GetValue(RecaptchaModelProperty); } set { SetValue(RecaptchaModelProperty, value); } }
 
     public bool IsContentEnabled { get; set; }
 
