@@ -211,25 +211,25 @@ public partial class PositionBarViewModel : RibbonTabModel
 
 	public ICommand SetPositionButtonsVisibility { get; set; }
 
-	public ICommand AddPositionBarCommand { private get; set; }
+	public ICommand AddPositionBarCommand { get; set; }
 
-	public ICommand DrawPositionClickedCommand { private get; set; }
+	public ICommand DrawPositionClickedCommand { get; set; }
 
 	public bool DrawPositionDecision { get; set; }
 
 	public PositionBarLocations SelectedPositionBarLocation { get; set; }
 
-	public ICommand DeletePositionBarCommand { private get; set; }
+	public ICommand DeletePositionBarCommand { get; set; }
 
-	public ICommand CopyHtmlRowCommand { private get; set; }
+	public ICommand CopyHtmlRowCommand { get; set; }
 
-	public ICommand EditHtmlBarCommand { private get; set; }
+	public ICommand EditHtmlBarCommand { get; set; }
 
-	public ICommand MoveUpHtmlRowCommand { private get; set; }
+	public ICommand MoveUpHtmlRowCommand { get; set; }
 
-	public ICommand MoveDownHtmlRowCommand { private get; set; }
+	public ICommand MoveDownHtmlRowCommand { get; set; }
 
-	public ICommand PositionBarVisibilityCommand { private get; set; }
+	public ICommand PositionBarVisibilityCommand { get; set; }
 
 	public ICommand PositionLinePreviewKeyDownCommand { get; set; }
 
@@ -493,7 +493,7 @@ public partial class PositionBarViewModel : RibbonTabModel
 
 					// The decorative image position is applied only to block elements, and only
 					// while a position is selected.
-					if (isParentBlock && SelectedDrawingPosition != null)
+					if (isParentBlock && SelectedDrawingPosition != DrawImage.NoPosition)
 					{
 						var parentBlock = blockElem as BlockElement;
 						// The last child is treated as the widget-images element. Its attributes
@@ -508,6 +508,8 @@ public partial class PositionBarViewModel : RibbonTabModel
 							{
 								foreach (var attribute in fswdWidgetImageAttr)
 								{
+									if (attribute.Name.ToLower() == "location")
+										continue;
 									attributesBuilder.Append(attribute.Name + "=\"" + attribute.Value + "\" ");
 								}
 
@@ -694,9 +696,9 @@ public partial class PositionBarViewModel : RibbonTabModel
 					var newIndex = index + 2;
 					// This cap is never reached, because the last row has already returned. It
 					// keeps newIndex - 1 within the reduced count.
-					if (parentElement.Elements.Count < newIndex)
+					if (parentElement.Elements.Count + 1 < newIndex)
 					{
-						newIndex = parentElement.Elements.Count;
+						newIndex = parentElement.Elements.Count + 1;
 					}
 					parentElement.Elements.Insert(
 						newIndex - 1,
