@@ -64,8 +64,8 @@ public partial class PostLayoutBorder : TTBorder
         MetaLinkTypographyProperty = RegisterProperty(nameof(MetaLinkTypography), typeof(TextTypography));
         MetaDataTypographyProperty = RegisterProperty(nameof(MetaDataTypography), typeof(TextTypography));
         PostContentTypographyProperty = RegisterProperty(nameof(PostContentTypography), typeof(TextTypography));
-        // Columns defaults to 3 at registration, while the CLR property of the same name is a
-        // plain auto-property and does not read this value.
+        // Columns defaults to 3 at registration, and the CLR property of the same name reads
+        // and writes this value.
         ColumnsProperty = RegisterProperty(nameof(Columns), typeof(int), 3);
         // Registered as double here; the product detail control registers its LineHeight as int,
         // so values are not interchangeable between the two.
@@ -159,11 +159,21 @@ public partial class PostLayoutBorder : TTBorder
 
     public IconProperties AuthorIcon { get; set; }
 
-    public int Columns { get; set; }
+    public int Columns
+    {
+        get
+        {
+            return (int)GetValue(ColumnsProperty);
+        }
+        set
+        {
+            SetValue(ColumnsProperty, value);
+        }
+    }
 
     /// <summary>
-    /// The only property here that reads and writes through its dependency property; the other
-    /// properties are plain auto-properties, so bindings and styles on the registered properties
+    /// Reads and writes through its dependency property, as do Columns and MetadataVisibility; the
+    /// other properties are plain auto-properties, so bindings and styles on the registered properties
     /// never reach them.
     /// </summary>
     public string ContentHeaderHeadingType
@@ -206,7 +216,17 @@ public partial class PostLayoutBorder : TTBorder
 
     public double LineHeight { get; set; }
 
-    public Visibility MetadataVisibility { get; set; }
+    public Visibility MetadataVisibility
+    {
+        get
+        {
+            return (Visibility)GetValue(MetadataVisibilityProperty);
+        }
+        set
+        {
+            SetValue(MetadataVisibilityProperty, value);
+        }
+    }
 
     public IconProperties PdfIcon { get; set; }
 
