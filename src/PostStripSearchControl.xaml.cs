@@ -127,8 +127,8 @@ public class PostLayoutBorder2 : TTBorder
 
 	public string ProductDetails
 	{
-		get;
-		set;
+		get { return (string)GetValue(ProductDetailsProperty); }
+		set { SetValue(ProductDetailsProperty, value); }
 	}
 
 	public WebsiteType? WebsiteType
@@ -157,8 +157,8 @@ public class PostLayoutBorder2 : TTBorder
 
 	public string PostTitleContent
 	{
-		get;
-		set;
+		get { return (string)GetValue(PostTitleContentProperty); }
+		set { SetValue(PostTitleContentProperty, value); }
 	}
 
 	public BorderProperties PostInnerBorder
