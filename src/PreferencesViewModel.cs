@@ -48,7 +48,7 @@ public class PreferencesViewModel : RibbonTabModel
     /// <summary>
     /// Go back to Project from preference
     /// </summary>
-    public ICommand GoBackCommand { private get; set; }
+    public ICommand GoBackCommand { get; set; }
 
 
     /// <summary>
@@ -59,7 +59,7 @@ public class PreferencesViewModel : RibbonTabModel
     /// <summary>
     /// Resposive bar show hide value
     /// </summary>
-    public ICommand ResponsiveCommand { private get; set; }
+    public ICommand ResponsiveCommand { get; set; }
     #endregion
 
 
