@@ -41,6 +41,10 @@ internal class Resources2 {
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     internal static global::System.Resources.ResourceManager ResourceManager {
         get {
+            if (object.ReferenceEquals(resourceMan, null)) {
+                global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(typeof(Resources2));
+                resourceMan = temp;
+            }
             return resourceMan;
         }
     }
