@@ -18,8 +18,8 @@ public partial class RotateThumb : Thumb
           new PropertyMetadata(null));
     public ICommand Command
     {
-        get;
-        set;
+        get { return (ICommand)GetValue(CommandProperty); }
+        set { SetValue(CommandProperty, value); }
     }
     private Point centerPoint;
     private Canvas designerCanvas;
