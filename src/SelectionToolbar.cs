@@ -4,8 +4,8 @@ using System.Windows.Input;
 
 /// <summary>
 /// Toolbar shown over a selected item. Each command and flag has a registered dependency property,
-/// but the CLR properties below are auto-properties that never call GetValue or SetValue, so
-/// bindings and styles set the dependency values and these properties do not see them.
+/// and the CLR properties below read and write it through GetValue and SetValue, so values set by
+/// bindings and styles are seen through these properties.
 /// </summary>
 public class SelectionToolbar : Control
 {
@@ -40,35 +40,34 @@ public class SelectionToolbar : Control
 
     /// <summary>
     /// Registered with no metadata, so the dependency default is false, the same value the CLR
-    /// initializer below gives.
+    /// property below reports until it is set.
     /// </summary>
     public static readonly DependencyProperty ShowDecoratorProperty =
         DependencyProperty.Register("ShowDecorator", typeof(bool), typeof(SelectionToolbar));
 
     /// <summary>
-    /// These auto-properties hold their own values apart from the registered dependency properties
-    /// of the same names.
+    /// These properties wrap the registered dependency properties of the same names.
     /// </summary>
-    public ICommand Command { get; set; }
-    public ICommand ResizeCommand { get; set; }
-    public ICommand DelCommand { get; set; }
-    public ICommand CopyCommand { get; set; }
-    public bool IsResize { get; set; }
-    public bool IsStickyPinChecked { get; set; }
+    public ICommand Command { get => (ICommand)GetValue(CommandProperty); set => SetValue(CommandProperty, value); }
+    public ICommand ResizeCommand { get => (ICommand)GetValue(ResizeCommandProperty); set => SetValue(ResizeCommandProperty, value); }
+    public ICommand DelCommand { get => (ICommand)GetValue(DelCommandProperty); set => SetValue(DelCommandProperty, value); }
+    public ICommand CopyCommand { get => (ICommand)GetValue(CopyCommandProperty); set => SetValue(CopyCommandProperty, value); }
+    public bool IsResize { get => (bool)GetValue(IsResizeProperty); set => SetValue(IsResizeProperty, value); }
+    public bool IsStickyPinChecked { get => (bool)GetValue(IsStickyPinCheckedProperty); set => SetValue(IsStickyPinCheckedProperty, value); }
 
-    public Visibility StickyPinVisibility { get; set; }
+    public Visibility StickyPinVisibility { get => (Visibility)GetValue(StickyPinVisibilityProperty); set => SetValue(StickyPinVisibilityProperty, value); }
 
-    public Visibility CopyButtonVisibility { get; set; }
+    public Visibility CopyButtonVisibility { get => (Visibility)GetValue(CopyButtonVisibilityProperty); set => SetValue(CopyButtonVisibilityProperty, value); }
 
     /// <summary>
     ///If true, toggles the visibility of sticky buttons like pin and mute 
     /// </summary>
-    public bool IsStickyPinEnabled { get; set; }
+    public bool IsStickyPinEnabled { get => (bool)GetValue(IsStickyPinEnabledProperty); set => SetValue(IsStickyPinEnabledProperty, value); }
 
     /// <summary>
     ///Shows decorator for button
     /// </summary>
-    public bool ShowDecorator { get; set; } = false;
+    public bool ShowDecorator { get => (bool)GetValue(ShowDecoratorProperty); set => SetValue(ShowDecoratorProperty, value); }
 
     #endregion
 }
