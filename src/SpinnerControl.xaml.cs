@@ -27,15 +27,27 @@ using System.Windows.Threading;
 		/// <summary>
 		/// Gets or sets the circle size.
 		/// </summary>
-		public double CircleSize { get; set; }
+		public double CircleSize
+		{
+			get { return (double)GetValue(CircleSizeProperty); }
+			set { SetValue(CircleSizeProperty, value); }
+		}
 
 		/// <summary>
 		/// Gets or sets the circle diameter.
 		/// </summary>
-		public double CircleDiameter { get; set; }
+		public double CircleDiameter
+		{
+			get { return (double)GetValue(CircleDiameterProperty); }
+			set { SetValue(CircleDiameterProperty, value); }
+		}
 
 		/// <summary>
 		/// Gets or sets the color.
 		/// </summary>
-		public Brush Color { get; set; }
+		public Brush Color
+		{
+			get { return (Brush)GetValue(ColorProperty); }
+			set { SetValue(ColorProperty, value); }
+		}
 	}
