@@ -13,6 +13,12 @@ public class StereoImageModel : INotifyPropertyChanged
 
     public event PropertyChangedEventHandler PropertyChanged;
 
-    public Uri LeftImage { get; set; }
-    public Uri RightImage { get; set; }
+    public Uri LeftImage { get { return _leftImage; } set { _leftImage = value; OnPropertyChanged("LeftImage"); } }
+    public Uri RightImage { get { return _rightImage; } set { _rightImage = value; OnPropertyChanged("RightImage"); } }
+
+    private void OnPropertyChanged(string name)
+    {
+        PropertyChangedEventHandler handler = PropertyChanged;
+        if (handler != null) handler(this, new PropertyChangedEventArgs(name));
+    }
 }
