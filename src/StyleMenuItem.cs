@@ -25,10 +25,10 @@ public class StyleMenuItem : MenuItem
     /// <summary>
     /// These collections are null until assigned; they are not created for you.
     /// </summary>
-    public ObservableCollection<object> ThicknessCollection { get; set; }
-    public ObservableCollection<object> RadiusCollection { get; set; }
-    public ObservableCollection<object> StyleCollection { get; set; }
-    public ICommand PreviewDelegateCommand { get; set; }
+    public ObservableCollection<object> ThicknessCollection { get { return (ObservableCollection<object>)GetValue(ThicknessCollectionProperty); } set { SetValue(ThicknessCollectionProperty, value); } }
+    public ObservableCollection<object> RadiusCollection { get { return (ObservableCollection<object>)GetValue(RadiusCollectionProperty); } set { SetValue(RadiusCollectionProperty, value); } }
+    public ObservableCollection<object> StyleCollection { get { return (ObservableCollection<object>)GetValue(StyleCollectionProperty); } set { SetValue(StyleCollectionProperty, value); } }
+    public ICommand PreviewDelegateCommand { get { return (ICommand)GetValue(PreviewDelegateCommandProperty); } set { SetValue(PreviewDelegateCommandProperty, value); } }
     #endregion
 
     #region StyleProperties
