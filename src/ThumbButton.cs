@@ -20,8 +20,8 @@ public class ThumbButton : Thumb
     public static readonly DependencyProperty ResizeCommandProperty =
         DependencyProperty.Register("ResizeCommand", typeof(ICommand), typeof(ThumbButton));
 
-    public ICommand Command { get; set; }
-    public ICommand ResizeCommand { get; set; }
+    public ICommand Command { get { return (ICommand)GetValue(CommandProperty); } set { SetValue(CommandProperty, value); } }
+    public ICommand ResizeCommand { get { return (ICommand)GetValue(ResizeCommandProperty); } set { SetValue(ResizeCommandProperty, value); } }
     #endregion
 
     #region Private Properties
