@@ -33,8 +33,8 @@ namespace ValteNix.Controls.ImageEditor.ShaderEffects
             new Size(1, 1));
 
         public static readonly DependencyProperty ScaleProperty = Utilities.RegisterPixelShaderScalarProperty(
-            "TexelOffset",
-            new Size(1, 1));
+            "Scale",
+            1.0);
         #endregion
 
         #region Properties
