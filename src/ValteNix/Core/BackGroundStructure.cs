@@ -55,10 +55,10 @@ namespace ValteNix.Core
         [NonSerialized]
         private SolidColorBrush solidBackground;
         public event PropertyChangedEventHandler PropertyChanged;
-        public GradientBrush GradientBackground { get; set; }
+        public GradientBrush GradientBackground { get { return gradientBackground; } set { gradientBackground = value; } }
 
         public BackgroundImageStruct ImageBackground { get; set; }
 
-        public SolidColorBrush SolidBackground { get; set; }
+        public SolidColorBrush SolidBackground { get { return solidBackground; } set { solidBackground = value; } }
     }
 }
