@@ -55,7 +55,11 @@ namespace ValteNix.CustomControls
         /// <value>The image source.</value>
         [TypeConverter(typeof(ImageControlTypeConverter))]
         [System.Windows.Markup.ValueSerializer(typeof(ImageSourceSerializer2))]
-        public ImageSource ImageSource { get; set; }
+        public ImageSource ImageSource
+        {
+            get { return (ImageSource)GetValue(ImageSourceProperty); }
+            set { SetValue(ImageSourceProperty, value); }
+        }
         /// <summary>
         /// Hide it from design as user should not have any control on this parameter.
         /// </summary>
