@@ -138,8 +138,8 @@ namespace ValteNix.CustomControls
         /// Identify the <see cref="VideoControlLayoutProperty"/> dependency property.
         /// </summary>
         public static readonly DependencyProperty VideoControlLayoutProperty =
-            DependencyProperty.Register("VideoControlLayout", typeof(int), typeof(VideoControl),
-                new FrameworkPropertyMetadata(0,
+            DependencyProperty.Register("VideoControlLayout", typeof(LayoutType), typeof(VideoControl),
+                new FrameworkPropertyMetadata(default(LayoutType),
                     FrameworkPropertyMetadataOptions.AffectsMeasure | FrameworkPropertyMetadataOptions.AffectsArrange));
 
         /// <summary>
@@ -189,7 +189,11 @@ namespace ValteNix.CustomControls
         /// <value>
         /// The position of media container in accordance with its morph
         /// </value>
-        public LayoutType VideoControlLayout { get; set; }
+        public LayoutType VideoControlLayout
+        {
+            get { return (LayoutType)GetValue(VideoControlLayoutProperty); }
+            set { SetValue(VideoControlLayoutProperty, value); }
+        }
 
         /// <summary>
         /// Gets or sets the 
@@ -224,7 +228,11 @@ namespace ValteNix.CustomControls
         /// <value>
         /// Eneble or Disable control visibility value
         /// </value>
-        public Visibility ControlVisibility { get; set; }
+        public Visibility ControlVisibility
+        {
+            get { return (Visibility)GetValue(ControlVisibilityProperty); }
+            set { SetValue(ControlVisibilityProperty, value); }
+        }
 
         /// <summary>
         /// Gets or sets the value to 
@@ -241,7 +249,11 @@ namespace ValteNix.CustomControls
         /// <value>
         /// Mute property value
         /// </value>
-        public bool? IsMuted { get; set; }
+        public bool? IsMuted
+        {
+            get { return (bool?)GetValue(IsMutedProperty); }
+            set { SetValue(IsMutedProperty, value); }
+        }
 
         /// <summary>
         /// Gets or sets the value to set media loaded state
@@ -274,7 +286,11 @@ namespace ValteNix.CustomControls
         /// <value>
         /// string source
         /// </value>
-        public string VideoSource { get; set; }
+        public string VideoSource
+        {
+            get { return (string)GetValue(VideoSourceProperty); }
+            set { SetValue(VideoSourceProperty, value); }
+        }
 
         /// <summary>
         /// Gets or sets the grid width of  video control
@@ -290,7 +306,11 @@ namespace ValteNix.CustomControls
         /// <value>
         /// media element source
         /// </value>
-        public Uri MediaElementSourceUri { get; set; }
+        public Uri MediaElementSourceUri
+        {
+            get { return (Uri)GetValue(MediaElementSourceUriProperty); }
+            set { SetValue(MediaElementSourceUriProperty, value); }
+        }
 
         /// <summary>
         /// Gets or sets the amount of buffering used by the media element
