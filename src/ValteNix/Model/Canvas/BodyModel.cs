@@ -23,10 +23,11 @@ namespace ValteNix.Model.Canvas
         /// </summary>
         private static ICommand isSelectedCommand;
         /// <summary>
-        /// Static, so IsSelected reads and writes one value shared by every BodyModel instance.
-        /// Setting it on one body changes what all the others report.
+        /// Per instance, so each BodyModel reports its own selection state.
+        /// Not part of the binary form.
         /// </summary>
-        private static bool? isSelected;
+        [NonSerialized]
+        private bool? isSelected;
         private Uri bodyVideoUri;
         private object bodyVideoControl;
         private MediaState? videoLoadedBehaviour;
@@ -458,7 +459,7 @@ namespace ValteNix.Model.Canvas
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public bool? IsSelected
         {
-            // Backed by a static field, so this value is one for the whole process, not per body.
+            // Backed by an instance field, so this value is per body.
             // It is hidden from designer serialization, so it is never saved.
             get => isSelected;
             set => isSelected = value;
