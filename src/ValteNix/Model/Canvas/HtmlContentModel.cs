@@ -262,15 +262,21 @@ namespace ValteNix.Model.Canvas
         }
 
         /// <summary>
-        /// The border object is created on first read. The older flat border properties below pass
-        /// through to it only after it exists.
+        /// The border object is created on first read, from the values the older flat border
+        /// properties below hold until then; after that they pass through to it.
         /// </summary>
         public BorderProperties HtmlContentBorder
         {
             get
             {
                 if (htmlContentBorder == null)
-                    htmlContentBorder = new BorderProperties();
+                    htmlContentBorder = new BorderProperties
+                    {
+                        BorderStroke = htmlContentBorderColor,
+                        BorderShadow = htmlContentBorderShadow,
+                        BorderStyle = htmlContentBorderStyle,
+                        BorderThickness = htmlContentBorderWidth
+                    };
                 return htmlContentBorder;
             }
             set
