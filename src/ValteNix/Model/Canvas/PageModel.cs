@@ -91,6 +91,7 @@ namespace ValteNix.Model.Canvas
         /// These border defaults still back the obsolete accessors, so a value read into them from
         /// older saved data lands here instead of failing.
         /// </summary>
+        [NonSerialized]
         SolidColorBrush pageBorderBrush = (SolidColorBrush)(new BrushConverter().ConvertFromString("#d3745b"));
         DropShadowModel pageBorderShadow;
         BorderStyle pageBorderStyle = BorderStyle.Dashed;
