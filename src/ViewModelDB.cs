@@ -17,8 +17,8 @@ public class RibbonAuxiliaryPane : RibbonButtonModel
     private ObservableCollection<RibbonMenuItem2> _MenuItemCollection = new ObservableCollection<RibbonMenuItem2>();
     public ObservableCollection<RibbonMenuItem2> RibbonApplicationAuxiliaryPaneItemCollection
     {
-        get;
-        set;
+        get { return _MenuItemCollection; }
+        set { _MenuItemCollection = value; }
     }
 }
 
@@ -42,8 +42,8 @@ public class RibbonMenuItem2 : RibbonButtonModel
     /// </summary>
     public System.Collections.IEnumerable RibbonApplicationMenuItemCollection
     {
-        get;
-        set;
+        get { return _RibbonApplicationMenuItemCollection; }
+        set { _RibbonApplicationMenuItemCollection = value; }
     }
 }
 
