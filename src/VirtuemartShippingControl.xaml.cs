@@ -47,31 +47,31 @@ public class ShippingOptionsControl : UserControl
 
 	public Visibility PrestashopShippingVisibility
 	{
-		get;
-		set;
+		get { return (Visibility)GetValue(PrestashopShippingVisibilityProperty); }
+		set { SetValue(PrestashopShippingVisibilityProperty, value); }
 	}
 
 	public Visibility VirtuemartShippingVisibility
 	{
-		get;
-		set;
+		get { return (Visibility)GetValue(VirtuemartShippingVisibilityProperty); }
+		set { SetValue(VirtuemartShippingVisibilityProperty, value); }
 	}
 
 	public string VirtueShippingHeadingText
 	{
-		get;
-		set;
+		get { return (string)GetValue(VirtueShippingHeadingTextProperty); }
+		set { SetValue(VirtueShippingHeadingTextProperty, value); }
 	}
 
 	public string VirtueShippingRadio1Text
 	{
-		get;
-		set;
+		get { return (string)GetValue(VirtueShippingRadio1TextProperty); }
+		set { SetValue(VirtueShippingRadio1TextProperty, value); }
 	}
 
 	public string VirtueShippingRadio2Text
 	{
-		get;
-		set;
+		get { return (string)GetValue(VirtueShippingRadio2TextProperty); }
+		set { SetValue(VirtueShippingRadio2TextProperty, value); }
 	}
 }
