@@ -8,16 +8,16 @@ using System.Windows.Interop;
 public partial class WINToast : UserControl
 {
     /// <summary>
-    /// The CLR properties here are plain auto-properties, separate from the dependency properties
-    /// registered below, so setting one does not change the registered value and bindings to it get
-    /// no change notice.
+    /// IsExpanded is a plain auto-property; the other CLR properties wrap the dependency properties
+    /// registered below, so setting one changes the registered value and bindings to it get
+    /// change notice.
     /// </summary>
     public bool IsExpanded { get; set; }
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-    public ICommand Command { get; set; }
-    public Visibility MinMaxVisibility { get; set; }
-    public double ResponsiveHeight { get; set; }
-    public double ResponsiveWidth { get; set; }
+    public ICommand Command { get { return (ICommand)GetValue(CommandProperty); } set { SetValue(CommandProperty, value); } }
+    public Visibility MinMaxVisibility { get { return (Visibility)GetValue(MinMaxVisibilityProperty); } set { SetValue(MinMaxVisibilityProperty, value); } }
+    public double ResponsiveHeight { get { return (double)GetValue(ResponsiveHeightProperty); } set { SetValue(ResponsiveHeightProperty, value); } }
+    public double ResponsiveWidth { get { return (double)GetValue(ResponsiveWidthProperty); } set { SetValue(ResponsiveWidthProperty, value); } }
 
     /// <summary>
     /// Registered with no metadata, so each default is the type's default: Visible for Visibility,
@@ -40,7 +40,7 @@ public partial class WINToast : UserControl
     private WebsiteConfig _websiteConfig;
     /// <summary>
     /// Sets the starting size to 370 wide by 100 high and hides the min/max control; it writes the
-    /// auto-properties, not the registered values.
+    /// registered values through the CLR wrappers.
     /// </summary>
     public WINToast()
     {
