@@ -10,5 +10,5 @@ public partial class TextChangeControl : UserControl, System.Windows.Markup.ICom
     public static readonly DependencyProperty ChangeTextofTextBlockProperty = DependencyProperty.Register("ChangeTextofTextBlock", typeof(string),
         typeof(TextChangeControl), new PropertyMetadata(default(string)));
 
-    public string ChangeTextofTextBlock { get; set; } = null!;
+    public string ChangeTextofTextBlock { get => (string)GetValue(ChangeTextofTextBlockProperty); set => SetValue(ChangeTextofTextBlockProperty, value); }
 }
