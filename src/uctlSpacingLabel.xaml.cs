@@ -72,19 +72,43 @@ using System.Windows.Interactivity;
             remove => RemoveHandler(CornerRadiusChangeEvent, value);
         }
 
-        public IPreviewCommand Command { get; set; } = null!;
+        public IPreviewCommand Command
+        {
+            get => (IPreviewCommand)GetValue(CommandProperty);
+            set => SetValue(CommandProperty, value);
+        }
 
-        public CornerRadius CornerRadius { get; set; }
+        public CornerRadius CornerRadius
+        {
+            get => (CornerRadius)GetValue(CornerRadiusProperty);
+            set => SetValue(CornerRadiusProperty, value);
+        }
 
         public double TopBottomMinimumValue { get; set; }
 
-        public string Label { get; set; } = null!;
+        public string Label
+        {
+            get => (string)GetValue(LabelProperty);
+            set => SetValue(LabelProperty, value);
+        }
 
-        public Thickness Thickness { get; set; }
+        public Thickness Thickness
+        {
+            get => (Thickness)GetValue(ThicknessProperty);
+            set => SetValue(ThicknessProperty, value);
+        }
 
-        public bool SelectAllIsEnabled { get; set; }
+        public bool SelectAllIsEnabled
+        {
+            get => (bool)GetValue(SelectAllIsEnabledProperty);
+            set => SetValue(SelectAllIsEnabledProperty, value);
+        }
 
         public bool IsTopBottomMarginNegative { get; set; }
 
-        public ToggleOptions EnableButtons { get; set; }
+        public ToggleOptions EnableButtons
+        {
+            get => (ToggleOptions)GetValue(EnableButtonsProperty);
+            set => SetValue(EnableButtonsProperty, value);
+        }
     }
