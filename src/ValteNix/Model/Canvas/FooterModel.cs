@@ -22,11 +22,11 @@ namespace ValteNix.Model.Canvas
     public class FooterModel : IMenuStyleSettings, global::FooterModel
     {
         /// <summary>
-        /// This field is static, so IsSelected is one value shared by every FooterModel in the
-        /// process, not a per-footer flag. Selecting one footer changes what all the others report.
+        /// Per instance, so each FooterModel reports its own selection state.
         /// Binary serialization never saves or restores it.
         /// </summary>
-        private static global::System.Nullable<bool> isSelected;
+        [NonSerialized]
+        private global::System.Nullable<bool> isSelected;
         /// <summary>
         /// Backs AbovePositionBarCollection. It starts null and nothing here creates it, so code
         /// that adds items must create the collection first.
@@ -723,7 +723,7 @@ namespace ValteNix.Model.Canvas
         [DefaultValue(false)]
         public global::System.Nullable<bool> IsFootercanvas { get => isFootercanvas; set => isFootercanvas = value; }
         /// <summary>
-        /// Reads and writes the static field, so the value is the same for every instance. Hidden
+        /// Reads and writes the instance field, so the value is per footer. Hidden
         /// means it is never saved.
         /// </summary>
         [DefaultValue(false)]
