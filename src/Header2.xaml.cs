@@ -760,8 +760,8 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public bool? IsSelected
     {
-        get { return (bool?)GetValue(DependencyProperty133); }
-        set { SetValue(DependencyProperty133, value); }
+        get { return (bool?)GetValue(IsSelectedProperty); }
+        set { SetValue(IsSelectedProperty, value); }
     }
     public bool? ShowHeaderInTabMobile
     {
@@ -939,391 +939,390 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     /// <summary>
     /// Each Register call below is keyed by its name string and owner type, not by the field name.
     /// Registering the same name twice for HeaderControl throws ArgumentException while the type
-    /// initializes, so a copied line must get a new name. The DependencyPropertyNN fields can be
-    /// renumbered freely, but the strings cannot.
+    /// initializes, so a copied line must get a new name. Each field is named after its string.
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty01 = DependencyProperty.Register("VideoControl", typeof(object), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty VideoControlProperty = DependencyProperty.Register("VideoControl", typeof(object), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty02 = DependencyProperty.Register("SearchBoxWidth", typeof(double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SearchBoxWidthProperty = DependencyProperty.Register("SearchBoxWidth", typeof(double?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty03 = DependencyProperty.Register("HeaderCartFontTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderCartFontTypographyProperty = DependencyProperty.Register("HeaderCartFontTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty04 = DependencyProperty.Register("HeaderCartFocusFontTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderCartFocusFontTypographyProperty = DependencyProperty.Register("HeaderCartFocusFontTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty05 = DependencyProperty.Register("HeaderCartBackgroundStructure", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderCartBackgroundStructureProperty = DependencyProperty.Register("HeaderCartBackgroundStructure", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty06 = DependencyProperty.Register("HeaderCartBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderCartBorderProperty = DependencyProperty.Register("HeaderCartBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty07 = DependencyProperty.Register("HeaderCartIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderCartIconProperty = DependencyProperty.Register("HeaderCartIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty08 = DependencyProperty.Register("CartControlPost", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CartControlPostProperty = DependencyProperty.Register("CartControlPost", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty09 = DependencyProperty.Register("HeaderFitToScreen", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderFitToScreenProperty = DependencyProperty.Register("HeaderFitToScreen", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty10 = DependencyProperty.Register("SlideShowDuration", typeof(TimeSpan?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideShowDurationProperty = DependencyProperty.Register("SlideShowDuration", typeof(TimeSpan?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty11 = DependencyProperty.Register("SlideShowBeginTime", typeof(TimeSpan?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideShowBeginTimeProperty = DependencyProperty.Register("SlideShowBeginTime", typeof(TimeSpan?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty12 = DependencyProperty.Register("HeaderDefaultText", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderDefaultTextProperty = DependencyProperty.Register("HeaderDefaultText", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty13 = DependencyProperty.Register("AbovePositionBarCollection", typeof(ObservableCollection<PositionBarItem>), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty AbovePositionBarCollectionProperty = DependencyProperty.Register("AbovePositionBarCollection", typeof(ObservableCollection<PositionBarItem>), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty14 = DependencyProperty.Register("VideoLoadedBehaviour", typeof(MediaState?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty VideoLoadedBehaviourProperty = DependencyProperty.Register("VideoLoadedBehaviour", typeof(MediaState?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty15 = DependencyProperty.Register("VideoOpacity", typeof(double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty VideoOpacityProperty = DependencyProperty.Register("VideoOpacity", typeof(double?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty16 = DependencyProperty.Register("VideoVerticalAlignment", typeof(VerticalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty VideoVerticalAlignmentProperty = DependencyProperty.Register("VideoVerticalAlignment", typeof(VerticalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty17 = DependencyProperty.Register("VideoHorizontalAlignment", typeof(HorizontalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty VideoHorizontalAlignmentProperty = DependencyProperty.Register("VideoHorizontalAlignment", typeof(HorizontalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty18 = DependencyProperty.Register("VideoUri", typeof(Uri), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty VideoUriProperty = DependencyProperty.Register("VideoUri", typeof(Uri), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty19 = DependencyProperty.Register("VideoFallBackBackground", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty VideoFallBackBackgroundProperty = DependencyProperty.Register("VideoFallBackBackground", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty20 = DependencyProperty.Register("VideoRepeat", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty VideoRepeatProperty = DependencyProperty.Register("VideoRepeat", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty21 = DependencyProperty.Register("VideoStretch", typeof(Stretch?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty VideoStretchProperty = DependencyProperty.Register("VideoStretch", typeof(Stretch?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty22 = DependencyProperty.Register("HeaderRssImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderRssImageStructureProperty = DependencyProperty.Register("HeaderRssImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty23 = DependencyProperty.Register("HeaderFacebookImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderFacebookImageStructureProperty = DependencyProperty.Register("HeaderFacebookImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty24 = DependencyProperty.Register("HeaderGooglePlusImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderGooglePlusImageStructureProperty = DependencyProperty.Register("HeaderGooglePlusImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty25 = DependencyProperty.Register("HeaderYouTubeImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderYouTubeImageStructureProperty = DependencyProperty.Register("HeaderYouTubeImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty26 = DependencyProperty.Register("HeaderLinkedlnImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderLinkedlnImageStructureProperty = DependencyProperty.Register("HeaderLinkedlnImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty27 = DependencyProperty.Register("HeaderTwitterImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderTwitterImageStructureProperty = DependencyProperty.Register("HeaderTwitterImageStructure", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty28 = DependencyProperty.Register("HeaderFacebookLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderFacebookLinkProperty = DependencyProperty.Register("HeaderFacebookLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty29 = DependencyProperty.Register("HeaderFacebookTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderFacebookTargetWindowProperty = DependencyProperty.Register("HeaderFacebookTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty30 = DependencyProperty.Register("HeaderLinkedlnLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderLinkedlnLinkProperty = DependencyProperty.Register("HeaderLinkedlnLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty31 = DependencyProperty.Register("StickyTextBoxCollection", typeof(ObservableCollection<TextBoxImage>), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty StickyTextBoxCollectionProperty = DependencyProperty.Register("StickyTextBoxCollection", typeof(ObservableCollection<TextBoxImage>), typeof(HeaderControl), new UIPropertyMetadata(null));
 
     /// <summary>
     /// IsFallBackColor defaults to false rather than null. Reading the dependency property without
     /// setting it yields a boxed false, so callers never see null for this key.
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty32 = DependencyProperty.Register("IsFallBackColor", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
+    public static readonly DependencyProperty IsFallBackColorProperty = DependencyProperty.Register("IsFallBackColor", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
 
-    public static readonly DependencyProperty DependencyProperty33 = DependencyProperty.Register("StickyForegroundCollection", typeof(ObservableCollection<ImageStructure>), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty StickyForegroundCollectionProperty = DependencyProperty.Register("StickyForegroundCollection", typeof(ObservableCollection<ImageStructure>), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty34 = DependencyProperty.Register("HeaderLinkedInTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderLinkedInTargetWindowProperty = DependencyProperty.Register("HeaderLinkedInTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty35 = DependencyProperty.Register("HeaderTwitterLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderTwitterLinkProperty = DependencyProperty.Register("HeaderTwitterLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty36 = DependencyProperty.Register("HeaderTwitterTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderTwitterTargetWindowProperty = DependencyProperty.Register("HeaderTwitterTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty37 = DependencyProperty.Register("CurrencyControlPost", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CurrencyControlPostProperty = DependencyProperty.Register("CurrencyControlPost", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty38 = DependencyProperty.Register("HeaderGooglePlusLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderGooglePlusLinkProperty = DependencyProperty.Register("HeaderGooglePlusLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty39 = DependencyProperty.Register("HeaderGooglePlusTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderGooglePlusTargetWindowProperty = DependencyProperty.Register("HeaderGooglePlusTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty40 = DependencyProperty.Register("HeaderTitleVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderTitleVisibilityProperty = DependencyProperty.Register("HeaderTitleVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty41 = DependencyProperty.Register("HeaderDefaultTextBoxVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderDefaultTextBoxVisibilityProperty = DependencyProperty.Register("HeaderDefaultTextBoxVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty42 = DependencyProperty.Register("SearchBoxVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SearchBoxVisibilityProperty = DependencyProperty.Register("SearchBoxVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty43 = DependencyProperty.Register("HeaderLinksVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderLinksVisibilityProperty = DependencyProperty.Register("HeaderLinksVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty44 = DependencyProperty.Register("HeaderSloganVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderSloganVisibilityProperty = DependencyProperty.Register("HeaderSloganVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty45 = DependencyProperty.Register("HeaderLogoTextVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderLogoTextVisibilityProperty = DependencyProperty.Register("HeaderLogoTextVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
     /// <summary>
     /// LayoutType is registered with a null default. That default is only valid if LayoutType
     /// accepts null; a non-nullable value type here would make Register throw when the type
     /// initializes.
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty46 = DependencyProperty.Register("HeaderControlLayout", typeof(LayoutType), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderControlLayoutProperty = DependencyProperty.Register("HeaderControlLayout", typeof(LayoutType), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty47 = DependencyProperty.Register("Menu", typeof(IMenuSettings), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty MenuProperty = DependencyProperty.Register("Menu", typeof(IMenuSettings), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty48 = DependencyProperty.Register("SetPosition", typeof(int?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SetPositionProperty = DependencyProperty.Register("SetPosition", typeof(int?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty49 = DependencyProperty.Register("HeaderLogoTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderLogoTargetWindowProperty = DependencyProperty.Register("HeaderLogoTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty50 = DependencyProperty.Register("HeaderForegroundTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderForegroundTargetWindowProperty = DependencyProperty.Register("HeaderForegroundTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty51 = DependencyProperty.Register("SlideshowForegroundTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideshowForegroundTargetWindowProperty = DependencyProperty.Register("SlideshowForegroundTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty52 = DependencyProperty.Register("SlideshowLogoTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideshowLogoTargetWindowProperty = DependencyProperty.Register("SlideshowLogoTargetWindow", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty53 = DependencyProperty.Register("ActiveLinkTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ActiveLinkTypographyProperty = DependencyProperty.Register("ActiveLinkTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty54 = DependencyProperty.Register("SlideShowNavigationTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideShowNavigationTypographyProperty = DependencyProperty.Register("SlideShowNavigationTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty55 = DependencyProperty.Register("HoverLinkTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HoverLinkTypographyProperty = DependencyProperty.Register("HoverLinkTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty56 = DependencyProperty.Register("HeaderLinkPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderLinkPosProperty = DependencyProperty.Register("HeaderLinkPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty57 = DependencyProperty.Register("ArrowBackground", typeof(Brush), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ArrowBackgroundProperty = DependencyProperty.Register("ArrowBackground", typeof(Brush), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty58 = DependencyProperty.Register("ArrowBackground1", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ArrowBackground1Property = DependencyProperty.Register("ArrowBackground1", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty59 = DependencyProperty.Register("HeaderTitleTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderTitleTypographyProperty = DependencyProperty.Register("HeaderTitleTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty60 = DependencyProperty.Register("HeaderDefaultTextboxTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderDefaultTextboxTypographyProperty = DependencyProperty.Register("HeaderDefaultTextboxTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty61 = DependencyProperty.Register("VisitedLinkTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty VisitedLinkTypographyProperty = DependencyProperty.Register("VisitedLinkTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty62 = DependencyProperty.Register("SlideShowTextVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideShowTextVisibilityProperty = DependencyProperty.Register("SlideShowTextVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty63 = DependencyProperty.Register("HeaderSloganTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderSloganTypographyProperty = DependencyProperty.Register("HeaderSloganTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty64 = DependencyProperty.Register("HeaderLogoTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderLogoTypographyProperty = DependencyProperty.Register("HeaderLogoTypography", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty65 = DependencyProperty.Register("HeaderButtonBorderShadow", typeof(DropShadowModel), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderButtonBorderShadowProperty = DependencyProperty.Register("HeaderButtonBorderShadow", typeof(DropShadowModel), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty66 = DependencyProperty.Register("ArrowButtonVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ArrowButtonVisibilityProperty = DependencyProperty.Register("ArrowButtonVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty67 = DependencyProperty.Register("ArrowColor", typeof(Brush), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ArrowColorProperty = DependencyProperty.Register("ArrowColor", typeof(Brush), typeof(HeaderControl), new UIPropertyMetadata(null));
 
     /// <summary>
     /// Boolean? and bool? are the same type, so this registration matches the bool? IsStopAnimation
     /// property.
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty68 = DependencyProperty.Register("IsStopAnimation", typeof(Boolean?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty IsStopAnimationProperty = DependencyProperty.Register("IsStopAnimation", typeof(Boolean?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty69 = DependencyProperty.Register("ArrowColor1", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ArrowColor1Property = DependencyProperty.Register("ArrowColor1", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty70 = DependencyProperty.Register("ArrowLeftButtonPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ArrowLeftButtonPosProperty = DependencyProperty.Register("ArrowLeftButtonPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty71 = DependencyProperty.Register("ArrowRightButtonPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ArrowRightButtonPosProperty = DependencyProperty.Register("ArrowRightButtonPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
     /// <summary>
     /// Double? is the same type as double?, so the mixed spellings across these registrations have
     /// no effect on the types.
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty72 = DependencyProperty.Register("ArrowThickness", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ArrowThicknessProperty = DependencyProperty.Register("ArrowThickness", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty73 = DependencyProperty.Register("BelowPositionBarCollection", typeof(ObservableCollection<PositionBarItem>), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty BelowPositionBarCollectionProperty = DependencyProperty.Register("BelowPositionBarCollection", typeof(ObservableCollection<PositionBarItem>), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty74 = DependencyProperty.Register("ControlMaxWidth", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ControlMaxWidthProperty = DependencyProperty.Register("ControlMaxWidth", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty75 = DependencyProperty.Register("DrawPositionDecision", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty DrawPositionDecisionProperty = DependencyProperty.Register("DrawPositionDecision", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty76 = DependencyProperty.Register("HeaderForegroundDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderForegroundDeleteCommandProperty = DependencyProperty.Register("HeaderForegroundDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty77 = DependencyProperty.Register("HeaderForegroundCopyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderForegroundCopyCommandProperty = DependencyProperty.Register("HeaderForegroundCopyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty78 = DependencyProperty.Register("SlideShowForegroundDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideShowForegroundDeleteCommandProperty = DependencyProperty.Register("SlideShowForegroundDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty79 = DependencyProperty.Register("SlideShowForegroundCopyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideShowForegroundCopyCommandProperty = DependencyProperty.Register("SlideShowForegroundCopyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty80 = DependencyProperty.Register("SelectionChangeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SelectionChangeCommandProperty = DependencyProperty.Register("SelectionChangeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty81 = DependencyProperty.Register("SlideShowForegroundResizeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideShowForegroundResizeCommandProperty = DependencyProperty.Register("SlideShowForegroundResizeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty82 = DependencyProperty.Register("SlideShowForegroundCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideShowForegroundCommandProperty = DependencyProperty.Register("SlideShowForegroundCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty83 = DependencyProperty.Register("SlideShowForegroundMoveCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideShowForegroundMoveCommandProperty = DependencyProperty.Register("SlideShowForegroundMoveCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty84 = DependencyProperty.Register("ForegroundMoveCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ForegroundMoveCommandProperty = DependencyProperty.Register("ForegroundMoveCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty85 = DependencyProperty.Register("HeaderLogoDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderLogoDeleteCommandProperty = DependencyProperty.Register("HeaderLogoDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty86 = DependencyProperty.Register("SlideShowLogoDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideShowLogoDeleteCommandProperty = DependencyProperty.Register("SlideShowLogoDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
     /// <summary>
     /// These currency and cart command keys are registered under the owner type like the others.
     /// Their names must stay unique within HeaderControl.
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty87 = DependencyProperty.Register("CurrencyControlDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CurrencyControlDeleteCommandProperty = DependencyProperty.Register("CurrencyControlDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty88 = DependencyProperty.Register("CurrencyControlCopyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CurrencyControlCopyCommandProperty = DependencyProperty.Register("CurrencyControlCopyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty89 = DependencyProperty.Register("CurrencyControlResizeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CurrencyControlResizeCommandProperty = DependencyProperty.Register("CurrencyControlResizeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty90 = DependencyProperty.Register("CurrencyControlMoveCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CurrencyControlMoveCommandProperty = DependencyProperty.Register("CurrencyControlMoveCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty91 = DependencyProperty.Register("CurrencyControlCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CurrencyControlCommandProperty = DependencyProperty.Register("CurrencyControlCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty92 = DependencyProperty.Register("CartControlDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CartControlDeleteCommandProperty = DependencyProperty.Register("CartControlDeleteCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty93 = DependencyProperty.Register("CartControlCopyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CartControlCopyCommandProperty = DependencyProperty.Register("CartControlCopyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty94 = DependencyProperty.Register("CartControlResizeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CartControlResizeCommandProperty = DependencyProperty.Register("CartControlResizeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty95 = DependencyProperty.Register("CartControlMoveCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CartControlMoveCommandProperty = DependencyProperty.Register("CartControlMoveCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty96 = DependencyProperty.Register("CartControlCancelCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CartControlCancelCommandProperty = DependencyProperty.Register("CartControlCancelCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty97 = DependencyProperty.Register("CartControlApplyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CartControlApplyCommandProperty = DependencyProperty.Register("CartControlApplyCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty98 = DependencyProperty.Register("DrawPositionContextCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty DrawPositionContextCommandProperty = DependencyProperty.Register("DrawPositionContextCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty99 = DependencyProperty.Register("EditPositionContextCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty EditPositionContextCommandProperty = DependencyProperty.Register("EditPositionContextCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty100 = DependencyProperty.Register("SlideshowEditPositionContextCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideshowEditPositionContextCommandProperty = DependencyProperty.Register("SlideshowEditPositionContextCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty101 = DependencyProperty.Register("DrawTextBoxContextCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty DrawTextBoxContextCommandProperty = DependencyProperty.Register("DrawTextBoxContextCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty102 = DependencyProperty.Register("ForegroundCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ForegroundCommandProperty = DependencyProperty.Register("ForegroundCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty103 = DependencyProperty.Register("ResizeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ResizeCommandProperty = DependencyProperty.Register("ResizeCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty104 = DependencyProperty.Register("HAlignment", typeof(HorizontalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HAlignmentProperty = DependencyProperty.Register("HAlignment", typeof(HorizontalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty105 = DependencyProperty.Register("HeaderButtonBackground", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderButtonBackgroundProperty = DependencyProperty.Register("HeaderButtonBackground", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty106 = DependencyProperty.Register("HeaderButtonBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderButtonBorderProperty = DependencyProperty.Register("HeaderButtonBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty107 = DependencyProperty.Register("HeaderButtonHeight", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderButtonHeightProperty = DependencyProperty.Register("HeaderButtonHeight", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty108 = DependencyProperty.Register("HeaderButtonWidth", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderButtonWidthProperty = DependencyProperty.Register("HeaderButtonWidth", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty109 = DependencyProperty.Register("HeaderContent", typeof(HeaderCollection), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderContentProperty = DependencyProperty.Register("HeaderContent", typeof(HeaderCollection), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty110 = DependencyProperty.Register("HeaderHeight", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderHeightProperty = DependencyProperty.Register("HeaderHeight", typeof(Double?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty111 = DependencyProperty.Register("DrawPositionTextBox", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty DrawPositionTextBoxProperty = DependencyProperty.Register("DrawPositionTextBox", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty112 = DependencyProperty.Register("DrawTextBoxDecision", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty DrawTextBoxDecisionProperty = DependencyProperty.Register("DrawTextBoxDecision", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
     /// <summary>
     /// This key stores the list box position, which has the same ImageStructure type as the other
     /// position keys.
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty113 = DependencyProperty.Register("HeaderListBoxPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderListBoxPosProperty = DependencyProperty.Register("HeaderListBoxPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty114 = DependencyProperty.Register("HeaderLogo", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderLogoProperty = DependencyProperty.Register("HeaderLogo", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty115 = DependencyProperty.Register("HeaderLogoLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderLogoLinkProperty = DependencyProperty.Register("HeaderLogoLink", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
     /// <summary>
     /// This also uses plain PropertyMetadata. A null default is valid here because the registered
     /// type is Orientation?.
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty116 = DependencyProperty.Register("HeaderLogoTextOrientation", typeof(Orientation?), typeof(HeaderControl), new PropertyMetadata(null));
+    public static readonly DependencyProperty HeaderLogoTextOrientationProperty = DependencyProperty.Register("HeaderLogoTextOrientation", typeof(Orientation?), typeof(HeaderControl), new PropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty117 = DependencyProperty.Register("LogoTextHorAlignment", typeof(TextAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty LogoTextHorAlignmentProperty = DependencyProperty.Register("LogoTextHorAlignment", typeof(TextAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
     /// <summary>
     /// The default is null, so the vertical alignment is unset until it is assigned.
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty118 = DependencyProperty.Register("LogoTextVerAlignment", typeof(VerticalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty LogoTextVerAlignmentProperty = DependencyProperty.Register("LogoTextVerAlignment", typeof(VerticalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty119 = DependencyProperty.Register("HeaderPaginationStyle", typeof(ButtonStyleKind?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderPaginationStyleProperty = DependencyProperty.Register("HeaderPaginationStyle", typeof(ButtonStyleKind?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty120 = DependencyProperty.Register("HeaderSlogan", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderSloganProperty = DependencyProperty.Register("HeaderSlogan", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty121 = DependencyProperty.Register("LogoText", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty LogoTextProperty = DependencyProperty.Register("LogoText", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty122 = DependencyProperty.Register("HeaderSloganHeadingType", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderSloganHeadingTypeProperty = DependencyProperty.Register("HeaderSloganHeadingType", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty123 = DependencyProperty.Register("HeaderSloganPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderSloganPosProperty = DependencyProperty.Register("HeaderSloganPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty124 = DependencyProperty.Register("HeaderTitle", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderTitleProperty = DependencyProperty.Register("HeaderTitle", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty125 = DependencyProperty.Register("HeaderTitleHeadingType", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderTitleHeadingTypeProperty = DependencyProperty.Register("HeaderTitleHeadingType", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty126 = DependencyProperty.Register("HeaderTitlePos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderTitlePosProperty = DependencyProperty.Register("HeaderTitlePos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty127 = DependencyProperty.Register("HeaderDefaultTextboxPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderDefaultTextboxPosProperty = DependencyProperty.Register("HeaderDefaultTextboxPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty128 = DependencyProperty.Register("MenuPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty MenuPosProperty = DependencyProperty.Register("MenuPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty129 = DependencyProperty.Register("SearchBoxPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SearchBoxPosProperty = DependencyProperty.Register("SearchBoxPos", typeof(ImageStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty130 = DependencyProperty.Register("HeaderWidth", typeof(ControlWidth), typeof(HeaderControl), new UIPropertyMetadata(ControlWidth.full));
+    public static readonly DependencyProperty HeaderWidthProperty = DependencyProperty.Register("HeaderWidth", typeof(ControlWidth), typeof(HeaderControl), new UIPropertyMetadata(ControlWidth.full));
 
-    public static readonly DependencyProperty DependencyProperty131 = DependencyProperty.Register("DrawPositionTranslationCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty DrawPositionTranslationCommandProperty = DependencyProperty.Register("DrawPositionTranslationCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty132 = DependencyProperty.Register("DrawTextboxTranslationCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty DrawTextboxTranslationCommandProperty = DependencyProperty.Register("DrawTextboxTranslationCommand", typeof(ICommand), typeof(HeaderControl), new UIPropertyMetadata(null));
 
     /// <summary>
     /// IsSelected is the one flag that defaults to true. A fresh header reads as selected through
     /// this key until something sets it to false.
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty133 = DependencyProperty.Register("IsSelected", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(true));
+    public static readonly DependencyProperty IsSelectedProperty = DependencyProperty.Register("IsSelected", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(true));
 
-    public static readonly DependencyProperty DependencyProperty134 = DependencyProperty.Register("ShowHeaderInTabMobile", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ShowHeaderInTabMobileProperty = DependencyProperty.Register("ShowHeaderInTabMobile", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty135 = DependencyProperty.Register("ShowSlideShowInTabMobile", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ShowSlideShowInTabMobileProperty = DependencyProperty.Register("ShowSlideShowInTabMobile", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty136 = DependencyProperty.Register("ItemBackground", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ItemBackgroundProperty = DependencyProperty.Register("ItemBackground", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty137 = DependencyProperty.Register("ItemBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty ItemBorderProperty = DependencyProperty.Register("ItemBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty  DependencyProperty138 = DependencyProperty.Register("HeaderCurrencyItemHoverTypo", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty  HeaderCurrencyItemHoverTypoProperty = DependencyProperty.Register("HeaderCurrencyItemHoverTypo", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty139 = DependencyProperty.Register("MenuLinkSeparator", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty MenuLinkSeparatorProperty = DependencyProperty.Register("MenuLinkSeparator", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty140 = DependencyProperty.Register("PositionBarDrawingCollection", typeof(ObservableCollection<DrawImage>), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty PositionBarDrawingCollectionProperty = DependencyProperty.Register("PositionBarDrawingCollection", typeof(ObservableCollection<DrawImage>), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty141 = DependencyProperty.Register("PositionBarVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty PositionBarVisibilityProperty = DependencyProperty.Register("PositionBarVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
     /// <summary>
     /// The boxed int 0 is accepted because a boxed int unboxes to int?. Reading the dependency
     /// property gives 0, not null, until it is set.
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty142 = DependencyProperty.Register("RandomPosition", typeof(int?), typeof(HeaderControl), new UIPropertyMetadata(0));
+    public static readonly DependencyProperty RandomPositionProperty = DependencyProperty.Register("RandomPosition", typeof(int?), typeof(HeaderControl), new UIPropertyMetadata(0));
 
-    public static readonly DependencyProperty DependencyProperty143 = DependencyProperty.Register("SelectedItemBackground", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SelectedItemBackgroundProperty = DependencyProperty.Register("SelectedItemBackground", typeof(BackgroundStructure), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty144 = DependencyProperty.Register("SelectedItemBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SelectedItemBorderProperty = DependencyProperty.Register("SelectedItemBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty145 = DependencyProperty.Register("SlideShowImageVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty SlideShowImageVisibilityProperty = DependencyProperty.Register("SlideShowImageVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
     /// <summary>
     /// This uses PropertyMetadata instead of UIPropertyMetadata. The only difference is that
     /// UIPropertyMetadata also carries an animation-prohibited switch, so the default false behaves
     /// the same either way.
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty146 = DependencyProperty.Register("IsApplyOnAll", typeof(Boolean?), typeof(HeaderControl), new PropertyMetadata(false));
+    public static readonly DependencyProperty IsApplyOnAllProperty = DependencyProperty.Register("IsApplyOnAll", typeof(Boolean?), typeof(HeaderControl), new PropertyMetadata(false));
 
-    public static readonly DependencyProperty DependencyProperty147 = DependencyProperty.Register("TransitionEffect", typeof(TransitionEffectKind?), typeof(HeaderControl), new PropertyMetadata(null));
+    public static readonly DependencyProperty TransitionEffectProperty = DependencyProperty.Register("TransitionEffect", typeof(TransitionEffectKind?), typeof(HeaderControl), new PropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty148 = DependencyProperty.Register("VAlignment", typeof(VerticalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty VAlignmentProperty = DependencyProperty.Register("VAlignment", typeof(VerticalAlignment?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
     /// <summary>
     /// These canvas flags default to false, not null. The dependency property reads false for every
     /// canvas kind until one is turned on.
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty149 = DependencyProperty.Register("headercanvas", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
+    public static readonly DependencyProperty headercanvasProperty = DependencyProperty.Register("headercanvas", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
 
     /// <summary>
     /// This key is registered as "headerforegroundcanvas", and the same lookup rule applies as for
     /// "headercanvas".
     /// </summary>
-    public static readonly DependencyProperty DependencyProperty150 = DependencyProperty.Register("headerforegroundcanvas", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
+    public static readonly DependencyProperty headerforegroundcanvasProperty = DependencyProperty.Register("headerforegroundcanvas", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
 
-    public static readonly DependencyProperty DependencyProperty151 = DependencyProperty.Register("IsSlideShowCanvas", typeof(Boolean?), typeof(HeaderControl), new UIPropertyMetadata(false));
+    public static readonly DependencyProperty IsSlideShowCanvasProperty = DependencyProperty.Register("IsSlideShowCanvas", typeof(Boolean?), typeof(HeaderControl), new UIPropertyMetadata(false));
 
-    public static readonly DependencyProperty DependencyProperty152 = DependencyProperty.Register("IsHeaderTextBoxCanvas", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
+    public static readonly DependencyProperty IsHeaderTextBoxCanvasProperty = DependencyProperty.Register("IsHeaderTextBoxCanvas", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
 
-    public static readonly DependencyProperty DependencyProperty153 = DependencyProperty.Register("IsHeaderDesignerCanvas", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
+    public static readonly DependencyProperty IsHeaderDesignerCanvasProperty = DependencyProperty.Register("IsHeaderDesignerCanvas", typeof(bool?), typeof(HeaderControl), new UIPropertyMetadata(false));
 
-    public static readonly DependencyProperty DependencyProperty154 = DependencyProperty.Register("HeaderBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderBorderProperty = DependencyProperty.Register("HeaderBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty155 = DependencyProperty.Register("Hname", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HnameProperty = DependencyProperty.Register("Hname", typeof(string), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty156 = DependencyProperty.Register("PhoneIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty PhoneIconProperty = DependencyProperty.Register("PhoneIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty157 = DependencyProperty.Register("AccountIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty AccountIconProperty = DependencyProperty.Register("AccountIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty158 = DependencyProperty.Register("WishlistIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty WishlistIconProperty = DependencyProperty.Register("WishlistIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty159 = DependencyProperty.Register("CartIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CartIconProperty = DependencyProperty.Register("CartIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty160 = DependencyProperty.Register("CheckoutIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty CheckoutIconProperty = DependencyProperty.Register("CheckoutIcon", typeof(IconProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty161 = DependencyProperty.Register("HeaderCurrencyControlVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderCurrencyControlVisibilityProperty = DependencyProperty.Register("HeaderCurrencyControlVisibility", typeof(Visibility?), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty162 = DependencyProperty.Register("HeaderCurrencyItemTypo", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderCurrencyItemTypoProperty = DependencyProperty.Register("HeaderCurrencyItemTypo", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty163 = DependencyProperty.Register("HeaderCurrencyHeadingHoverTypo", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderCurrencyHeadingHoverTypoProperty = DependencyProperty.Register("HeaderCurrencyHeadingHoverTypo", typeof(TextTypography), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty164 = DependencyProperty.Register("HeaderCurrencyControlBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderCurrencyControlBorderProperty = DependencyProperty.Register("HeaderCurrencyControlBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
-    public static readonly DependencyProperty DependencyProperty165 = DependencyProperty.Register("HeaderCurrencyItemBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
+    public static readonly DependencyProperty HeaderCurrencyItemBorderProperty = DependencyProperty.Register("HeaderCurrencyItemBorder", typeof(BorderProperties), typeof(HeaderControl), new UIPropertyMetadata(null));
 
     private bool _isSlideShowSelected;
     private Visibility? _headerCartControlVisibility;
