@@ -194,23 +194,23 @@ public partial class BorderEditor : UserControl, IComponentConnector
         FrameworkPropertyMetadataOptions.BindsTwoWayByDefault,
         new PropertyChangedCallback(OnOuterGlowCollectionChanged)));
 
-    // Each change callback keeps the CLR property of the same name in step (PropertyMirror).
-    private static void OnBorderStyleVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnBorderRadiusVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnMoreborderStrokeVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnOkVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnThicknessvisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnThicknessAlternateVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnSelectAllIsEnabledChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnCommandChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnDelegateCommandChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnBorderShadowVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnLineControlThicknessControlVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnLineControlMoreThicknessVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnBackupBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnNoShadowCollectionChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-    private static void OnOuterGlowCollectionChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+    // The CLR properties wrap these dependency properties, so the change callbacks have nothing to copy.
+    private static void OnBorderStyleVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnBorderRadiusVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnMoreborderStrokeVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnOkVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnThicknessvisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnThicknessAlternateVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnSelectAllIsEnabledChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnCommandChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnDelegateCommandChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnBorderShadowVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnLineControlThicknessControlVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnLineControlMoreThicknessVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnBackupBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnNoShadowCollectionChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+    private static void OnOuterGlowCollectionChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
 
     /// <summary>
     /// Every border style, for the style list.
