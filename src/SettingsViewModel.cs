@@ -32,10 +32,9 @@ public class SettingsViewModel : ViewModelBase
 
 
     /// <summary>
-    /// The setter is public but the getter is private, so outside code can assign the back command
-    /// while only this class can read it.
+    /// Outside code can assign the back command, and a view can bind to it.
     /// </summary>
-    public System.Windows.Input.ICommand GoBackCommand { private get; set; }
+    public System.Windows.Input.ICommand GoBackCommand { get; set; }
 
     /// <summary>
     /// Only this class can read the preference data, although any caller may replace it.
@@ -43,7 +42,7 @@ public class SettingsViewModel : ViewModelBase
     public ValteNix.Core.PreferenceModel Prefrencemodel { private get; set; }
 
     /// <summary>
-    /// Like the back command, outside code can assign this command but only this class can read it.
+    /// Like the back command, outside code can assign this command and a view can bind to it.
     /// </summary>
-    public System.Windows.Input.ICommand ResponsiveCommand { private get; set; }
+    public System.Windows.Input.ICommand ResponsiveCommand { get; set; }
 }
