@@ -56,7 +56,7 @@ public partial class PreferenceViewModel : ViewModelBase {
     /// Setting this command never calls Changed, unlike Prefrencemodel and ResponsiveCommand, so a
     /// new value is not announced when it is replaced.
     /// </summary>
-    public ICommand GoBackCommand { private get; set; }
+    public ICommand GoBackCommand { get; set; }
 
     private ICommand responsiveCommand;
 
@@ -73,11 +73,10 @@ public partial class PreferenceViewModel : ViewModelBase {
     }
 
     /// <summary>
-    /// The getter is private, so only this class can read the command back; outside code can only
-    /// assign it.
+    /// Outside code assigns the command, and a view can bind to it.
     /// </summary>
     public ICommand ResponsiveCommand {
-        private get { return responsiveCommand; }
+        get { return responsiveCommand; }
         set
         {
             // Assign first, then call Changed, the same order as Prefrencemodel, so Changed always
