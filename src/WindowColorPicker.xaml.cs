@@ -15,11 +15,11 @@ public partial class StorefrontViewModel : ViewModelBase
 
     private readonly ActionCommand _actionCommand1;
 
-    private readonly _pKCwrZm7Rehi84Ky5Cf33e9citm _setting1;
+    private readonly StorefrontSetting _setting1;
 
-    private readonly _pKCwrZm7Rehi84Ky5Cf33e9citm _setting2;
+    private readonly StorefrontSetting _setting2;
 
-    private readonly _pKCwrZm7Rehi84Ky5Cf33e9citm _setting3;
+    private readonly StorefrontSetting _setting3;
 
     private readonly ClipboardCommand _clipboardCommand1;
 
@@ -39,9 +39,9 @@ public partial class StorefrontViewModel : ViewModelBase
 
     private readonly BodyLayoutService _bodyLayout2;
 
-    private readonly _KrIafoguPv0zwcTol8jVLFU0HMp _option1;
+    private readonly StorefrontOption _option1;
 
-    private readonly _KrIafoguPv0zwcTol8jVLFU0HMp _option2;
+    private readonly StorefrontOption _option2;
 
     private readonly ActionCommand _actionCommand2;
 
@@ -89,7 +89,7 @@ public partial class StorefrontViewModel : ViewModelBase
 
     private readonly ClipboardCommand _clipboardCommand10;
 
-    private readonly _KrIafoguPv0zwcTol8jVLFU0HMp _option3;
+    private readonly StorefrontOption _option3;
 
     private readonly CheckBoxItem _checkBox1;
 

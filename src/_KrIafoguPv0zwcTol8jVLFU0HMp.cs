@@ -1,3 +1,0 @@
-public class _KrIafoguPv0zwcTol8jVLFU0HMp
-{
-}
