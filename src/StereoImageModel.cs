@@ -13,12 +13,11 @@ public class StereoImageModel : INotifyPropertyChanged
 
     public event PropertyChangedEventHandler PropertyChanged;
 
-    public Uri LeftImage { get { return _leftImage; } set { _leftImage = value; OnPropertyChanged("LeftImage"); } }
-    public Uri RightImage { get { return _rightImage; } set { _rightImage = value; OnPropertyChanged("RightImage"); } }
+    public Uri LeftImage { get { return _leftImage; } set { _leftImage = value; OnPropertyChanged(nameof(LeftImage)); } }
+    public Uri RightImage { get { return _rightImage; } set { _rightImage = value; OnPropertyChanged(nameof(RightImage)); } }
 
     private void OnPropertyChanged(string name)
     {
-        PropertyChangedEventHandler handler = PropertyChanged;
-        if (handler != null) handler(this, new PropertyChangedEventArgs(name));
+        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
     }
 }
