@@ -14,11 +14,8 @@ public partial class PageTemplateWindow : Window
     public static readonly DependencyProperty ModifyButtonCommandProperty = DependencyProperty.Register(nameof(ModifyButtonCommand), typeof(ICommand), typeof(PageTemplateWindow));
     public static readonly DependencyProperty PageTemplateCommandProperty = DependencyProperty.Register(nameof(PageTemplateCommand), typeof(ICommand), typeof(PageTemplateWindow));
     public static readonly DependencyProperty PagesDragDropCommandProperty = DependencyProperty.Register(nameof(PagesDragDropCommand), typeof(ICommand), typeof(PageTemplateWindow));
-    /// <summary>
-    /// The field names spell "Porperty"; any code that uses these fields has to keep that spelling.
-    /// </summary>
-    public static readonly DependencyProperty MenuGalleryCollectionPorperty = DependencyProperty.Register(nameof(MenuGalleryCollection), typeof(ObservableCollection<MenuItemModel>), typeof(PageTemplateWindow));
-    public static readonly DependencyProperty PageGalleryCollectionPorperty = DependencyProperty.Register(nameof(PageGalleryCollection), typeof(ObservableCollection<PageItemModel>), typeof(PageTemplateWindow));
+    public static readonly DependencyProperty MenuGalleryCollectionProperty = DependencyProperty.Register(nameof(MenuGalleryCollection), typeof(ObservableCollection<MenuItemModel>), typeof(PageTemplateWindow));
+    public static readonly DependencyProperty PageGalleryCollectionProperty = DependencyProperty.Register(nameof(PageGalleryCollection), typeof(ObservableCollection<PageItemModel>), typeof(PageTemplateWindow));
     public static readonly DependencyProperty IsWordPressWebsiteTypeProperty = DependencyProperty.Register(nameof(IsWordPressWebsiteType), typeof(bool), typeof(PageTemplateWindow));
     public static readonly DependencyProperty IsPageOrTemplateProperty = DependencyProperty.Register(nameof(IsPageOrTemplate), typeof(bool), typeof(PageTemplateWindow));
 
@@ -50,9 +47,9 @@ public partial class PageTemplateWindow : Window
 
     public ICommand PagesDragDropCommand { get => (ICommand)GetValue(PagesDragDropCommandProperty); set => SetValue(PagesDragDropCommandProperty, value); }
 
-    public ObservableCollection<MenuItemModel> MenuGalleryCollection { get => (ObservableCollection<MenuItemModel>)GetValue(MenuGalleryCollectionPorperty); set => SetValue(MenuGalleryCollectionPorperty, value); }
+    public ObservableCollection<MenuItemModel> MenuGalleryCollection { get => (ObservableCollection<MenuItemModel>)GetValue(MenuGalleryCollectionProperty); set => SetValue(MenuGalleryCollectionProperty, value); }
 
-    public ObservableCollection<PageItemModel> PageGalleryCollection { get => (ObservableCollection<PageItemModel>)GetValue(PageGalleryCollectionPorperty); set => SetValue(PageGalleryCollectionPorperty, value); }
+    public ObservableCollection<PageItemModel> PageGalleryCollection { get => (ObservableCollection<PageItemModel>)GetValue(PageGalleryCollectionProperty); set => SetValue(PageGalleryCollectionProperty, value); }
 
     /// <summary>
     /// Its value is held in IsWordPressWebsiteTypeProperty.
