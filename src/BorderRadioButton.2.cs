@@ -13,11 +13,7 @@ public class BorderRadioButton : RadioButton
 {
     #region Dependency Properties
 
-    /// <summary>
-    /// Registered as "RadioButtonMouseDownCommand" while the field is named
-    /// RadioButtonMouseDownProperty, so XAML and bindings must use the registered name.
-    /// </summary>
-    public static readonly DependencyProperty RadioButtonMouseDownProperty = DependencyProperty.Register("RadioButtonMouseDownCommand", typeof(ICommand), typeof(BorderRadioButton));
+    public static readonly DependencyProperty RadioButtonMouseDownCommandProperty = DependencyProperty.Register("RadioButtonMouseDownCommand", typeof(ICommand), typeof(BorderRadioButton));
 
     public static readonly DependencyProperty InnerBorderProperty = DependencyProperty.Register("InnerBorder", typeof(BorderProperties), typeof(BorderRadioButton));
 
@@ -52,8 +48,8 @@ public class BorderRadioButton : RadioButton
     /// </summary>
     public ICommand RadioButtonMouseDownCommand
     {
-        get { return (ICommand)GetValue(RadioButtonMouseDownProperty); }
-        set { SetValue(RadioButtonMouseDownProperty, value); }
+        get { return (ICommand)GetValue(RadioButtonMouseDownCommandProperty); }
+        set { SetValue(RadioButtonMouseDownCommandProperty, value); }
     }
     /// <summary>
     /// Gets or Sets the Property changed is BorderProperties

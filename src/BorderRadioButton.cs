@@ -16,7 +16,7 @@ public class BorderRadioButton : System.Windows.Controls.RadioButton
     public static readonly System.Windows.DependencyProperty OuterBorderFillProperty;
     public static readonly System.Windows.DependencyProperty IsRadioButtonDefaultProperty;
     public static readonly System.Windows.DependencyProperty IsSelectedProperty;
-    public static readonly System.Windows.DependencyProperty RadioButtonMouseDownProperty;
+    public static readonly System.Windows.DependencyProperty RadioButtonMouseDownCommandProperty;
     System.Windows.Shapes.Ellipse _outerBorderEllipse;
 
     public System.Windows.Input.ICommand RadioButtonMouseDownCommand { get; set; }

@@ -24,7 +24,7 @@ public class DragBehavior : Behavior<FrameworkElement>
     /// <summary>
     /// DependecyProperty holding BehaviorResponsiveLayout
     /// </summary>
-    public static readonly DependencyProperty ResponsiveLayoutProperty =
+    public static readonly DependencyProperty BehaviorResponsiveLayoutProperty =
         DependencyProperty.Register("BehaviorResponsiveLayout",
         typeof(ResponsiveLayout),
         typeof(DragBehavior),
@@ -33,7 +33,7 @@ public class DragBehavior : Behavior<FrameworkElement>
     /// <summary>
     /// Behavior Gets Bound value of Behavior Responsive Layout
     /// </summary>
-    internal static readonly DependencyProperty OwnerWindowProperty =
+    internal static readonly DependencyProperty BehaviorBoundResponsiveLayoutProperty =
         DependencyProperty.Register("BehaviorBoundResponsiveLayout",
         typeof(ResponsiveLayout),
         typeof(DragBehavior),
