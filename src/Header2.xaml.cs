@@ -67,7 +67,8 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public object VideoControl
     {
-        get; set;
+        get { return GetValue(VideoControlProperty); }
+        set { SetValue(VideoControlProperty, value); }
     }
     public MediaElement SlideShowVideo
     {
@@ -104,33 +105,40 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public double? SearchBoxWidth
     {
-        get; set;
+        get { return (double?)GetValue(SearchBoxWidthProperty); }
+        set { SetValue(SearchBoxWidthProperty, value); }
     }
 
     public TextTypography HeaderCartFontTypography
     {
-        get; set;
+        get { return (TextTypography)GetValue(HeaderCartFontTypographyProperty); }
+        set { SetValue(HeaderCartFontTypographyProperty, value); }
     }
     public TextTypography HeaderCartFocusFontTypography
     {
-        get; set;
+        get { return (TextTypography)GetValue(HeaderCartFocusFontTypographyProperty); }
+        set { SetValue(HeaderCartFocusFontTypographyProperty, value); }
     }
 
     public BackgroundStructure HeaderCartBackgroundStructure
     {
-        get; set;
+        get { return (BackgroundStructure)GetValue(HeaderCartBackgroundStructureProperty); }
+        set { SetValue(HeaderCartBackgroundStructureProperty, value); }
     }
     public BorderProperties HeaderCartBorder
     {
-        get; set;
+        get { return (BorderProperties)GetValue(HeaderCartBorderProperty); }
+        set { SetValue(HeaderCartBorderProperty, value); }
     }
     public IconProperties HeaderCartIcon
     {
-        get; set;
+        get { return (IconProperties)GetValue(HeaderCartIconProperty); }
+        set { SetValue(HeaderCartIconProperty, value); }
     }
     public ImageStructure CartControlPost
     {
-        get; set;
+        get { return (ImageStructure)GetValue(CartControlPostProperty); }
+        set { SetValue(CartControlPostProperty, value); }
     }
 
     #endregion
@@ -139,7 +147,8 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public bool? HeaderFitToScreen
     {
-        get; set;
+        get { return (bool?)GetValue(HeaderFitToScreenProperty); }
+        set { SetValue(HeaderFitToScreenProperty, value); }
     }
 
     /// <summary>
@@ -148,16 +157,19 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     /// </summary>
     public TimeSpan? SlideShowDuration
     {
-        get; set;
+        get { return (TimeSpan?)GetValue(SlideShowDurationProperty); }
+        set { SetValue(SlideShowDurationProperty, value); }
     }
     public TimeSpan? SlideShowBeginTime
     {
-        get; set;
+        get { return (TimeSpan?)GetValue(SlideShowBeginTimeProperty); }
+        set { SetValue(SlideShowBeginTimeProperty, value); }
     }
 
     public string HeaderDefaultText
     {
-        get; set;
+        get { return (string)GetValue(HeaderDefaultTextProperty); }
+        set { SetValue(HeaderDefaultTextProperty, value); }
     }
     /// <summary>
     /// The above and below position bar collections are separate observable collections, and both
@@ -165,7 +177,8 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     /// </summary>
     public ObservableCollection<PositionBarItem> AbovePositionBarCollection
     {
-        get; set;
+        get { return (ObservableCollection<PositionBarItem>)GetValue(AbovePositionBarCollectionProperty); }
+        set { SetValue(AbovePositionBarCollectionProperty, value); }
     }
 
     public MediaState? VideoLoadedBehaviour { get; set; }
@@ -214,12 +227,14 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public ImageStructure HeaderRssImageStructure
     {
-        get; set;
+        get { return (ImageStructure)GetValue(HeaderRssImageStructureProperty); }
+        set { SetValue(HeaderRssImageStructureProperty, value); }
     }
 
     public ImageStructure HeaderFacebookImageStructure
     {
-        get; set;
+        get { return (ImageStructure)GetValue(HeaderFacebookImageStructureProperty); }
+        set { SetValue(HeaderFacebookImageStructureProperty, value); }
     }
 
     public ImageStructure HeaderGooglePlusImageStructure
@@ -229,17 +244,20 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public ImageStructure HeaderYouTubeImageStructure
     {
-        get; set;
+        get { return (ImageStructure)GetValue(HeaderYouTubeImageStructureProperty); }
+        set { SetValue(HeaderYouTubeImageStructureProperty, value); }
     }
 
     public ImageStructure HeaderLinkedlnImageStructure
     {
-        get; set;
+        get { return (ImageStructure)GetValue(HeaderLinkedlnImageStructureProperty); }
+        set { SetValue(HeaderLinkedlnImageStructureProperty, value); }
     }
 
     public ImageStructure HeaderTwitterImageStructure
     {
-        get; set;
+        get { return (ImageStructure)GetValue(HeaderTwitterImageStructureProperty); }
+        set { SetValue(HeaderTwitterImageStructureProperty, value); }
     }      
 
     #endregion Social Image Structure
@@ -248,16 +266,19 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public string HeaderFacebookLink
     {
-        get; set;
+        get { return (string)GetValue(HeaderFacebookLinkProperty); }
+        set { SetValue(HeaderFacebookLinkProperty, value); }
     }
     public string HeaderFacebookTargetWindow
     {
-        get; set;
+        get { return (string)GetValue(HeaderFacebookTargetWindowProperty); }
+        set { SetValue(HeaderFacebookTargetWindowProperty, value); }
     }
 
     public string HeaderLinkedlnLink
     {
-        get; set;
+        get { return (string)GetValue(HeaderLinkedlnLinkProperty); }
+        set { SetValue(HeaderLinkedlnLinkProperty, value); }
     }
 
     #endregion
@@ -270,15 +291,18 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     /// </summary>
     public ObservableCollection<ValteNix.Core.TextBoxImage> StickyTextBoxCollection
     {
-        get; set;
+        get { return (ObservableCollection<ValteNix.Core.TextBoxImage>)GetValue(StickyTextBoxCollectionProperty); }
+        set { SetValue(StickyTextBoxCollectionProperty, value); }
     }
     public bool? IsFallBackColor
     {
-        get; set;
+        get { return (bool?)GetValue(IsFallBackColorProperty); }
+        set { SetValue(IsFallBackColorProperty, value); }
     }
     public ObservableCollection<ValteNix.Core.ImageStructure> StickyForegroundCollection
     {
-        get; set;
+        get { return (ObservableCollection<ValteNix.Core.ImageStructure>)GetValue(StickyForegroundCollectionProperty); }
+        set { SetValue(StickyForegroundCollectionProperty, value); }
     }
 
     #endregion
@@ -287,15 +311,18 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public string HeaderLinkedInTargetWindow
     {
-        get; set;
+        get { return (string)GetValue(HeaderLinkedInTargetWindowProperty); }
+        set { SetValue(HeaderLinkedInTargetWindowProperty, value); }
     }
     public string HeaderTwitterLink
     {
-        get; set;
+        get { return (string)GetValue(HeaderTwitterLinkProperty); }
+        set { SetValue(HeaderTwitterLinkProperty, value); }
     }
     public string HeaderTwitterTargetWindow
     {
-        get; set;
+        get { return (string)GetValue(HeaderTwitterTargetWindowProperty); }
+        set { SetValue(HeaderTwitterTargetWindowProperty, value); }
     }
 
     #endregion
@@ -303,7 +330,8 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     #region HeaderCurrency
     public ImageStructure CurrencyControlPost
     {
-        get; set;
+        get { return (ImageStructure)GetValue(CurrencyControlPostProperty); }
+        set { SetValue(CurrencyControlPostProperty, value); }
     }
     #endregion
 
@@ -311,95 +339,114 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public string HeaderGooglePlusLink
     {
-        get; set;
+        get { return (string)GetValue(HeaderGooglePlusLinkProperty); }
+        set { SetValue(HeaderGooglePlusLinkProperty, value); }
     }
     public string HeaderGooglePlusTargetWindow
     {
-        get; set;
+        get { return (string)GetValue(HeaderGooglePlusTargetWindowProperty); }
+        set { SetValue(HeaderGooglePlusTargetWindowProperty, value); }
     }
 
     #endregion
 
     public Visibility? HeaderTitleVisibility
     {
-        get; set;
+        get { return (Visibility?)GetValue(HeaderTitleVisibilityProperty); }
+        set { SetValue(HeaderTitleVisibilityProperty, value); }
     }
 
     public Visibility? HeaderDefaultTextBoxVisibility
     {
-        get; set;
+        get { return (Visibility?)GetValue(HeaderDefaultTextBoxVisibilityProperty); }
+        set { SetValue(HeaderDefaultTextBoxVisibilityProperty, value); }
     }
 
     public Visibility? SearchBoxVisibility
     {
-        get; set;
+        get { return (Visibility?)GetValue(SearchBoxVisibilityProperty); }
+        set { SetValue(SearchBoxVisibilityProperty, value); }
     }
 
     public Visibility? HeaderLinksVisibility
     {
-        get; set;
+        get { return (Visibility?)GetValue(HeaderLinksVisibilityProperty); }
+        set { SetValue(HeaderLinksVisibilityProperty, value); }
     }
     public Visibility? HeaderSloganVisibility
     {
-        get; set;
+        get { return (Visibility?)GetValue(HeaderSloganVisibilityProperty); }
+        set { SetValue(HeaderSloganVisibilityProperty, value); }
     }
 
     public Visibility? HeaderLogoTextVisibility
     {
-        get; set;
+        get { return (Visibility?)GetValue(HeaderLogoTextVisibilityProperty); }
+        set { SetValue(HeaderLogoTextVisibilityProperty, value); }
     }
     public LayoutType HeaderControlLayout
     {
-        get; set;
+        get { return (LayoutType)GetValue(HeaderControlLayoutProperty); }
+        set { SetValue(HeaderControlLayoutProperty, value); }
     }
 
     public IMenuSettings Menu
     {
-        get; set;
+        get { return (IMenuSettings)GetValue(MenuProperty); }
+        set { SetValue(MenuProperty, value); }
     }
 
     public int? SetPosition
     {
-        get; set;
+        get { return (int?)GetValue(SetPositionProperty); }
+        set { SetValue(SetPositionProperty, value); }
     }
 
     public string HeaderLogoTargetWindow
     {
-        get; set;
+        get { return (string)GetValue(HeaderLogoTargetWindowProperty); }
+        set { SetValue(HeaderLogoTargetWindowProperty, value); }
     }
 
     public string HeaderForegroundTargetWindow
     {
-        get; set;
+        get { return (string)GetValue(HeaderForegroundTargetWindowProperty); }
+        set { SetValue(HeaderForegroundTargetWindowProperty, value); }
     }
 
     public string SlideshowForegroundTargetWindow
     {
-        get; set;
+        get { return (string)GetValue(SlideshowForegroundTargetWindowProperty); }
+        set { SetValue(SlideshowForegroundTargetWindowProperty, value); }
     }
 
     public string SlideshowLogoTargetWindow
     {
-        get; set;
+        get { return (string)GetValue(SlideshowLogoTargetWindowProperty); }
+        set { SetValue(SlideshowLogoTargetWindowProperty, value); }
     }
 
     public TextTypography ActiveLinkTypography
     {
-        get; set;
+        get { return (TextTypography)GetValue(ActiveLinkTypographyProperty); }
+        set { SetValue(ActiveLinkTypographyProperty, value); }
     }
     public TextTypography SlideShowNavigationTypography
     {
-        get; set;
+        get { return (TextTypography)GetValue(SlideShowNavigationTypographyProperty); }
+        set { SetValue(SlideShowNavigationTypographyProperty, value); }
     }
 
     public TextTypography HoverLinkTypography
     {
-        get; set;
+        get { return (TextTypography)GetValue(HoverLinkTypographyProperty); }
+        set { SetValue(HoverLinkTypographyProperty, value); }
     }
 
     public ImageStructure HeaderLinkPos
     {
-        get; set;
+        get { return (ImageStructure)GetValue(HeaderLinkPosProperty); }
+        set { SetValue(HeaderLinkPosProperty, value); }
     }
     /// <summary>
     /// ArrowBackground holds a Brush, while ArrowBackground1 holds a BackgroundStructure. They are
@@ -407,51 +454,61 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     /// </summary>
     public Brush ArrowBackground
     {
-        get; set;
+        get { return (Brush)GetValue(ArrowBackgroundProperty); }
+        set { SetValue(ArrowBackgroundProperty, value); }
     }
     public BackgroundStructure ArrowBackground1
     {
-        get; set;
+        get { return (BackgroundStructure)GetValue(ArrowBackground1Property); }
+        set { SetValue(ArrowBackground1Property, value); }
     }
     public TextTypography HeaderTitleTypography
     {
-        get; set;
+        get { return (TextTypography)GetValue(HeaderTitleTypographyProperty); }
+        set { SetValue(HeaderTitleTypographyProperty, value); }
     }
 
     public TextTypography HeaderDefaultTextboxTypography
     {
-        get; set;
+        get { return (TextTypography)GetValue(HeaderDefaultTextboxTypographyProperty); }
+        set { SetValue(HeaderDefaultTextboxTypographyProperty, value); }
     }
 
     public TextTypography VisitedLinkTypography
     {
-        get; set;
+        get { return (TextTypography)GetValue(VisitedLinkTypographyProperty); }
+        set { SetValue(VisitedLinkTypographyProperty, value); }
     }
 
     #region Layout properties
 
     public Visibility? SlideShowTextVisibility
     {
-        get; set;
+        get { return (Visibility?)GetValue(SlideShowTextVisibilityProperty); }
+        set { SetValue(SlideShowTextVisibilityProperty, value); }
     }
 
     public TextTypography HeaderSloganTypography
     {
-        get; set;
+        get { return (TextTypography)GetValue(HeaderSloganTypographyProperty); }
+        set { SetValue(HeaderSloganTypographyProperty, value); }
     }
 
     public TextTypography HeaderLogoTypography
     {
-        get; set;
+        get { return (TextTypography)GetValue(HeaderLogoTypographyProperty); }
+        set { SetValue(HeaderLogoTypographyProperty, value); }
     }
 
     public DropShadowModel HeaderButtonBorderShadow
     {
-        get; set;
+        get { return (DropShadowModel)GetValue(HeaderButtonBorderShadowProperty); }
+        set { SetValue(HeaderButtonBorderShadowProperty, value); }
     }
     public Visibility? ArrowButtonVisibility
     {
-        get; set;
+        get { return (Visibility?)GetValue(ArrowButtonVisibilityProperty); }
+        set { SetValue(ArrowButtonVisibilityProperty, value); }
     }
 
     /// <summary>
@@ -460,16 +517,19 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     /// </summary>
     public Brush ArrowColor
     {
-        get; set;
+        get { return (Brush)GetValue(ArrowColorProperty); }
+        set { SetValue(ArrowColorProperty, value); }
     }
 
     public bool? IsStopAnimation
     {
-        get; set;
+        get { return (bool?)GetValue(IsStopAnimationProperty); }
+        set { SetValue(IsStopAnimationProperty, value); }
     }
     public BackgroundStructure ArrowColor1
     {
-        get; set;
+        get { return (BackgroundStructure)GetValue(ArrowColor1Property); }
+        set { SetValue(ArrowColor1Property, value); }
     }
 
     /// <summary>
@@ -479,7 +539,8 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public ImageStructure ArrowLeftButtonPos
     {
-        get; set;
+        get { return (ImageStructure)GetValue(ArrowLeftButtonPosProperty); }
+        set { SetValue(ArrowLeftButtonPosProperty, value); }
     }
 
     /// <summary>
@@ -488,21 +549,25 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public ImageStructure ArrowRightButtonPos
     {
-        get; set;
+        get { return (ImageStructure)GetValue(ArrowRightButtonPosProperty); }
+        set { SetValue(ArrowRightButtonPosProperty, value); }
     }
     public double? ArrowThickness
     {
-        get; set;
+        get { return (double?)GetValue(ArrowThicknessProperty); }
+        set { SetValue(ArrowThicknessProperty, value); }
     }
 
     public ObservableCollection<PositionBarItem> BelowPositionBarCollection
     {
-        get; set;
+        get { return (ObservableCollection<PositionBarItem>)GetValue(BelowPositionBarCollectionProperty); }
+        set { SetValue(BelowPositionBarCollectionProperty, value); }
     }
 
     public double? ControlMaxWidth
     {
-        get; set;
+        get { return (double?)GetValue(ControlMaxWidthProperty); }
+        set { SetValue(ControlMaxWidthProperty, value); }
     }
 
     #endregion Layout properties
@@ -511,19 +576,23 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public bool? DrawPositionDecision
     {
-        get; set;
+        get { return (bool?)GetValue(DrawPositionDecisionProperty); }
+        set { SetValue(DrawPositionDecisionProperty, value); }
     }
     public ICommand HeaderForegroundDeleteCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(HeaderForegroundDeleteCommandProperty); }
+        set { SetValue(HeaderForegroundDeleteCommandProperty, value); }
     }
     public ICommand HeaderForegroundCopyCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(HeaderForegroundCopyCommandProperty); }
+        set { SetValue(HeaderForegroundCopyCommandProperty, value); }
     }
     public ICommand SlideShowForegroundDeleteCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(SlideShowForegroundDeleteCommandProperty); }
+        set { SetValue(SlideShowForegroundDeleteCommandProperty, value); }
     }
     public ICommand SlideShowForegroundCopyCommand
     {
@@ -532,33 +601,40 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     }
     public ICommand SelectionChangeCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(SelectionChangeCommandProperty); }
+        set { SetValue(SelectionChangeCommandProperty, value); }
     }
     public ICommand SlideShowForegroundResizeCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(SlideShowForegroundResizeCommandProperty); }
+        set { SetValue(SlideShowForegroundResizeCommandProperty, value); }
     }
     public ICommand SlideShowForegroundCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(SlideShowForegroundCommandProperty); }
+        set { SetValue(SlideShowForegroundCommandProperty, value); }
     }
     public ICommand SlideShowForegroundMoveCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(SlideShowForegroundMoveCommandProperty); }
+        set { SetValue(SlideShowForegroundMoveCommandProperty, value); }
     }
 
     public ICommand ForegroundMoveCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(ForegroundMoveCommandProperty); }
+        set { SetValue(ForegroundMoveCommandProperty, value); }
     }
 
     public ICommand HeaderLogoDeleteCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(HeaderLogoDeleteCommandProperty); }
+        set { SetValue(HeaderLogoDeleteCommandProperty, value); }
     }
     public ICommand SlideShowLogoDeleteCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(SlideShowLogoDeleteCommandProperty); }
+        set { SetValue(SlideShowLogoDeleteCommandProperty, value); }
     }
     public ICommand SlideShowLogoCopyCommand { get; set; }
     public ICommand SlideShowLogoResizeCommand { get; set; }
@@ -569,11 +645,13 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public ICommand DrawPositionContextCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(DrawPositionContextCommandProperty); }
+        set { SetValue(DrawPositionContextCommandProperty, value); }
     }
     public ICommand EditPositionContextCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(EditPositionContextCommandProperty); }
+        set { SetValue(EditPositionContextCommandProperty, value); }
     }
 
     public ICommand SlideshowEditPositionContextCommand
@@ -584,25 +662,30 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public ICommand DrawTextBoxContextCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(DrawTextBoxContextCommandProperty); }
+        set { SetValue(DrawTextBoxContextCommandProperty, value); }
     }
     public ICommand ForegroundCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(ForegroundCommandProperty); }
+        set { SetValue(ForegroundCommandProperty, value); }
     }
     public ICommand ResizeCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(ResizeCommandProperty); }
+        set { SetValue(ResizeCommandProperty, value); }
     }
 
     public ICommand DrawPositionTranslationCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(DrawPositionTranslationCommandProperty); }
+        set { SetValue(DrawPositionTranslationCommandProperty, value); }
     }
 
     public ICommand DrawTextboxTranslationCommand
     {
-        get; set;
+        get { return (ICommand)GetValue(DrawTextboxTranslationCommandProperty); }
+        set { SetValue(DrawTextboxTranslationCommandProperty, value); }
     }
 
     #endregion Commands
@@ -611,42 +694,51 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public HorizontalAlignment? HAlignment
     {
-        get; set;
+        get { return (HorizontalAlignment?)GetValue(HAlignmentProperty); }
+        set { SetValue(HAlignmentProperty, value); }
     }
 
     public BackgroundStructure HeaderButtonBackground
     {
-        get; set;
+        get { return (BackgroundStructure)GetValue(HeaderButtonBackgroundProperty); }
+        set { SetValue(HeaderButtonBackgroundProperty, value); }
     }
 
     public BorderProperties HeaderButtonBorder
     {
-        get; set;
+        get { return (BorderProperties)GetValue(HeaderButtonBorderProperty); }
+        set { SetValue(HeaderButtonBorderProperty, value); }
     }
     public double? HeaderButtonHeight
     {
-        get; set;
+        get { return (double?)GetValue(HeaderButtonHeightProperty); }
+        set { SetValue(HeaderButtonHeightProperty, value); }
     }
     public double? HeaderButtonWidth
     {
-        get; set;
+        get { return (double?)GetValue(HeaderButtonWidthProperty); }
+        set { SetValue(HeaderButtonWidthProperty, value); }
     }
     public HeaderCollection HeaderContent
     {
-        get; set;
+        get { return (HeaderCollection)GetValue(HeaderContentProperty); }
+        set { SetValue(HeaderContentProperty, value); }
     }
     public double? HeaderHeight
     {
-        get; set;
+        get { return (double?)GetValue(HeaderHeightProperty); }
+        set { SetValue(HeaderHeightProperty, value); }
     }
 
     public bool? DrawPositionTextBox
     {
-        get; set;
+        get { return (bool?)GetValue(DrawPositionTextBoxProperty); }
+        set { SetValue(DrawPositionTextBoxProperty, value); }
     }
     public bool? DrawTextBoxDecision
     {
-        get; set;
+        get { return (bool?)GetValue(DrawTextBoxDecisionProperty); }
+        set { SetValue(DrawTextBoxDecisionProperty, value); }
     }
     /// <summary>
     /// This list box position is hidden from designer serialization.
@@ -654,7 +746,8 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public ImageStructure HeaderListBoxPos
     {
-        get; set;
+        get { return (ImageStructure)GetValue(HeaderListBoxPosProperty); }
+        set { SetValue(HeaderListBoxPosProperty, value); }
     }
            
 
@@ -665,43 +758,52 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public ImageStructure HeaderLogo
     {
-        get; set;
+        get { return (ImageStructure)GetValue(HeaderLogoProperty); }
+        set { SetValue(HeaderLogoProperty, value); }
     }
     public string HeaderLogoLink
     {
-        get; set;
+        get { return (string)GetValue(HeaderLogoLinkProperty); }
+        set { SetValue(HeaderLogoLinkProperty, value); }
     }
 
     public Orientation? HeaderLogoTextOrientation
     {
-        get; set;
+        get { return (Orientation?)GetValue(HeaderLogoTextOrientationProperty); }
+        set { SetValue(HeaderLogoTextOrientationProperty, value); }
     }
     public TextAlignment? LogoTextHorAlignment
     {
-        get; set;
+        get { return (TextAlignment?)GetValue(LogoTextHorAlignmentProperty); }
+        set { SetValue(LogoTextHorAlignmentProperty, value); }
     }
     public VerticalAlignment? LogoTextVerAlignment
     {
-        get; set;
+        get { return (VerticalAlignment?)GetValue(LogoTextVerAlignmentProperty); }
+        set { SetValue(LogoTextVerAlignmentProperty, value); }
     }
 
     public ButtonStyleKind? HeaderPaginationStyle
     {
-        get; set;
+        get { return (ButtonStyleKind?)GetValue(HeaderPaginationStyleProperty); }
+        set { SetValue(HeaderPaginationStyleProperty, value); }
     }
 
     public string HeaderSlogan
     {
-        get; set;
+        get { return (string)GetValue(HeaderSloganProperty); }
+        set { SetValue(HeaderSloganProperty, value); }
     }
     public string LogoText
     {
-        get; set;
+        get { return (string)GetValue(LogoTextProperty); }
+        set { SetValue(LogoTextProperty, value); }
     }
 
     public string HeaderSloganHeadingType
     {
-        get; set;
+        get { return (string)GetValue(HeaderSloganHeadingTypeProperty); }
+        set { SetValue(HeaderSloganHeadingTypeProperty, value); }
     }
 
     /// <summary>
@@ -711,17 +813,20 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public ImageStructure HeaderSloganPos
     {
-        get; set;
+        get { return (ImageStructure)GetValue(HeaderSloganPosProperty); }
+        set { SetValue(HeaderSloganPosProperty, value); }
     }
 
     public string HeaderTitle
     {
-        get; set;
+        get { return (string)GetValue(HeaderTitleProperty); }
+        set { SetValue(HeaderTitleProperty, value); }
     }
 
     public string HeaderTitleHeadingType
     {
-        get; set;
+        get { return (string)GetValue(HeaderTitleHeadingTypeProperty); }
+        set { SetValue(HeaderTitleHeadingTypeProperty, value); }
     }
 
     /// <summary>
@@ -731,16 +836,19 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public ImageStructure HeaderTitlePos
     {
-        get; set;
+        get { return (ImageStructure)GetValue(HeaderTitlePosProperty); }
+        set { SetValue(HeaderTitlePosProperty, value); }
     }
 
     public ImageStructure HeaderDefaultTextboxPos
     {
-        get; set;
+        get { return (ImageStructure)GetValue(HeaderDefaultTextboxPosProperty); }
+        set { SetValue(HeaderDefaultTextboxPosProperty, value); }
     }
     public ImageStructure MenuPos
     {
-        get; set;
+        get { return (ImageStructure)GetValue(MenuPosProperty); }
+        set { SetValue(MenuPosProperty, value); }
     }
 
     /// <summary>
@@ -750,12 +858,14 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public ImageStructure SearchBoxPos
     {
-        get; set;
+        get { return (ImageStructure)GetValue(SearchBoxPosProperty); }
+        set { SetValue(SearchBoxPosProperty, value); }
     }
 
     public ControlWidth HeaderWidth
     {
-        get; set;
+        get { return (ControlWidth)GetValue(HeaderWidthProperty); }
+        set { SetValue(HeaderWidthProperty, value); }
     }
 
     public bool? IsSelected
@@ -765,22 +875,26 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     }
     public bool? ShowHeaderInTabMobile
     {
-        get; set;
+        get { return (bool?)GetValue(ShowHeaderInTabMobileProperty); }
+        set { SetValue(ShowHeaderInTabMobileProperty, value); }
     }
 
     public bool? ShowSlideShowInTabMobile
     {
-        get; set;
+        get { return (bool?)GetValue(ShowSlideShowInTabMobileProperty); }
+        set { SetValue(ShowSlideShowInTabMobileProperty, value); }
     }
 
     public BackgroundStructure ItemBackground
     {
-        get; set;
+        get { return (BackgroundStructure)GetValue(ItemBackgroundProperty); }
+        set { SetValue(ItemBackgroundProperty, value); }
     }
 
     public BorderProperties ItemBorder
     {
-        get; set;
+        get { return (BorderProperties)GetValue(ItemBorderProperty); }
+        set { SetValue(ItemBorderProperty, value); }
     }
     public TextTypography HeaderCurrencyItemHoverTypo
     {
@@ -788,16 +902,19 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     }
     public BorderProperties MenuLinkSeparator
     {
-        get; set;
+        get { return (BorderProperties)GetValue(MenuLinkSeparatorProperty); }
+        set { SetValue(MenuLinkSeparatorProperty, value); }
     }
 
     public ObservableCollection<DrawImage> PositionBarDrawingCollection
     {
-        get; set;
+        get { return (ObservableCollection<DrawImage>)GetValue(PositionBarDrawingCollectionProperty); }
+        set { SetValue(PositionBarDrawingCollectionProperty, value); }
     }
     public Visibility? PositionBarVisibility
     {
-        get; set;
+        get { return (Visibility?)GetValue(PositionBarVisibilityProperty); }
+        set { SetValue(PositionBarVisibilityProperty, value); }
     }
 
     /// <summary>
@@ -805,22 +922,26 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     /// </summary>
     public int? RandomPosition
     {
-        get; set;
+        get { return (int?)GetValue(RandomPositionProperty); }
+        set { SetValue(RandomPositionProperty, value); }
     }
 
     public BackgroundStructure SelectedItemBackground
     {
-        get; set;
+        get { return (BackgroundStructure)GetValue(SelectedItemBackgroundProperty); }
+        set { SetValue(SelectedItemBackgroundProperty, value); }
     }
 
     public BorderProperties SelectedItemBorder
     {
-        get; set;
+        get { return (BorderProperties)GetValue(SelectedItemBorderProperty); }
+        set { SetValue(SelectedItemBorderProperty, value); }
     }
 
     public Visibility? SlideShowImageVisibility
     {
-        get; set;
+        get { return (Visibility?)GetValue(SlideShowImageVisibilityProperty); }
+        set { SetValue(SlideShowImageVisibilityProperty, value); }
     }
 
     /// <summary>
@@ -828,17 +949,20 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
     /// </summary>
     public bool? IsApplyOnAll
     {
-        get; set;
+        get { return (bool?)GetValue(IsApplyOnAllProperty); }
+        set { SetValue(IsApplyOnAllProperty, value); }
     }
 
     public TransitionEffectKind? TransitionEffect
     {
-        get; set;
+        get { return (TransitionEffectKind?)GetValue(TransitionEffectProperty); }
+        set { SetValue(TransitionEffectProperty, value); }
     }
 
     public VerticalAlignment? VAlignment
     {
-        get; set;
+        get { return (VerticalAlignment?)GetValue(VAlignmentProperty); }
+        set { SetValue(VAlignmentProperty, value); }
     }
 
     public bool? Isheadercanvas
@@ -853,67 +977,82 @@ public partial class HeaderControl : UserControl, System.Windows.Markup.ICompone
 
     public bool? IsSlideShowCanvas
     {
-        get; set;
+        get { return (bool?)GetValue(IsSlideShowCanvasProperty); }
+        set { SetValue(IsSlideShowCanvasProperty, value); }
     }
 
     public bool? IsHeaderTextBoxCanvas
     {
-        get; set;
+        get { return (bool?)GetValue(IsHeaderTextBoxCanvasProperty); }
+        set { SetValue(IsHeaderTextBoxCanvasProperty, value); }
     }
 
     public bool? IsHeaderDesignerCanvas
     {
-        get; set;
+        get { return (bool?)GetValue(IsHeaderDesignerCanvasProperty); }
+        set { SetValue(IsHeaderDesignerCanvasProperty, value); }
     }
 
     public BorderProperties HeaderBorder
     {
-        get; set;
+        get { return (BorderProperties)GetValue(HeaderBorderProperty); }
+        set { SetValue(HeaderBorderProperty, value); }
     }
 
     public string Hname
     {
-        get; set;
+        get { return (string)GetValue(HnameProperty); }
+        set { SetValue(HnameProperty, value); }
     }
     public IconProperties PhoneIcon
     {
-        get; set;
+        get { return (IconProperties)GetValue(PhoneIconProperty); }
+        set { SetValue(PhoneIconProperty, value); }
     }
     public IconProperties AccountIcon
     {
-        get; set;
+        get { return (IconProperties)GetValue(AccountIconProperty); }
+        set { SetValue(AccountIconProperty, value); }
     }
     public IconProperties WishlistIcon
     {
-        get; set;
+        get { return (IconProperties)GetValue(WishlistIconProperty); }
+        set { SetValue(WishlistIconProperty, value); }
     }
     public IconProperties CartIcon
     {
-        get; set;
+        get { return (IconProperties)GetValue(CartIconProperty); }
+        set { SetValue(CartIconProperty, value); }
     }
     public IconProperties CheckoutIcon
     {
-        get; set;
+        get { return (IconProperties)GetValue(CheckoutIconProperty); }
+        set { SetValue(CheckoutIconProperty, value); }
     }
     public Visibility? HeaderCurrencyControlVisibility
     {
-        get; set;
+        get { return (Visibility?)GetValue(HeaderCurrencyControlVisibilityProperty); }
+        set { SetValue(HeaderCurrencyControlVisibilityProperty, value); }
     }
     public TextTypography HeaderCurrencyItemTypo
     {
-        get; set;
+        get { return (TextTypography)GetValue(HeaderCurrencyItemTypoProperty); }
+        set { SetValue(HeaderCurrencyItemTypoProperty, value); }
     }
     public TextTypography HeaderCurrencyHeadingHoverTypo
     {
-        get; set;
+        get { return (TextTypography)GetValue(HeaderCurrencyHeadingHoverTypoProperty); }
+        set { SetValue(HeaderCurrencyHeadingHoverTypoProperty, value); }
     }
     public BorderProperties HeaderCurrencyControlBorder
     {
-        get; set;
+        get { return (BorderProperties)GetValue(HeaderCurrencyControlBorderProperty); }
+        set { SetValue(HeaderCurrencyControlBorderProperty, value); }
     }
     public BorderProperties HeaderCurrencyItemBorder
     {
-        get; set;
+        get { return (BorderProperties)GetValue(HeaderCurrencyItemBorderProperty); }
+        set { SetValue(HeaderCurrencyItemBorderProperty, value); }
     }
     public TextTypography HeaderCurrencyHeadingTypo
     {
