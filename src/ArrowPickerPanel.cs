@@ -79,85 +79,85 @@ public partial class ArrowPickerPanel : System.Windows.Controls.UserControl, Sys
     }
 
     public ValteNix.Core.BackgroundStructure ArrowBackground {
-        get;
-        set;
+        get { return (ValteNix.Core.BackgroundStructure)GetValue(ArrowBackgroundProperty); }
+        set { SetValue(ArrowBackgroundProperty, value); }
     }
     
     public ValteNix.Core.BackgroundStructure ArrowFill {
-        get;
-        set;
+        get { return (ValteNix.Core.BackgroundStructure)GetValue(ArrowFillProperty); }
+        set { SetValue(ArrowFillProperty, value); }
     }
     
     public double ArrowHeight {
-        get;
-        set;
+        get { return (double)GetValue(ArrowHeightProperty); }
+        set { SetValue(ArrowHeightProperty, value); }
     }
     
     public System.Nullable<System.Windows.Thickness> ArrowPadding {
-        get;
-        set;
+        get { return (System.Nullable<System.Windows.Thickness>)GetValue(ArrowPaddingProperty); }
+        set { SetValue(ArrowPaddingProperty, value); }
     }
     
     public ValteNix.Core.BackgroundStructure ArrowStroke {
-        get;
-        set;
+        get { return (ValteNix.Core.BackgroundStructure)GetValue(ArrowStrokeProperty); }
+        set { SetValue(ArrowStrokeProperty, value); }
     }
     
     public double ArrowThickness {
-        get;
-        set;
+        get { return (double)GetValue(ArrowThicknessProperty); }
+        set { SetValue(ArrowThicknessProperty, value); }
     }
     
     public double ArrowWidth {
-        get;
-        set;
+        get { return (double)GetValue(ArrowWidthProperty); }
+        set { SetValue(ArrowWidthProperty, value); }
     }
     
     /// <summary>
-    /// The accessors below keep their own values and do not touch the registered properties.
+    /// The accessors below read and write the registered properties.
     /// </summary>
     public string Arrowpath {
-        get;
-        set;
+        get { return (string)GetValue(ArrowpathProperty); }
+        set { SetValue(ArrowpathProperty, value); }
     }
     
     public bool IsTabItemEnabled {
-        get;
-        set;
+        get { return (bool)GetValue(IsTabItemEnabledProperty); }
+        set { SetValue(IsTabItemEnabledProperty, value); }
     }
     
     public System.Collections.ObjectModel.ObservableCollection<ArrowButtonStyle> ArrowpathCollection {
-        get;
-        set;
+        get { return (System.Collections.ObjectModel.ObservableCollection<ArrowButtonStyle>)GetValue(ArrowpathCollectionProperty); }
+        set { SetValue(ArrowpathCollectionProperty, value); }
     }
     
     public bool AssingnedValue {
-        get;
-        set;
+        get { return (bool)GetValue(AssingnedValueProperty); }
+        set { SetValue(AssingnedValueProperty, value); }
     }
 
     public ValteNix.Core.BorderProperties Border {
-        get;
-        set;
+        get { return (ValteNix.Core.BorderProperties)GetValue(BorderProperty); }
+        set { SetValue(BorderProperty, value); }
     }
 
     public System.Windows.Input.ICommand Command {
-        get;
-        set;
+        get { return (System.Windows.Input.ICommand)GetValue(CommandProperty); }
+        set { SetValue(CommandProperty, value); }
     }
     
     public Microsoft.Windows.Input.IPreviewCommand ArrowPreviewCommand {
-        get;
-        set;
+        get { return (Microsoft.Windows.Input.IPreviewCommand)GetValue(ArrowPreviewCommandProperty); }
+        set { SetValue(ArrowPreviewCommandProperty, value); }
     }
     
     public Microsoft.Windows.Input.IPreviewCommand BorderCommand {
-        get;
-        set;
+        get { return (Microsoft.Windows.Input.IPreviewCommand)GetValue(BorderCommandProperty); }
+        set { SetValue(BorderCommandProperty, value); }
     }
     
     public System.Windows.Input.ICommand BackgroundCommand {
-        get;
-        set;
+        get { return (System.Windows.Input.ICommand)GetValue(BackgroundCommandProperty); }
+        set { SetValue(BackgroundCommandProperty, value); }
     }
 }

@@ -8,10 +8,9 @@ using ValteNix.CustomControls;
 using System.Windows.Controls.Primitives;
 
 /// <summary>
-/// Sidebar block settings held as plain auto-properties, each paired with a dependency property of
-/// the same name. The two halves share nothing: writing a CLR property never changes the registered
-/// dependency property value, and a binding to the dependency property never reaches the CLR
-/// property.
+/// Sidebar block settings. A CLR property whose dependency property of the same name is registered
+/// wraps it, so a write through either and a binding all reach one value; the others are plain
+/// auto-properties.
 /// </summary>
 public class SidebarBlockControl : TTBorder, IDesignerModel, BlockModel
 {   
@@ -260,118 +259,119 @@ public class SidebarBlockControl : TTBorder, IDesignerModel, BlockModel
     private TextTypography _typography8;
     private Nullable<System.Windows.HorizontalAlignment> _horizontalAlignment;
     /// <summary>
-    /// From here on, each member is a plain auto-property with no change notification. A WPF
-    /// binding to one of them reads the value once and does not see later writes.
+    /// From here on, a member whose dependency property is registered above wraps it. The others
+    /// are plain auto-properties with no change notification: a WPF binding to one of them reads
+    /// the value once and does not see later writes.
     /// </summary>
     public double Scale { get; set; }
     public BorderProperties ProductImageBorder { get; set; }
-    public LayoutType BlockHeaderLayout { get; set; }
+    public LayoutType BlockHeaderLayout { get { return (LayoutType)GetValue(BlockHeaderLayoutProperty); } set { SetValue(BlockHeaderLayoutProperty, value); } }
     public LayoutType BlockContentLayout { get; set; }
     /// <summary>
     /// Both tab and mobile-view flags are nullable, so null, meaning not chosen, stays separate
     /// from an explicit false.
     /// </summary>
-    public Nullable<bool> ShowLeftInTabMobileView { get; set; }
+    public Nullable<bool> ShowLeftInTabMobileView { get { return (Nullable<bool>)GetValue(ShowLeftInTabMobileViewProperty); } set { SetValue(ShowLeftInTabMobileViewProperty, value); } }
     public Nullable<bool> ShowRightInTabMobileView { get; set; }
-    public Nullable<BulletStyle> OBulletStyle { get; set; }
-    public LayoutType BlockControlLayout { get; set; }
-    public Nullable<Visibility> ShowSidebarMenu { get; set; }
-    public LayoutType SidebarMenuControlLayout { get; set; }
+    public Nullable<BulletStyle> OBulletStyle { get { return (Nullable<BulletStyle>)GetValue(OBulletStyleProperty); } set { SetValue(OBulletStyleProperty, value); } }
+    public LayoutType BlockControlLayout { get { return (LayoutType)GetValue(BlockControlLayoutProperty); } set { SetValue(BlockControlLayoutProperty, value); } }
+    public Nullable<Visibility> ShowSidebarMenu { get { return (Nullable<Visibility>)GetValue(ShowSidebarMenuProperty); } set { SetValue(ShowSidebarMenuProperty, value); } }
+    public LayoutType SidebarMenuControlLayout { get { return (LayoutType)GetValue(SidebarMenuControlLayoutProperty); } set { SetValue(SidebarMenuControlLayoutProperty, value); } }
     public LayoutType SidebarMenuHeaderControlLayout { get; set; }
-    public TextTypography SidebarMenuHeaderTypography { get; set; }
-    public TextTypography BlockLinksTypography { get; set; }
-    public LayoutType SidebarControlLayout { get; set; }
-    public TextTypography BlockHoverLinkTypography { get; set; }
-    public TextTypography BlockVisitedLinkTypography { get; set; }
-    public TextTypography BlockTextTypography { get; set; }
-    public Nullable<WebsiteType> WebsiteType { get; set; }
+    public TextTypography SidebarMenuHeaderTypography { get { return (TextTypography)GetValue(SidebarMenuHeaderTypographyProperty); } set { SetValue(SidebarMenuHeaderTypographyProperty, value); } }
+    public TextTypography BlockLinksTypography { get { return (TextTypography)GetValue(BlockLinksTypographyProperty); } set { SetValue(BlockLinksTypographyProperty, value); } }
+    public LayoutType SidebarControlLayout { get { return (LayoutType)GetValue(SidebarControlLayoutProperty); } set { SetValue(SidebarControlLayoutProperty, value); } }
+    public TextTypography BlockHoverLinkTypography { get { return (TextTypography)GetValue(BlockHoverLinkTypographyProperty); } set { SetValue(BlockHoverLinkTypographyProperty, value); } }
+    public TextTypography BlockVisitedLinkTypography { get { return (TextTypography)GetValue(BlockVisitedLinkTypographyProperty); } set { SetValue(BlockVisitedLinkTypographyProperty, value); } }
+    public TextTypography BlockTextTypography { get { return (TextTypography)GetValue(BlockTextTypographyProperty); } set { SetValue(BlockTextTypographyProperty, value); } }
+    public Nullable<WebsiteType> WebsiteType { get { return (Nullable<WebsiteType>)GetValue(WebsiteTypeProperty); } set { SetValue(WebsiteTypeProperty, value); } }
     /// <summary>
     /// Auto-properties of collection type start as null. Nothing in this class creates the
     /// instances, so the first Add fails unless a collection has been assigned.
     /// </summary>
     public ObservableCollection<object> CmsContentSidebarBlockCollection { get; set; }
     public TextTypography BlockHeaderTypography { get; set; }
-    public IconProperties BlockHeaderBullet { get; set; }
-    public IconProperties BlockContentbullet { get; set; }
-    public Nullable<Thickness> UoListLayoutControl { get; set; }
-    public Nullable<Thickness> OListLayoutControl { get; set; }
-    public IconProperties SidebarMenuHeaderIcon { get; set; }
-    public BorderProperties SidebarBorder { get; set; }
-    public BorderProperties BlockBorder { get; set; }
-    public BorderProperties BlockHeaderBorder { get; set; }
-    public BorderProperties BlockContentBorder { get; set; }
-    public TextTypography Heading1Typography { get; set; }
-    public TextTypography Heading2Typography { get; set; }
-    public TextTypography Heading3Typography { get; set; }
-    public TextTypography Heading4Typography { get; set; }
-    public TextTypography Heading5Typography { get; set; }
-    public TextTypography Heading6Typography { get; set; }
-    public TextTypography OListTypography { get; set; }
-    public TextTypography UoListTypography { get; set; }
-    public IInputElement TargetControl { get; set; }
+    public IconProperties BlockHeaderBullet { get { return (IconProperties)GetValue(BlockHeaderBulletProperty); } set { SetValue(BlockHeaderBulletProperty, value); } }
+    public IconProperties BlockContentbullet { get { return (IconProperties)GetValue(BlockContentbulletProperty); } set { SetValue(BlockContentbulletProperty, value); } }
+    public Nullable<Thickness> UoListLayoutControl { get { return (Nullable<Thickness>)GetValue(UoListLayoutControlProperty); } set { SetValue(UoListLayoutControlProperty, value); } }
+    public Nullable<Thickness> OListLayoutControl { get { return (Nullable<Thickness>)GetValue(OListLayoutControlProperty); } set { SetValue(OListLayoutControlProperty, value); } }
+    public IconProperties SidebarMenuHeaderIcon { get { return (IconProperties)GetValue(SidebarMenuHeaderIconProperty); } set { SetValue(SidebarMenuHeaderIconProperty, value); } }
+    public BorderProperties SidebarBorder { get { return (BorderProperties)GetValue(SidebarBorderProperty); } set { SetValue(SidebarBorderProperty, value); } }
+    public BorderProperties BlockBorder { get { return (BorderProperties)GetValue(BlockBorderProperty); } set { SetValue(BlockBorderProperty, value); } }
+    public BorderProperties BlockHeaderBorder { get { return (BorderProperties)GetValue(BlockHeaderBorderProperty); } set { SetValue(BlockHeaderBorderProperty, value); } }
+    public BorderProperties BlockContentBorder { get { return (BorderProperties)GetValue(BlockContentBorderProperty); } set { SetValue(BlockContentBorderProperty, value); } }
+    public TextTypography Heading1Typography { get { return (TextTypography)GetValue(Heading1TypographyProperty); } set { SetValue(Heading1TypographyProperty, value); } }
+    public TextTypography Heading2Typography { get { return (TextTypography)GetValue(Heading2TypographyProperty); } set { SetValue(Heading2TypographyProperty, value); } }
+    public TextTypography Heading3Typography { get { return (TextTypography)GetValue(Heading3TypographyProperty); } set { SetValue(Heading3TypographyProperty, value); } }
+    public TextTypography Heading4Typography { get { return (TextTypography)GetValue(Heading4TypographyProperty); } set { SetValue(Heading4TypographyProperty, value); } }
+    public TextTypography Heading5Typography { get { return (TextTypography)GetValue(Heading5TypographyProperty); } set { SetValue(Heading5TypographyProperty, value); } }
+    public TextTypography Heading6Typography { get { return (TextTypography)GetValue(Heading6TypographyProperty); } set { SetValue(Heading6TypographyProperty, value); } }
+    public TextTypography OListTypography { get { return (TextTypography)GetValue(OListTypographyProperty); } set { SetValue(OListTypographyProperty, value); } }
+    public TextTypography UoListTypography { get { return (TextTypography)GetValue(UoListTypographyProperty); } set { SetValue(UoListTypographyProperty, value); } }
+    public IInputElement TargetControl { get { return (IInputElement)GetValue(TargetControlProperty); } set { SetValue(TargetControlProperty, value); } }
     /// <summary>
     /// IsSelected, IsSidebarMenuSelected and IsBlockSelected are independent values. Setting one
     /// does not change the others.
     /// </summary>
     public Nullable<bool> IsSelected { get; set; }
     public Nullable<bool> IsSidebarMenuSelected { get; set; }
-    public Nullable<bool> IsBlockSelected { get; set; }
-    public string AdvertisementBlock { get; set; }
-    public string ArchiveBlock { get; set; }
-    public BackgroundStructure BlockBackground { get; set; }
-    public DropShadowModel BlockContentVisitedTextShadow { get; set; }
+    public Nullable<bool> IsBlockSelected { get { return (Nullable<bool>)GetValue(IsBlockSelectedProperty); } set { SetValue(IsBlockSelectedProperty, value); } }
+    public string AdvertisementBlock { get { return (string)GetValue(AdvertisementBlockProperty); } set { SetValue(AdvertisementBlockProperty, value); } }
+    public string ArchiveBlock { get { return (string)GetValue(ArchiveBlockProperty); } set { SetValue(ArchiveBlockProperty, value); } }
+    public BackgroundStructure BlockBackground { get { return (BackgroundStructure)GetValue(BlockBackgroundProperty); } set { SetValue(BlockBackgroundProperty, value); } }
+    public DropShadowModel BlockContentVisitedTextShadow { get { return (DropShadowModel)GetValue(BlockContentVisitedTextShadowProperty); } set { SetValue(BlockContentVisitedTextShadowProperty, value); } }
     public ObservableCollection<UIElement> BlockCollection { get; set; }
-    public ObservableCollection<object> BlockModelCollection { get; set; }
-    public string BlockContactInfo { get; set; }
+    public ObservableCollection<object> BlockModelCollection { get { return (ObservableCollection<object>)GetValue(BlockModelCollectionProperty); } set { SetValue(BlockModelCollectionProperty, value); } }
+    public string BlockContactInfo { get { return (string)GetValue(BlockContactInfoProperty); } set { SetValue(BlockContactInfoProperty, value); } }
     /// <summary>
     /// A nullable HorizontalAlignment, so null means no alignment was chosen. Left is the zero
     /// value of the enum, so a non-nullable version would default to Left.
     /// </summary>
     public Nullable<System.Windows.HorizontalAlignment> BlockHorizontalAlignment { get; set; }
-    public BackgroundStructure BlockContentBackground { get; set; }
-    public System.Windows.Media.Brush BlockContentBorderBrush { get; set; }
-    public DropShadowModel BlockContentTextShadow { get; set; }
-    public DropShadowModel BlockContentActiveTextShadow { get; set; }
-    public DropShadowModel BlockContentHoverTextShadow { get; set; }
-    public CornerRadius BlockContentBorderCornerRadius { get; set; }
-    public BorderStyle BlockContentBorderStyle { get; set; }
-    public Thickness BlockContentBorderThickness { get; set; }
-    public BackgroundStructure BlockHeaderBackground { get; set; }
-    public GlareStruct BlockHeaderGlare { get; set; }
-    public string BlockHeaderHeadingType { get; set; }
-    public Nullable<double> BlockHeaderHeight { get; set; }
-    public Nullable<Visibility> MenuVisibility { get; set; }
-    public TextureStruct BlockHeaderTexture { get; set; }
-    public Nullable<Visibility> BlockHeaderVisible { get; set; }
-    public ObservableCollection<NameValue> BlockLayout { get; set; }
-    public System.Windows.Media.Brush BlockLinkBorderBrush { get; set; }
-    public ObservableCollection<TreeNode> BlockLinkList { get; set; }
-    public TextDecorationCollection BlockLinksHoverTextDecoration { get; set; }
-    public TextDecorationCollection BlockLinksTextDecoration { get; set; }
-    public TextDecorationCollection BlockLinksVisitedColor { get; set; }
-    public string CalendarBlock { get; set; }
-    public string CategoryBlock { get; set; }
+    public BackgroundStructure BlockContentBackground { get { return (BackgroundStructure)GetValue(BlockContentBackgroundProperty); } set { SetValue(BlockContentBackgroundProperty, value); } }
+    public System.Windows.Media.Brush BlockContentBorderBrush { get { return (System.Windows.Media.Brush)GetValue(BlockContentBorderBrushProperty); } set { SetValue(BlockContentBorderBrushProperty, value); } }
+    public DropShadowModel BlockContentTextShadow { get { return (DropShadowModel)GetValue(BlockContentTextShadowProperty); } set { SetValue(BlockContentTextShadowProperty, value); } }
+    public DropShadowModel BlockContentActiveTextShadow { get { return (DropShadowModel)GetValue(BlockContentActiveTextShadowProperty); } set { SetValue(BlockContentActiveTextShadowProperty, value); } }
+    public DropShadowModel BlockContentHoverTextShadow { get { return (DropShadowModel)GetValue(BlockContentHoverTextShadowProperty); } set { SetValue(BlockContentHoverTextShadowProperty, value); } }
+    public CornerRadius BlockContentBorderCornerRadius { get { return (CornerRadius)GetValue(BlockContentBorderCornerRadiusProperty); } set { SetValue(BlockContentBorderCornerRadiusProperty, value); } }
+    public BorderStyle BlockContentBorderStyle { get { return (BorderStyle)GetValue(BlockContentBorderStyleProperty); } set { SetValue(BlockContentBorderStyleProperty, value); } }
+    public Thickness BlockContentBorderThickness { get { return (Thickness)GetValue(BlockContentBorderThicknessProperty); } set { SetValue(BlockContentBorderThicknessProperty, value); } }
+    public BackgroundStructure BlockHeaderBackground { get { return (BackgroundStructure)GetValue(BlockHeaderBackgroundProperty); } set { SetValue(BlockHeaderBackgroundProperty, value); } }
+    public GlareStruct BlockHeaderGlare { get { return (GlareStruct)GetValue(BlockHeaderGlareProperty); } set { SetValue(BlockHeaderGlareProperty, value); } }
+    public string BlockHeaderHeadingType { get { return (string)GetValue(BlockHeaderHeadingTypeProperty); } set { SetValue(BlockHeaderHeadingTypeProperty, value); } }
+    public Nullable<double> BlockHeaderHeight { get { return (Nullable<double>)GetValue(BlockHeaderHeightProperty); } set { SetValue(BlockHeaderHeightProperty, value); } }
+    public Nullable<Visibility> MenuVisibility { get { return (Nullable<Visibility>)GetValue(MenuVisibilityProperty); } set { SetValue(MenuVisibilityProperty, value); } }
+    public TextureStruct BlockHeaderTexture { get { return (TextureStruct)GetValue(BlockHeaderTextureProperty); } set { SetValue(BlockHeaderTextureProperty, value); } }
+    public Nullable<Visibility> BlockHeaderVisible { get { return (Nullable<Visibility>)GetValue(BlockHeaderVisibleProperty); } set { SetValue(BlockHeaderVisibleProperty, value); } }
+    public ObservableCollection<NameValue> BlockLayout { get { return (ObservableCollection<NameValue>)GetValue(BlockLayoutProperty); } set { SetValue(BlockLayoutProperty, value); } }
+    public System.Windows.Media.Brush BlockLinkBorderBrush { get { return (System.Windows.Media.Brush)GetValue(BlockLinkBorderBrushProperty); } set { SetValue(BlockLinkBorderBrushProperty, value); } }
+    public ObservableCollection<TreeNode> BlockLinkList { get { return (ObservableCollection<TreeNode>)GetValue(BlockLinkListProperty); } set { SetValue(BlockLinkListProperty, value); } }
+    public TextDecorationCollection BlockLinksHoverTextDecoration { get { return (TextDecorationCollection)GetValue(BlockLinksHoverTextDecorationProperty); } set { SetValue(BlockLinksHoverTextDecorationProperty, value); } }
+    public TextDecorationCollection BlockLinksTextDecoration { get { return (TextDecorationCollection)GetValue(BlockLinksTextDecorationProperty); } set { SetValue(BlockLinksTextDecorationProperty, value); } }
+    public TextDecorationCollection BlockLinksVisitedColor { get { return (TextDecorationCollection)GetValue(BlockLinksVisitedColorProperty); } set { SetValue(BlockLinksVisitedColorProperty, value); } }
+    public string CalendarBlock { get { return (string)GetValue(CalendarBlockProperty); } set { SetValue(CalendarBlockProperty, value); } }
+    public string CategoryBlock { get { return (string)GetValue(CategoryBlockProperty); } set { SetValue(CategoryBlockProperty, value); } }
     public string ContactInfoBlock { get; set; }
-    public string LinkBlock { get; set; }
-    public string LoginBlock { get; set; }
-    public string NewsBlock { get; set; }
+    public string LinkBlock { get { return (string)GetValue(LinkBlockProperty); } set { SetValue(LinkBlockProperty, value); } }
+    public string LoginBlock { get { return (string)GetValue(LoginBlockProperty); } set { SetValue(LoginBlockProperty, value); } }
+    public string NewsBlock { get { return (string)GetValue(NewsBlockProperty); } set { SetValue(NewsBlockProperty, value); } }
     public string PollsBlock { get; set; }
-    public string SearchBlock { get; set; }
-    public string CompareProductBlock { get; set; }
-    public string MyCartBlock { get; set; }
-    public string MyWishlistBlock { get; set; }
-    public string ShortcutsBlock { get; set; }
-    public BackgroundStructure SidebarBackground { get; set; }
+    public string SearchBlock { get { return (string)GetValue(SearchBlockProperty); } set { SetValue(SearchBlockProperty, value); } }
+    public string CompareProductBlock { get { return (string)GetValue(CompareProductBlockProperty); } set { SetValue(CompareProductBlockProperty, value); } }
+    public string MyCartBlock { get { return (string)GetValue(MyCartBlockProperty); } set { SetValue(MyCartBlockProperty, value); } }
+    public string MyWishlistBlock { get { return (string)GetValue(MyWishlistBlockProperty); } set { SetValue(MyWishlistBlockProperty, value); } }
+    public string ShortcutsBlock { get { return (string)GetValue(ShortcutsBlockProperty); } set { SetValue(ShortcutsBlockProperty, value); } }
+    public BackgroundStructure SidebarBackground { get { return (BackgroundStructure)GetValue(SidebarBackgroundProperty); } set { SetValue(SidebarBackgroundProperty, value); } }
     public GlareStruct SidebarGlareStructure { get; set; }
-    public Nullable<HeightMode> SidebarHeight { get; set; }
+    public Nullable<HeightMode> SidebarHeight { get { return (Nullable<HeightMode>)GetValue(SidebarHeightProperty); } set { SetValue(SidebarHeightProperty, value); } }
     /// <summary>
     /// Held through the IMenuSettings interface, so any implementation can be assigned here, and
     /// the value is null until something sets it.
     /// </summary>
     public IMenuSettings SidebarMenu { get; set; }
     public BackgroundStructure SidebarMenuBackground { get; set; }
-    public BackgroundStructure SidebarMenuHeaderBackground { get; set; }
-    public GlareStruct SidebarMenuHeaderGlareStructure { get; set; }
+    public BackgroundStructure SidebarMenuHeaderBackground { get { return (BackgroundStructure)GetValue(SidebarMenuHeaderBackgroundProperty); } set { SetValue(SidebarMenuHeaderBackgroundProperty, value); } }
+    public GlareStruct SidebarMenuHeaderGlareStructure { get { return (GlareStruct)GetValue(SidebarMenuHeaderGlareStructureProperty); } set { SetValue(SidebarMenuHeaderGlareStructureProperty, value); } }
     public string SidebarMenuHeaderHeadingType { get; set; }
     /// <summary>
     /// SidebarMenuHeaderHeight and the other members from here on have no dependency property

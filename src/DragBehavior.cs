@@ -58,12 +58,12 @@ public class DragBehavior : Behavior<FrameworkElement>
     /// <summary>
     /// Gets or sets DragMode dependency Property
     /// </summary>
-    public DragHandler DragMode { get; set; }
+    public DragHandler DragMode { get { return (DragHandler)GetValue(DragModeProperty); } set { SetValue(DragModeProperty, value); } }
 
     /// <summary>
     /// Gets or sets BehaviorResponsiveLayout dependency property
     /// </summary>
-    public ResponsiveLayout BehaviorResponsiveLayout { get; set; }
+    public ResponsiveLayout BehaviorResponsiveLayout { get { return (ResponsiveLayout)GetValue(BehaviorResponsiveLayoutProperty); } set { SetValue(BehaviorResponsiveLayoutProperty, value); } }
 
     /// <summary>
     /// Gets parent behavior

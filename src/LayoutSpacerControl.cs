@@ -7,12 +7,12 @@ public class LayoutSpacerControl : Control
     /// <summary>
     /// Height and width of the spacer, backed by dependency properties so they can be bound.
     /// </summary>
-    public static readonly DependencyProperty LSHeightProperty;
-    public static readonly DependencyProperty LSWidthProperty;
+    public static readonly DependencyProperty LSHeightProperty = DependencyProperty.Register("LSHeight", typeof(double), typeof(LayoutSpacerControl));
+    public static readonly DependencyProperty LSWidthProperty = DependencyProperty.Register("LSWidth", typeof(double), typeof(LayoutSpacerControl));
     #endregion
 
     #region Properties
-    public double LSHeight { get; set; }
-    public double LSWidth { get; set; }
+    public double LSHeight { get { return (double)GetValue(LSHeightProperty); } set { SetValue(LSHeightProperty, value); } }
+    public double LSWidth { get { return (double)GetValue(LSWidthProperty); } set { SetValue(LSWidthProperty, value); } }
     #endregion
 }

@@ -170,157 +170,157 @@ public partial class ModulePositionBar : ValteNix.CustomControls.TTBorder, Syste
     private System.Windows.Input.ICommand exportCommand;
     
     /// <summary>
-    /// These CLR properties are auto-implemented and never call GetValue or SetValue, so setting
-    /// them in code leaves the registered dependency property values unchanged.
+    /// These CLR properties read and write the registered dependency properties of the same
+    /// names, so a value set in code and one set by a binding or style are the same value.
     /// </summary>
     public ValteNix.Core.BorderProperties PostInnerBorder {
-        get;
-        set;
+        get { return (ValteNix.Core.BorderProperties)GetValue(PostInnerBorderProperty); }
+        set { SetValue(PostInnerBorderProperty, value); }
     }
 
     public ValteNix.Core.BorderProperties PostOuterBorder {
-        get;
-        set;
+        get { return (ValteNix.Core.BorderProperties)GetValue(PostOuterBorderProperty); }
+        set { SetValue(PostOuterBorderProperty, value); }
     }
 
     public string DrawingName {
-        get;
-        set;
+        get { return (string)GetValue(DrawingNameProperty); }
+        set { SetValue(DrawingNameProperty, value); }
     }
 
     public string SectionName {
-        get;
-        set;
+        get { return (string)GetValue(SectionNameProperty); }
+        set { SetValue(SectionNameProperty, value); }
     }
 
     public string PositionbarName {
-        get;
-        set;
+        get { return (string)GetValue(PositionbarNameProperty); }
+        set { SetValue(PositionbarNameProperty, value); }
     }
 
     public int PositionIndex {
-        get;
-        set;
+        get { return (int)GetValue(PositionIndexProperty); }
+        set { SetValue(PositionIndexProperty, value); }
     }
 
     public Nullable<bool> IsTabSelected {
-        get;
-        set;
+        get { return (Nullable<bool>)GetValue(IsTabSelectedProperty); }
+        set { SetValue(IsTabSelectedProperty, value); }
     }
 
     public bool IsTextboxReadable {
-        get;
-        set;
+        get { return (bool)GetValue(IsTextboxReadableProperty); }
+        set { SetValue(IsTextboxReadableProperty, value); }
     }
 
     public Nullable<bool> IsSelected {
-        get;
-        set;
+        get { return (Nullable<bool>)GetValue(IsSelectedProperty); }
+        set { SetValue(IsSelectedProperty, value); }
     }
     
     public System.Collections.ObjectModel.ObservableCollection<ValteNix.Core.Cell> Columns {
-        get;
-        set;
+        get { return (System.Collections.ObjectModel.ObservableCollection<ValteNix.Core.Cell>)GetValue(ColumnsProperty); }
+        set { SetValue(ColumnsProperty, value); }
     }
     
     public ValteNix.Core.BorderProperties PositionBarBorder {
-        get;
-        set;
+        get { return (ValteNix.Core.BorderProperties)GetValue(PositionBarBorderProperty); }
+        set { SetValue(PositionBarBorderProperty, value); }
     }
     
     public Nullable<int> ColumnsCount {
-        get;
-        set;
+        get { return (Nullable<int>)GetValue(ColumnsCountProperty); }
+        set { SetValue(ColumnsCountProperty, value); }
     }
     
     public ValteNix.Core.BackgroundStructure PositionOuterBackground {
-        get;
-        set;
+        get { return (ValteNix.Core.BackgroundStructure)GetValue(PositionOuterBackgroundProperty); }
+        set { SetValue(PositionOuterBackgroundProperty, value); }
     }
     
     public ValteNix.Core.BackgroundStructure PositionBarBackground {
-        get;
-        set;
+        get { return (ValteNix.Core.BackgroundStructure)GetValue(PositionBarBackgroundProperty); }
+        set { SetValue(PositionBarBackgroundProperty, value); }
     }
     
     public System.Windows.Media.VisualBrush PositionBarGlare {
-        get;
-        set;
+        get { return (System.Windows.Media.VisualBrush)GetValue(PositionBarGlareProperty); }
+        set { SetValue(PositionBarGlareProperty, value); }
     }
     
     public Nullable<double> PositionBarHeight {
-        get;
-        set;
+        get { return (Nullable<double>)GetValue(PositionBarHeightProperty); }
+        set { SetValue(PositionBarHeightProperty, value); }
     }
     
     public Nullable<System.Windows.Thickness> PositionBarMargin {
-        get;
-        set;
+        get { return (Nullable<System.Windows.Thickness>)GetValue(PositionBarMarginProperty); }
+        set { SetValue(PositionBarMarginProperty, value); }
     }
     
     public ValteNix.Core.LayoutType PositionOuterLayout {
-        get;
-        set;
+        get { return (ValteNix.Core.LayoutType)GetValue(PositionOuterLayoutProperty); }
+        set { SetValue(PositionOuterLayoutProperty, value); }
     }
     
     public System.Windows.Media.VisualBrush PositionBarTexture {
-        get;
-        set;
+        get { return (System.Windows.Media.VisualBrush)GetValue(PositionBarTextureProperty); }
+        set { SetValue(PositionBarTextureProperty, value); }
     }
 
     public Nullable<int> SelectedIndex {
-        get;
-        set;
+        get { return (Nullable<int>)GetValue(SelectedIndexProperty); }
+        set { SetValue(SelectedIndexProperty, value); }
     }
 
     public System.Windows.UIElement TargetControl {
-        get;
-        set;
+        get { return (System.Windows.UIElement)GetValue(TargetControlProperty); }
+        set { SetValue(TargetControlProperty, value); }
     }
 
     public Nullable<bool> IsEditButtonVisibility {
-        get;
-        set;
+        get { return (Nullable<bool>)GetValue(IsEditButtonVisibilityProperty); }
+        set { SetValue(IsEditButtonVisibilityProperty, value); }
     }
     
     public Nullable<bool> IsPositionBar {
-        get;
-        set;
+        get { return (Nullable<bool>)GetValue(IsPositionBarProperty); }
+        set { SetValue(IsPositionBarProperty, value); }
     }
     
     public Nullable<System.Windows.Visibility> PositionBarVisibility {
-        get;
-        set;
+        get { return (Nullable<System.Windows.Visibility>)GetValue(PositionBarVisibilityProperty); }
+        set { SetValue(PositionBarVisibilityProperty, value); }
     }
     
     public Nullable<System.Windows.Visibility> UpButtonVisibility {
-        get;
-        set;
+        get { return (Nullable<System.Windows.Visibility>)GetValue(UpButtonVisibilityProperty); }
+        set { SetValue(UpButtonVisibilityProperty, value); }
     }
     
     public Nullable<System.Windows.Visibility> DownButtonVisibility {
-        get;
-        set;
+        get { return (Nullable<System.Windows.Visibility>)GetValue(DownButtonVisibilityProperty); }
+        set { SetValue(DownButtonVisibilityProperty, value); }
     }
     
     public ValteNix.Core.ResponsiveLayout ModulePosBarResponsiveView {
-        get;
-        set;
+        get { return (ValteNix.Core.ResponsiveLayout)GetValue(ModulePosBarResponsiveViewProperty); }
+        set { SetValue(ModulePosBarResponsiveViewProperty, value); }
     }
 
     public Nullable<int> PositionBarCellIndex {
-        get;
-        set;
+        get { return (Nullable<int>)GetValue(PositionBarCellIndexProperty); }
+        set { SetValue(PositionBarCellIndexProperty, value); }
     }
 
     public ValteNix.Core.ControlWidth PositionBarWidth {
-        get;
-        set;
+        get { return (ValteNix.Core.ControlWidth)GetValue(PositionBarWidthProperty); }
+        set { SetValue(PositionBarWidthProperty, value); }
     }
     
     public string PositionType {
-        get;
-        set;
+        get { return (string)GetValue(PositionTypeProperty); }
+        set { SetValue(PositionTypeProperty, value); }
     }
 
     public string MenuTitle {

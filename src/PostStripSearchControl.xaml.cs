@@ -109,20 +109,20 @@ public class PostLayoutBorder2 : TTBorder
 
 	public LayoutType PostHeadlineControlLayout
 	{
-		get;
-		set;
+		get { return (LayoutType)GetValue(PostHeadlineControlLayoutProperty); }
+		set { SetValue(PostHeadlineControlLayoutProperty, value); }
 	}
 
 	public BootstrapButtonType AddToCartButton
 	{
-		get;
-		set;
+		get { return (BootstrapButtonType)GetValue(AddToCartButtonProperty); }
+		set { SetValue(AddToCartButtonProperty, value); }
 	}
 
 	public TextTypography PostContentTypography
 	{
-		get;
-		set;
+		get { return (TextTypography)GetValue(PostContentTypographyProperty); }
+		set { SetValue(PostContentTypographyProperty, value); }
 	}
 
 	public string ProductDetails
@@ -133,26 +133,26 @@ public class PostLayoutBorder2 : TTBorder
 
 	public WebsiteType? WebsiteType
 	{
-		get;
-		set;
+		get { return (WebsiteType?)GetValue(WebsiteTypeProperty); }
+		set { SetValue(WebsiteTypeProperty, value); }
 	}
 
 	public BackgroundStructure ContentOuterBorderBackgroundBrush
 	{
-		get;
-		set;
+		get { return (BackgroundStructure)GetValue(ContentOuterBorderBackgroundBrushProperty); }
+		set { SetValue(ContentOuterBorderBackgroundBrushProperty, value); }
 	}
 
 	public double LineHeight
 	{
-		get;
-		set;
+		get { return (double)GetValue(LineHeightProperty); }
+		set { SetValue(LineHeightProperty, value); }
 	}
 
 	public BackgroundStructure ContentPostBorderBackgroundBrush
 	{
-		get;
-		set;
+		get { return (BackgroundStructure)GetValue(ContentPostBorderBackgroundBrushProperty); }
+		set { SetValue(ContentPostBorderBackgroundBrushProperty, value); }
 	}
 
 	public string PostTitleContent
@@ -163,79 +163,79 @@ public class PostLayoutBorder2 : TTBorder
 
 	public BorderProperties PostInnerBorder
 	{
-		get;
-		set;
+		get { return (BorderProperties)GetValue(PostInnerBorderProperty); }
+		set { SetValue(PostInnerBorderProperty, value); }
 	}
 
 	public BackgroundStructure PostMetaDataContentBackgroundStructure
 	{
-		get;
-		set;
+		get { return (BackgroundStructure)GetValue(PostMetaDataContentBackgroundStructureProperty); }
+		set { SetValue(PostMetaDataContentBackgroundStructureProperty, value); }
 	}
 
 	public LayoutType PostMetaDataContentControlLayout
 	{
-		get;
-		set;
+		get { return (LayoutType)GetValue(PostMetaDataContentControlLayoutProperty); }
+		set { SetValue(PostMetaDataContentControlLayoutProperty, value); }
 	}
 
 	public BorderProperties PostMetaDataContentBorder
 	{
-		get;
-		set;
+		get { return (BorderProperties)GetValue(PostMetaDataContentBorderProperty); }
+		set { SetValue(PostMetaDataContentBorderProperty, value); }
 	}
 
 	public BorderProperties PostOuterBorder
 	{
-		get;
-		set;
+		get { return (BorderProperties)GetValue(PostOuterBorderProperty); }
+		set { SetValue(PostOuterBorderProperty, value); }
 	}
 
 	public TextTypography PostHeadlineHoverTypography
 	{
-		get;
-		set;
+		get { return (TextTypography)GetValue(PostHeadlineHoverTypographyProperty); }
+		set { SetValue(PostHeadlineHoverTypographyProperty, value); }
 	}
 
 	public TextTypography MetaLinkHoverTypography
 	{
-		get;
-		set;
+		get { return (TextTypography)GetValue(MetaLinkHoverTypographyProperty); }
+		set { SetValue(MetaLinkHoverTypographyProperty, value); }
 	}
 
 	public TextTypography PostHeadlineTypography
 	{
-		get;
-		set;
+		get { return (TextTypography)GetValue(PostHeadlineTypographyProperty); }
+		set { SetValue(PostHeadlineTypographyProperty, value); }
 	}
 
 	public TextTypography MetaLinkTypography
 	{
-		get;
-		set;
+		get { return (TextTypography)GetValue(MetaLinkTypographyProperty); }
+		set { SetValue(MetaLinkTypographyProperty, value); }
 	}
 
 	public TextTypography MetaDataTypography
 	{
-		get;
-		set;
+		get { return (TextTypography)GetValue(MetaDataTypographyProperty); }
+		set { SetValue(MetaDataTypographyProperty, value); }
 	}
 
 	public HorizontalAlignment LinksAlignment
 	{
-		get;
-		set;
+		get { return (HorizontalAlignment)GetValue(LinksAlignmentProperty); }
+		set { SetValue(LinksAlignmentProperty, value); }
 	}
 
 	public HorizontalAlignment ButtonAlignment
 	{
-		get;
-		set;
+		get { return (HorizontalAlignment)GetValue(ButtonAlignmentProperty); }
+		set { SetValue(ButtonAlignmentProperty, value); }
 	}
 
 	public BorderProperties ProductImageBorder
 	{
-		get;
-		set;
+		get { return (BorderProperties)GetValue(ProductImageBorderProperty); }
+		set { SetValue(ProductImageBorderProperty, value); }
 	}
 }

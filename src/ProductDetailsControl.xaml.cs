@@ -164,116 +164,116 @@ public class ProductDescriptionControl : UserControl, IProductDescriptionSetting
 
 	public TextTypography DescriptionAttributeTypography
 	{
-		get;
-		set;
+		get { return (TextTypography)GetValue(DescriptionAttributeTypographyProperty); }
+		set { SetValue(DescriptionAttributeTypographyProperty, value); }
 	}
 
 	public BorderProperties ProductThumbnailBoder
 	{
-		get;
-		set;
+		get { return (BorderProperties)GetValue(ProductThumbnailBoderProperty); }
+		set { SetValue(ProductThumbnailBoderProperty, value); }
 	}
 
 	public TextTypography TabControlHeaderTypogarphy
 	{
-		get;
-		set;
+		get { return (TextTypography)GetValue(TabControlHeaderTypogarphyProperty); }
+		set { SetValue(TabControlHeaderTypogarphyProperty, value); }
 	}
 
 	public TextTypography ActiveTabControlHeaderTypogarphy
 	{
-		get;
-		set;
+		get { return (TextTypography)GetValue(ActiveTabControlHeaderTypogarphyProperty); }
+		set { SetValue(ActiveTabControlHeaderTypogarphyProperty, value); }
 	}
 
 	public TextTypography TabControlContentTypogarphy
 	{
-		get;
-		set;
+		get { return (TextTypography)GetValue(TabControlContentTypogarphyProperty); }
+		set { SetValue(TabControlContentTypogarphyProperty, value); }
 	}
 
 	public BackgroundStructure ProductDescriptionBackground
 	{
-		get;
-		set;
+		get { return (BackgroundStructure)GetValue(ProductDescriptionBackgroundProperty); }
+		set { SetValue(ProductDescriptionBackgroundProperty, value); }
 	}
 
 	public BorderProperties ProductDescriptionBorder
 	{
-		get;
-		set;
+		get { return (BorderProperties)GetValue(ProductDescriptionBorderProperty); }
+		set { SetValue(ProductDescriptionBorderProperty, value); }
 	}
 
 	public BorderProperties ColorSelectorTabBorder
 	{
-		get;
-		set;
+		get { return (BorderProperties)GetValue(ColorSelectorTabBorderProperty); }
+		set { SetValue(ColorSelectorTabBorderProperty, value); }
 	}
 
 	public IconProperties WishListIcon
 	{
-		get;
-		set;
+		get { return (IconProperties)GetValue(WishListIconProperty); }
+		set { SetValue(WishListIconProperty, value); }
 	}
 
 	public IconProperties CompareIcon
 	{
-		get;
-		set;
+		get { return (IconProperties)GetValue(CompareIconProperty); }
+		set { SetValue(CompareIconProperty, value); }
 	}
 
 	public IconProperties PrintIcon
 	{
-		get;
-		set;
+		get { return (IconProperties)GetValue(PrintIconProperty); }
+		set { SetValue(PrintIconProperty, value); }
 	}
 
 	public IconProperties EmailIcon
 	{
-		get;
-		set;
+		get { return (IconProperties)GetValue(EmailIconProperty); }
+		set { SetValue(EmailIconProperty, value); }
 	}
 
 	public TextTypography VisitedLinkTypography
 	{
-		get;
-		set;
+		get { return (TextTypography)GetValue(VisitedLinkTypographyProperty); }
+		set { SetValue(VisitedLinkTypographyProperty, value); }
 	}
 
 	public BackgroundStructure ArrowFillColor
 	{
-		get;
-		set;
+		get { return (BackgroundStructure)GetValue(ArrowFillColorProperty); }
+		set { SetValue(ArrowFillColorProperty, value); }
 	}
 
 	public bool IsSelected
 	{
-		get;
-		set;
+		get { return (bool)GetValue(IsSelectedProperty); }
+		set { SetValue(IsSelectedProperty, value); }
 	}
 
 	public BackgroundStructure NormalBackground
 	{
-		get;
-		set;
+		get { return (BackgroundStructure)GetValue(NormalBackgroundProperty); }
+		set { SetValue(NormalBackgroundProperty, value); }
 	}
 
 	public BackgroundStructure ActiveBackground
 	{
-		get;
-		set;
+		get { return (BackgroundStructure)GetValue(ActiveBackgroundProperty); }
+		set { SetValue(ActiveBackgroundProperty, value); }
 	}
 
 	public LayoutType HeadingLayout
 	{
-		get;
-		set;
+		get { return (LayoutType)GetValue(HeadingLayoutProperty); }
+		set { SetValue(HeadingLayoutProperty, value); }
 	}
 
 	public BorderProperties DescriptionTabBorder
 	{
-		get;
-		set;
+		get { return (BorderProperties)GetValue(DescriptionTabBorderProperty); }
+		set { SetValue(DescriptionTabBorderProperty, value); }
 	}
 
 	/// <summary>

@@ -29,11 +29,10 @@ public class SidebarMenuItem:MenuItem
     public static readonly DependencyProperty MenuItemMobileViewProperty =
           DependencyProperty.Register("MenuItemMobileView", typeof(bool), typeof(SidebarMenuItem));
     /// <summary>
-    /// The dependency property is registered as non-nullable ResponsiveLayout, while the CLR
-    /// property below is nullable; they are separate stores.
+    /// Nullable like the CLR property below, so null can mean no role has been chosen.
     /// </summary>
     public static readonly DependencyProperty MobileMenuItemRoleProperty =
-            DependencyProperty.Register("MobileMenuItemRole", typeof(ResponsiveLayout), typeof(SidebarMenuItem));
+            DependencyProperty.Register("MobileMenuItemRole", typeof(ResponsiveLayout?), typeof(SidebarMenuItem));
 
     public static readonly DependencyProperty IsMagazineMenuProperty =
      DependencyProperty.Register("IsMagazineMenu", typeof(bool), typeof(SidebarMenuItem), null);
@@ -46,30 +45,29 @@ DependencyProperty.Register("ArrowStrokeThickness", typeof(double), typeof(Sideb
     #endregion
 
     /// <summary>
-    /// These auto-properties do not read or write the registered dependency properties of the same
-    /// names.
+    /// These properties read and write the registered dependency properties of the same names.
     /// </summary>
-    public ToggleMenuOpenMode? ToggleMenuItemOpen { get; set; } = null;
+    public ToggleMenuOpenMode? ToggleMenuItemOpen { get { return (ToggleMenuOpenMode?)GetValue(ToggleMenuItemOpenProperty); } set { SetValue(ToggleMenuItemOpenProperty, value); } }
 
-    public bool IsMagazineMenu { get; set; }
+    public bool IsMagazineMenu { get { return (bool)GetValue(IsMagazineMenuProperty); } set { SetValue(IsMagazineMenuProperty, value); } }
 
-    public string SidebarMenuStyle { get; set; }
+    public string SidebarMenuStyle { get { return (string)GetValue(SidebarMenuStyleProperty); } set { SetValue(SidebarMenuStyleProperty, value); } }
 
-    public double ArrowStrokeThickness { get; set; }
+    public double ArrowStrokeThickness { get { return (double)GetValue(ArrowStrokeThicknessProperty); } set { SetValue(ArrowStrokeThicknessProperty, value); } }
 
-    public bool FirstLevelChild { get; set; }
+    public bool FirstLevelChild { get { return (bool)GetValue(FirstLevelChildProperty); } set { SetValue(FirstLevelChildProperty, value); } }
 
-    public bool SecondLevelChild { get; set; } 
+    public bool SecondLevelChild { get { return (bool)GetValue(SecondLevelChildProperty); } set { SetValue(SecondLevelChildProperty, value); } } 
 
-    public bool Firsitem { get; set; }
+    public bool Firsitem { get { return (bool)GetValue(FirsitemProperty); } set { SetValue(FirsitemProperty, value); } }
 
-    public bool Lastitem { get; set; }
+    public bool Lastitem { get { return (bool)GetValue(LastitemProperty); } set { SetValue(LastitemProperty, value); } }
 
-    public ResponsiveLayout MenuItemResponsiveView { get; set; }  
+    public ResponsiveLayout MenuItemResponsiveView { get { return (ResponsiveLayout)GetValue(MenuItemResponsiveViewProperty); } set { SetValue(MenuItemResponsiveViewProperty, value); } }  
 
-    public bool MenuItemMobileView { get; set; }
+    public bool MenuItemMobileView { get { return (bool)GetValue(MenuItemMobileViewProperty); } set { SetValue(MenuItemMobileViewProperty, value); } }
 
-    public ResponsiveLayout? MobileMenuItemRole { get; set; }
+    public ResponsiveLayout? MobileMenuItemRole { get { return (ResponsiveLayout?)GetValue(MobileMenuItemRoleProperty); } set { SetValue(MobileMenuItemRoleProperty, value); } }
 
     /// <summary>
     /// Context menu entries for the item, declared read-only, so they can only be assigned in a

@@ -175,125 +175,124 @@ public class SocialLinksWindow : Window
     }
 
     /// <summary>
-    /// These CLR properties are plain auto-properties and do not go through GetValue or SetValue,
-    /// so setting one in code does not change the dependency property of the same name, and the
-    /// reverse is also true.
+    /// These CLR properties go through GetValue and SetValue of the dependency property of the same
+    /// name, so a value set in code and one set by a binding are the same value.
     /// </summary>
-    public ObservableCollection<string> FacebookCollection { get; set; }
+    public ObservableCollection<string> FacebookCollection { get { return (ObservableCollection<string>)GetValue(FacebookCollectionProperty); } set { SetValue(FacebookCollectionProperty, value); } }
 
     public ObservableCollection<string> BrowsedFacebookCollection { get; set; }
 
-    public string FacebookLink { get; set; }
+    public string FacebookLink { get { return (string)GetValue(FacebookLinkProperty); } set { SetValue(FacebookLinkProperty, value); } }
 
     /// <summary>
     /// Gets or sets a value indicating whether facebook same window.
     /// </summary>
-    public bool FacebookSameWindow { get; set; }
+    public bool FacebookSameWindow { get { return (bool)GetValue(FacebookSameWindowProperty); } set { SetValue(FacebookSameWindowProperty, value); } }
 
     /// <summary>
     /// Gets or sets the facebook target.
     /// </summary>
-    public string FacebookTarget { get; set; }
+    public string FacebookTarget { get { return (string)GetValue(FacebookTargetProperty); } set { SetValue(FacebookTargetProperty, value); } }
 
     /// <summary>
     /// Gets or sets the google plus collection.
     /// </summary>
-    public ObservableCollection<string> GooglePlusCollection { get; set; }
+    public ObservableCollection<string> GooglePlusCollection { get { return (ObservableCollection<string>)GetValue(GooglePlusCollectionProperty); } set { SetValue(GooglePlusCollectionProperty, value); } }
 
     /// <summary>
     /// Gets or sets the you tube collection.
     /// </summary>
-    public ObservableCollection<string> YouTubeCollection { get; set; }
+    public ObservableCollection<string> YouTubeCollection { get { return (ObservableCollection<string>)GetValue(YouTubeCollectionProperty); } set { SetValue(YouTubeCollectionProperty, value); } }
 
     /// <summary>
     /// Gets or sets the RSS collection.
     /// </summary>
-    public ObservableCollection<string> RssCollection { get; set; }
+    public ObservableCollection<string> RssCollection { get { return (ObservableCollection<string>)GetValue(RssCollectionProperty); } set { SetValue(RssCollectionProperty, value); } }
 
     /// <summary>
     /// Gets or sets the browsed google plus collection.
     /// </summary>
-    public ObservableCollection<string> BrowsedGooglePlusCollection { get; set; }
+    public ObservableCollection<string> BrowsedGooglePlusCollection { get { return (ObservableCollection<string>)GetValue(BrowsedGooglePlusCollectionProperty); } set { SetValue(BrowsedGooglePlusCollectionProperty, value); } }
 
     /// <summary>
     /// Gets or sets the browsed rss collection.
     /// </summary>
-    public ObservableCollection<string> BrowsedRssCollection { get; set; }
+    public ObservableCollection<string> BrowsedRssCollection { get { return (ObservableCollection<string>)GetValue(BrowsedRssCollectionProperty); } set { SetValue(BrowsedRssCollectionProperty, value); } }
 
     /// <summary>
     /// Gets or sets the browsed you tube collection.
     /// </summary>
-    public ObservableCollection<string> BrowsedYouTubeCollection { get; set; }
+    public ObservableCollection<string> BrowsedYouTubeCollection { get { return (ObservableCollection<string>)GetValue(BrowsedYouTubeCollectionProperty); } set { SetValue(BrowsedYouTubeCollectionProperty, value); } }
 
-    public string GooglePlusLink { get; set; }
+    public string GooglePlusLink { get { return (string)GetValue(GooglePlusLinkProperty); } set { SetValue(GooglePlusLinkProperty, value); } }
 
-    public string YouTubeLink { get; set; }
+    public string YouTubeLink { get { return (string)GetValue(YouTubeLinkProperty); } set { SetValue(YouTubeLinkProperty, value); } }
 
-    public string RssLink { get; set; }
+    public string RssLink { get { return (string)GetValue(RssLinkProperty); } set { SetValue(RssLinkProperty, value); } }
 
     /// <summary>
     /// Gets or sets a value indicating whether [google plus target window].
     /// </summary>
-    public bool GooglePlusTargetWindow { get; set; }
+    public bool GooglePlusTargetWindow { get { return (bool)GetValue(GooglePlusTargetWindowProperty); } set { SetValue(GooglePlusTargetWindowProperty, value); } }
 
     /// <summary>
     /// Gets or sets a value indicating whether [you tube target window].
     /// </summary>
-    public bool YouTubeTargetWindow { get; set; }
+    public bool YouTubeTargetWindow { get { return (bool)GetValue(YouTubeTargetWindowProperty); } set { SetValue(YouTubeTargetWindowProperty, value); } }
 
     /// <summary>
     /// Gets or sets a value indicating whether [RSS target window].
     /// </summary>
-    public bool RssTargetWindow { get; set; }
+    public bool RssTargetWindow { get { return (bool)GetValue(RssTargetWindowProperty); } set { SetValue(RssTargetWindowProperty, value); } }
 
     /// <summary>
     /// Gets or sets the google target.
     /// </summary>
-    public string GoogleTarget { get; set; }
+    public string GoogleTarget { get { return (string)GetValue(GoogleTargetProperty); } set { SetValue(GoogleTargetProperty, value); } }
 
     /// <summary>
     /// Gets or sets the you tube target.
     /// </summary>
-    public string YouTubeTarget { get; set; }
+    public string YouTubeTarget { get { return (string)GetValue(YouTubeTargetProperty); } set { SetValue(YouTubeTargetProperty, value); } }
 
     /// <summary>
     /// Gets or sets the RSS target.
     /// </summary>
-    public string RssTarget { get; set; }
+    public string RssTarget { get { return (string)GetValue(RssTargetProperty); } set { SetValue(RssTargetProperty, value); } }
 
-    public string LinkCheckName { get; set; }
+    public string LinkCheckName { get { return (string)GetValue(LinkCheckNameProperty); } set { SetValue(LinkCheckNameProperty, value); } }
 
     /// <summary>
     /// Gets or sets the linked in target.
     /// </summary>
-    public string LinkedInTarget { get; set; }
+    public string LinkedInTarget { get { return (string)GetValue(LinkedInTargetProperty); } set { SetValue(LinkedInTargetProperty, value); } }
 
     /// <summary>
     /// Gets or sets a value indicating whether linked in target window.
     /// </summary>
-    public bool LinkedInTargetWindow { get; set; }
+    public bool LinkedInTargetWindow { get { return (bool)GetValue(LinkedInTargetWindowProperty); } set { SetValue(LinkedInTargetWindowProperty, value); } }
 
     /// <summary>
     /// Gets or sets the Linkedin collection.
     /// </summary>
-    public ObservableCollection<string> LinkedlnCollection { get; set; }
+    public ObservableCollection<string> LinkedlnCollection { get { return (ObservableCollection<string>)GetValue(LinkedlnCollectionProperty); } set { SetValue(LinkedlnCollectionProperty, value); } }
 
     /// <summary>
     /// Gets or sets the browsed lined in collection.
     /// </summary>
-    public ObservableCollection<string> BrowsedLinkedInCollection { get; set; }
+    public ObservableCollection<string> BrowsedLinkedInCollection { get { return (ObservableCollection<string>)GetValue(BrowsedLinkedInCollectionProperty); } set { SetValue(BrowsedLinkedInCollectionProperty, value); } }
 
-    public string LinkedlnLink { get; set; }
+    public string LinkedlnLink { get { return (string)GetValue(LinkedlnLinkProperty); } set { SetValue(LinkedlnLinkProperty, value); } }
 
-    public ObservableCollection<string> LogoCollection { get; set; }
+    public ObservableCollection<string> LogoCollection { get { return (ObservableCollection<string>)GetValue(LogoCollectionProperty); } set { SetValue(LogoCollectionProperty, value); } }
 
-    public ObservableCollection<string> BrowsedLogoCollection { get; set; }
+    public ObservableCollection<string> BrowsedLogoCollection { get { return (ObservableCollection<string>)GetValue(BrowsedLogoCollectionProperty); } set { SetValue(BrowsedLogoCollectionProperty, value); } }
 
-    public string LogoLink { get; set; }
+    public string LogoLink { get { return (string)GetValue(LogoLinkProperty); } set { SetValue(LogoLinkProperty, value); } }
 
-    public string LogoTarget { get; set; }
+    public string LogoTarget { get { return (string)GetValue(LogoTargetProperty); } set { SetValue(LogoTargetProperty, value); } }
 
-    public string LogoTargetWindow { get; set; }
+    public string LogoTargetWindow { get { return (string)GetValue(LogoTargetWindowProperty); } set { SetValue(LogoTargetWindowProperty, value); } }
 
     /// <summary>
     /// Hidden keeps designer serialisation from writing this value out. The same attribute is
@@ -301,44 +300,44 @@ public class SocialLinksWindow : Window
     /// </summary>
     [System.ComponentModel.DesignerSerializationVisibility(
        System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public ImageStructure SelectedFacebookIcon  { get; set; }
+    public ImageStructure SelectedFacebookIcon  { get { return (ImageStructure)GetValue(SelectedFacebookIconProperty); } set { SetValue(SelectedFacebookIconProperty, value); } }
 
     [System.ComponentModel.DesignerSerializationVisibility(
       System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public ImageStructure SelectedGooglePlusIcon  { get; set; }
+    public ImageStructure SelectedGooglePlusIcon  { get { return (ImageStructure)GetValue(SelectedGooglePlusIconProperty); } set { SetValue(SelectedGooglePlusIconProperty, value); } }
 
     [System.ComponentModel.DesignerSerializationVisibility(
       System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public ImageStructure SelectedYouTubeIcon { get; set; }
+    public ImageStructure SelectedYouTubeIcon { get { return (ImageStructure)GetValue(SelectedYouTubeIconProperty); } set { SetValue(SelectedYouTubeIconProperty, value); } }
 
     [System.ComponentModel.DesignerSerializationVisibility(
       System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public ImageStructure SelectedRssIcon  { get; set; }
+    public ImageStructure SelectedRssIcon  { get { return (ImageStructure)GetValue(SelectedRssIconProperty); } set { SetValue(SelectedRssIconProperty, value); } }
 
     [System.ComponentModel.DesignerSerializationVisibility(
       System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public ImageStructure SelectedLinkedlnIcon { get; set; }
+    public ImageStructure SelectedLinkedlnIcon { get { return (ImageStructure)GetValue(SelectedLinkedlnIconProperty); } set { SetValue(SelectedLinkedlnIconProperty, value); } }
 
     [System.ComponentModel.DesignerSerializationVisibility(
       System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public ImageStructure SelectedLogo { get; set; }
+    public ImageStructure SelectedLogo { get { return (ImageStructure)GetValue(SelectedLogoProperty); } set { SetValue(SelectedLogoProperty, value); } }
 
     [System.ComponentModel.DesignerSerializationVisibility(
       System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-    public ImageStructure SelectedTwitterIcon { get; set; }
+    public ImageStructure SelectedTwitterIcon { get { return (ImageStructure)GetValue(SelectedTwitterIconProperty); } set { SetValue(SelectedTwitterIconProperty, value); } }
 
-    public ObservableCollection<string> TwitterCollection { get; set; }
+    public ObservableCollection<string> TwitterCollection { get { return (ObservableCollection<string>)GetValue(TwitterCollectionProperty); } set { SetValue(TwitterCollectionProperty, value); } }
 
-    public ObservableCollection<string> BrowsedTwitterCollection { get; set; }
+    public ObservableCollection<string> BrowsedTwitterCollection { get { return (ObservableCollection<string>)GetValue(BrowsedTwitterCollectionProperty); } set { SetValue(BrowsedTwitterCollectionProperty, value); } }
 
-    public string TwitterLink { get; set; }
+    public string TwitterLink { get { return (string)GetValue(TwitterLinkProperty); } set { SetValue(TwitterLinkProperty, value); } }
 
-    public string TwitterTarget { get; set; }
+    public string TwitterTarget { get { return (string)GetValue(TwitterTargetProperty); } set { SetValue(TwitterTargetProperty, value); } }
 
     /// <summary>
     /// Gets or sets a value indicating whether to open in target window.
     /// </summary>
-    public bool TwitterTargetWindow { get; set; }
+    public bool TwitterTargetWindow { get { return (bool)GetValue(TwitterTargetWindowProperty); } set { SetValue(TwitterTargetWindowProperty, value); } }
 
     /// <summary>
     /// Holds an ImageStructure and starts as null until it is assigned.

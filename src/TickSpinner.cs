@@ -54,48 +54,48 @@ public partial class TickSpinner : Control, IDisposable
     /// </summary>
     public double AlphaTicksPercentage
     {
-        get;
-        set;
+        get { return (double)GetValue(AlphaTicksPercentageProperty); }
+        set { SetValue(AlphaTicksPercentageProperty, value); }
     }
     /// <summary>
     ///  Gets/Sets the angular interval of ticks.
     /// </summary>
     public double Interval
     {
-        get;
-        set;
+        get { return (double)GetValue(IntervalProperty); }
+        set { SetValue(IntervalProperty, value); }
     }
     /// <summary>
     /// Gets/Sets whether the progress is indeterminate.
     /// </summary>
     public bool IsIndeterminate
     {
-        get;
-        set;
+        get { return (bool)GetValue(IsIndeterminateProperty); }
+        set { SetValue(IsIndeterminateProperty, value); }
     }
     /// <summary>
     /// Gets/Sets the lowest alpha fro inactive ticks.
     /// </summary>
     public int LowestAlpha
     {
-        get;
-        set;
+        get { return (int)GetValue(LowestAlphaProperty); }
+        set { SetValue(LowestAlphaProperty, value); }
     }
     /// <summary>
     /// Gets/Sets the current value of progress.
     /// </summary>
     public double Progress
     {
-        get;
-        set;
+        get { return (double)GetValue(ProgressProperty); }
+        set { SetValue(ProgressProperty, value); }
     }
     /// <summary>
     /// Gets/Sets the direction of movements in active ticks
     /// </summary>
     public RotationDirection Rotation
     {
-        get;
-        set;
+        get { return (RotationDirection)GetValue(RotationProperty); }
+        set { SetValue(RotationProperty, value); }
     }
     /// <summary>
     /// Gets/Sets the start angle of first tick though which 
@@ -103,40 +103,40 @@ public partial class TickSpinner : Control, IDisposable
     /// </summary>
     public double StartAngle
     {
-        get;
-        set;
+        get { return (double)GetValue(StartAngleProperty); }
+        set { SetValue(StartAngleProperty, value); }
     }
     /// <summary>
     /// Gets/Sets the color of active ticks
     /// </summary>
     public Color TickColor
     {
-        get;
-        set;
+        get { return (Color)GetValue(TickColorProperty); }
+        set { SetValue(TickColorProperty, value); }
     }
     /// <summary>
     /// Gets/Sets the number of active ticks.
     /// </summary>
     public int TickCount
     {
-        get;
-        set;
+        get { return (int)GetValue(TickCountProperty); }
+        set { SetValue(TickCountProperty, value); }
     }
     /// <summary>
     /// Gets/Sets the active tick style (squred or rounded)
     /// </summary>
     public PenLineCap TickStyle
     {
-        get;
-        set;
+        get { return (PenLineCap)GetValue(TickStyleProperty); }
+        set { SetValue(TickStyleProperty, value); }
     }
     /// <summary>
     /// Gets/Sets the width of active tick.
     /// </summary>
     public double TickWidth
     {
-        get;
-        set;
+        get { return (double)GetValue(TickWidthProperty); }
+        set { SetValue(TickWidthProperty, value); }
     }
     /// <summary>
     /// Enum RotationDirection

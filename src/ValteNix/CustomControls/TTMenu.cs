@@ -752,312 +752,312 @@ namespace ValteNix.CustomControls
 
         #region Public Properties
 
-        public bool IsLayoutChange { get; set; }
+        public bool IsLayoutChange { get { return (bool)GetValue(IsLayoutChangeProperty); } set { SetValue(IsLayoutChangeProperty, value); } }
 
-        public ObservableCollection<MenuItemModel> MobileMenuList { get; set; }
+        public ObservableCollection<MenuItemModel> MobileMenuList { get { return (ObservableCollection<MenuItemModel>)GetValue(MobileMenuListProperty); } set { SetValue(MobileMenuListProperty, value); } }
 
-        public DefaultValuesModel DefaultValuesModel { get; set; }
+        public DefaultValuesModel DefaultValuesModel { get { return (DefaultValuesModel)GetValue(DefaultValuesModelProperty); } set { SetValue(DefaultValuesModelProperty, value); } }
 
-        public ToggleMenuOpenMode? ToggleMenuOpen { get; set; }
+        public ToggleMenuOpenMode? ToggleMenuOpen { get { return (ToggleMenuOpenMode?)GetValue(ToggleMenuOpenProperty); } set { SetValue(ToggleMenuOpenProperty, value); } }
 
-        public ToggleState? MenuItemOpenClose { get; set; }
+        public ToggleState? MenuItemOpenClose { get { return (ToggleState?)GetValue(MenuItemOpenCloseProperty); } set { SetValue(MenuItemOpenCloseProperty, value); } }
 
-        public ButtonContentMode? MenuTextStyle { get; set; }
+        public ButtonContentMode? MenuTextStyle { get { return (ButtonContentMode?)GetValue(MenuTextStyleProperty); } set { SetValue(MenuTextStyleProperty, value); } }
 
-        public LayoutType FirstLevelMenuChildControlLayout { get; set; }
+        public LayoutType FirstLevelMenuChildControlLayout { get { return (LayoutType)GetValue(FirstLevelMenuChildControlLayoutProperty); } set { SetValue(FirstLevelMenuChildControlLayoutProperty, value); } }
 
-        public WebsiteType? WebsiteType { get; set; }
+        public WebsiteType? WebsiteType { get { return (WebsiteType?)GetValue(WebsiteTypeProperty); } set { SetValue(WebsiteTypeProperty, value); } }
 
-        public ICommand ForegroundContextCommand { get; set; }
+        public ICommand ForegroundContextCommand { get { return (ICommand)GetValue(ForegroundContextCommandProperty); } set { SetValue(ForegroundContextCommandProperty, value); } }
 
-        public ICommand ForegroundCopyCommand { get; set; }
+        public ICommand ForegroundCopyCommand { get { return (ICommand)GetValue(ForegroundCopyCommandProperty); } set { SetValue(ForegroundCopyCommandProperty, value); } }
 
-        public bool DrawTextBoxDecision { get; set; }
+        public bool DrawTextBoxDecision { get { return (bool)GetValue(DrawTextBoxDecisionProperty); } set { SetValue(DrawTextBoxDecisionProperty, value); } }
 
-        public bool DrawPositionTextBox { get; set; }
+        public bool DrawPositionTextBox { get { return (bool)GetValue(DrawPositionTextBoxProperty); } set { SetValue(DrawPositionTextBoxProperty, value); } }
 
-        public ObservableCollection<TextBoxImage> DrawTextBoxCollection { get; set; }
+        public ObservableCollection<TextBoxImage> DrawTextBoxCollection { get { return (ObservableCollection<TextBoxImage>)GetValue(DrawTextBoxCollectionProperty); } set { SetValue(DrawTextBoxCollectionProperty, value); } }
 
-        public ICommand DrawTextBoxContextCommand { get; set; }
+        public ICommand DrawTextBoxContextCommand { get { return (ICommand)GetValue(DrawTextBoxContextCommandProperty); } set { SetValue(DrawTextBoxContextCommandProperty, value); } }
 
-        public ICommand DrawTextboxTranslationCommand { get; set; }
+        public ICommand DrawTextboxTranslationCommand { get { return (ICommand)GetValue(DrawTextboxTranslationCommandProperty); } set { SetValue(DrawTextboxTranslationCommandProperty, value); } }
 
-        public LayoutType MenuChildControlLayout { get; set; }
+        public LayoutType MenuChildControlLayout { get { return (LayoutType)GetValue(MenuChildControlLayoutProperty); } set { SetValue(MenuChildControlLayoutProperty, value); } }
 
-        public LayoutType MenuItemControlLayout { get; set; }
+        public LayoutType MenuItemControlLayout { get { return (LayoutType)GetValue(MenuItemControlLayoutProperty); } set { SetValue(MenuItemControlLayoutProperty, value); } }
 
-        public ICommand ForegroundTranslationCommand { get; set; }
+        public ICommand ForegroundTranslationCommand { get { return (ICommand)GetValue(ForegroundTranslationCommandProperty); } set { SetValue(ForegroundTranslationCommandProperty, value); } }
 
-        public ICommand ForegroundMoveCommand { get; set; }
+        public ICommand ForegroundMoveCommand { get { return (ICommand)GetValue(ForegroundMoveCommandProperty); } set { SetValue(ForegroundMoveCommandProperty, value); } }
 
-        public ICommand ForegroundResizeCommand { get; set; }
+        public ICommand ForegroundResizeCommand { get { return (ICommand)GetValue(ForegroundResizeCommandProperty); } set { SetValue(ForegroundResizeCommandProperty, value); } }
 
-        public LayoutType MenuBorderControlLayout { get; set; }
+        public LayoutType MenuBorderControlLayout { get { return (LayoutType)GetValue(MenuBorderControlLayoutProperty); } set { SetValue(MenuBorderControlLayoutProperty, value); } }
 
         /// <summary>
         /// Hidden from designer serialization, so designer code generation skips this property. Its
         /// value must come from elsewhere, such as bindings.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public ImageStructure MenuLogo { get; set; }
+        public ImageStructure MenuLogo { get { return (ImageStructure)GetValue(MenuLogoProperty); } set { SetValue(MenuLogoProperty, value); } }
 
-        public Visibility? MenuLogoTextVisibility { get; set; }
+        public Visibility? MenuLogoTextVisibility { get { return (Visibility?)GetValue(MenuLogoTextVisibilityProperty); } set { SetValue(MenuLogoTextVisibilityProperty, value); } }
 
-        public TextTypography MenuLogoTypography { get; set; }
+        public TextTypography MenuLogoTypography { get { return (TextTypography)GetValue(MenuLogoTypographyProperty); } set { SetValue(MenuLogoTypographyProperty, value); } }
 
-        public Orientation? MenuLogoTextOrientation { get; set; }
+        public Orientation? MenuLogoTextOrientation { get { return (Orientation?)GetValue(MenuLogoTextOrientationProperty); } set { SetValue(MenuLogoTextOrientationProperty, value); } }
 
-        public TextAlignment? LogoTextHorAlignment { get; set; }
+        public TextAlignment? LogoTextHorAlignment { get { return (TextAlignment?)GetValue(LogoTextHorAlignmentProperty); } set { SetValue(LogoTextHorAlignmentProperty, value); } }
 
-        public VerticalAlignment? LogoTextVerAlignment { get; set; }
+        public VerticalAlignment? LogoTextVerAlignment { get { return (VerticalAlignment?)GetValue(LogoTextVerAlignmentProperty); } set { SetValue(LogoTextVerAlignmentProperty, value); } }
 
-        public string LogoText { get; set; }
+        public string LogoText { get { return (string)GetValue(LogoTextProperty); } set { SetValue(LogoTextProperty, value); } }
 
-        public string MenuLogoLink { get; set; }
+        public string MenuLogoLink { get { return (string)GetValue(MenuLogoLinkProperty); } set { SetValue(MenuLogoLinkProperty, value); } }
 
-        public TextTypography MenuChildHoverTypography { get; set; }
+        public TextTypography MenuChildHoverTypography { get { return (TextTypography)GetValue(MenuChildHoverTypographyProperty); } set { SetValue(MenuChildHoverTypographyProperty, value); } }
 
-        public TextTypography MenuChildTypography { get; set; }
+        public TextTypography MenuChildTypography { get { return (TextTypography)GetValue(MenuChildTypographyProperty); } set { SetValue(MenuChildTypographyProperty, value); } }
 
-        public TextTypography MenuActiveTypography { get; set; }
+        public TextTypography MenuActiveTypography { get { return (TextTypography)GetValue(MenuActiveTypographyProperty); } set { SetValue(MenuActiveTypographyProperty, value); } }
 
-        public TextTypography MenuFirstLevelChildHoverTypography { get; set; }
+        public TextTypography MenuFirstLevelChildHoverTypography { get { return (TextTypography)GetValue(MenuFirstLevelChildHoverTypographyProperty); } set { SetValue(MenuFirstLevelChildHoverTypographyProperty, value); } }
 
-        public BorderProperties MenuFirstLevelChildSeparator { get; set; }
+        public BorderProperties MenuFirstLevelChildSeparator { get { return (BorderProperties)GetValue(MenuFirstLevelChildSeparatorProperty); } set { SetValue(MenuFirstLevelChildSeparatorProperty, value); } }
 
-        public double? MenuFirstLevelChildHeight { get; set; }
+        public double? MenuFirstLevelChildHeight { get { return (double?)GetValue(MenuFirstLevelChildHeightProperty); } set { SetValue(MenuFirstLevelChildHeightProperty, value); } }
 
-        public double? MenuFirstLevelChildWidth { get; set; }
+        public double? MenuFirstLevelChildWidth { get { return (double?)GetValue(MenuFirstLevelChildWidthProperty); } set { SetValue(MenuFirstLevelChildWidthProperty, value); } }
 
-        public TextTypography MenuFirstLevelChildTypography { get; set; }
+        public TextTypography MenuFirstLevelChildTypography { get { return (TextTypography)GetValue(MenuFirstLevelChildTypographyProperty); } set { SetValue(MenuFirstLevelChildTypographyProperty, value); } }
 
-        public TextTypography MenuHoverTypography { get; set; }
+        public TextTypography MenuHoverTypography { get { return (TextTypography)GetValue(MenuHoverTypographyProperty); } set { SetValue(MenuHoverTypographyProperty, value); } }
 
-        public TextTypography MenuItemTypography { get; set; }
+        public TextTypography MenuItemTypography { get { return (TextTypography)GetValue(MenuItemTypographyProperty); } set { SetValue(MenuItemTypographyProperty, value); } }
 
-        public double MenuActualWidth { get; set; }
+        public double MenuActualWidth { get { return (double)GetValue(MenuActualWidthProperty); } set { SetValue(MenuActualWidthProperty, value); } }
 
-        public double TtMenuActualWidth { get; set; }
+        public double TtMenuActualWidth { get { return (double)GetValue(TtMenuActualWidthProperty); } set { SetValue(TtMenuActualWidthProperty, value); } }
 
         /// <summary>
         /// Also hidden from designer serialization, so the designer never writes it out.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public bool? IsMenuPositioncanvas { get; set; }
+        public bool? IsMenuPositioncanvas { get { return (bool?)GetValue(IsMenuPositioncanvasProperty); } set { SetValue(IsMenuPositioncanvasProperty, value); } }
 
-        public BorderProperties MenuBorder { get; set; }
+        public BorderProperties MenuBorder { get { return (BorderProperties)GetValue(MenuBorderProperty); } set { SetValue(MenuBorderProperty, value); } }
 
-        public BorderProperties HamMenuBorder { get; set; }
+        public BorderProperties HamMenuBorder { get { return (BorderProperties)GetValue(HamMenuBorderProperty); } set { SetValue(HamMenuBorderProperty, value); } }
 
-        public ObservableCollection<PositionBarItem> AbovePositionBarCollection { get; set; }
+        public ObservableCollection<PositionBarItem> AbovePositionBarCollection { get { return (ObservableCollection<PositionBarItem>)GetValue(AbovePositionBarCollectionProperty); } set { SetValue(AbovePositionBarCollectionProperty, value); } }
 
-        public Visibility? PositionBarVisibility { get; set; }
+        public Visibility? PositionBarVisibility { get { return (Visibility?)GetValue(PositionBarVisibilityProperty); } set { SetValue(PositionBarVisibilityProperty, value); } }
 
-        public BackgroundStructure ArrowActiveColor1 { get; set; }
+        public BackgroundStructure ArrowActiveColor1 { get { return (BackgroundStructure)GetValue(ArrowActiveColor1Property); } set { SetValue(ArrowActiveColor1Property, value); } }
 
-        public BackgroundStructure ArrowChildColor1 { get; set; }
+        public BackgroundStructure ArrowChildColor1 { get { return (BackgroundStructure)GetValue(ArrowChildColor1Property); } set { SetValue(ArrowChildColor1Property, value); } }
 
-        public BackgroundStructure ArrowChildHoverColor1 { get; set; }
+        public BackgroundStructure ArrowChildHoverColor1 { get { return (BackgroundStructure)GetValue(ArrowChildHoverColor1Property); } set { SetValue(ArrowChildHoverColor1Property, value); } }
 
-        public BackgroundStructure ArrowHoverColor1 { get; set; }
+        public BackgroundStructure ArrowHoverColor1 { get { return (BackgroundStructure)GetValue(ArrowHoverColor1Property); } set { SetValue(ArrowHoverColor1Property, value); } }
 
-        public BackgroundStructure ArrowItemColor1 { get; set; }
+        public BackgroundStructure ArrowItemColor1 { get { return (BackgroundStructure)GetValue(ArrowItemColor1Property); } set { SetValue(ArrowItemColor1Property, value); } }
 
-        public double? ArrowStrokeThickness { get; set; }
+        public double? ArrowStrokeThickness { get { return (double?)GetValue(ArrowStrokeThicknessProperty); } set { SetValue(ArrowStrokeThicknessProperty, value); } }
 
-        public ObservableCollection<PositionBarItem> BelowPositionBarCollection { get; set; }
+        public ObservableCollection<PositionBarItem> BelowPositionBarCollection { get { return (ObservableCollection<PositionBarItem>)GetValue(BelowPositionBarCollectionProperty); } set { SetValue(BelowPositionBarCollectionProperty, value); } }
 
-        public ImageSource MenuChildHoverBulletImageSource { get; set; }
+        public ImageSource MenuChildHoverBulletImageSource { get { return (ImageSource)GetValue(MenuChildHoverBulletImageSourceProperty); } set { SetValue(MenuChildHoverBulletImageSourceProperty, value); } }
 
-        public ImageSource MenuChildBulletImageSource { get; set; }
+        public ImageSource MenuChildBulletImageSource { get { return (ImageSource)GetValue(MenuChildBulletImageSourceProperty); } set { SetValue(MenuChildBulletImageSourceProperty, value); } }
 
-        public ImageSource MenuFirstLevelChildBulletImageSource { get; set; }
+        public ImageSource MenuFirstLevelChildBulletImageSource { get { return (ImageSource)GetValue(MenuFirstLevelChildBulletImageSourceProperty); } set { SetValue(MenuFirstLevelChildBulletImageSourceProperty, value); } }
 
-        public ImageSource MenuFirstLevelChildHoverBulletImageSource { get; set; }
+        public ImageSource MenuFirstLevelChildHoverBulletImageSource { get { return (ImageSource)GetValue(MenuFirstLevelChildHoverBulletImageSourceProperty); } set { SetValue(MenuFirstLevelChildHoverBulletImageSourceProperty, value); } }
 
-        public ImageSource BulletWritableImageSource { get; set; }
+        public ImageSource BulletWritableImageSource { get { return (ImageSource)GetValue(BulletWritableImageSourceProperty); } set { SetValue(BulletWritableImageSourceProperty, value); } }
 
-        public double? ChildArrowStrokeThickness { get; set; }
+        public double? ChildArrowStrokeThickness { get { return (double?)GetValue(ChildArrowStrokeThicknessProperty); } set { SetValue(ChildArrowStrokeThicknessProperty, value); } }
 
-        public Orientation? ChildOrientation { get; set; }
+        public Orientation? ChildOrientation { get { return (Orientation?)GetValue(ChildOrientationProperty); } set { SetValue(ChildOrientationProperty, value); } }
 
-        public Brush ChildOuterBorderColor { get; set; }
+        public Brush ChildOuterBorderColor { get { return (Brush)GetValue(ChildOuterBorderColorProperty); } set { SetValue(ChildOuterBorderColorProperty, value); } }
 
-        public CornerRadius ChildOuterBorderRadius { get; set; }
+        public CornerRadius ChildOuterBorderRadius { get { return (CornerRadius)GetValue(ChildOuterBorderRadiusProperty); } set { SetValue(ChildOuterBorderRadiusProperty, value); } }
 
-        public Thickness ChildOuterBorderWidth { get; set; }
+        public Thickness ChildOuterBorderWidth { get { return (Thickness)GetValue(ChildOuterBorderWidthProperty); } set { SetValue(ChildOuterBorderWidthProperty, value); } }
 
-        public BackgroundStructure ChildStripBackground { get; set; }
+        public BackgroundStructure ChildStripBackground { get { return (BackgroundStructure)GetValue(ChildStripBackgroundProperty); } set { SetValue(ChildStripBackgroundProperty, value); } }
 
-        public double ControlMaxWidth { get; set; }
+        public double ControlMaxWidth { get { return (double)GetValue(ControlMaxWidthProperty); } set { SetValue(ControlMaxWidthProperty, value); } }
 
-        public bool? IsMenuForegroundCanvas { get; set; }
+        public bool? IsMenuForegroundCanvas { get { return (bool?)GetValue(IsMenuForegroundCanvasProperty); } set { SetValue(IsMenuForegroundCanvasProperty, value); } }
 
-        public ICommand DrawPositionTranslationCommand { get; set; }
+        public ICommand DrawPositionTranslationCommand { get { return (ICommand)GetValue(DrawPositionTranslationCommandProperty); } set { SetValue(DrawPositionTranslationCommandProperty, value); } }
 
-        public bool DrawPositionDecision { get; set; }
+        public bool DrawPositionDecision { get { return (bool)GetValue(DrawPositionDecisionProperty); } set { SetValue(DrawPositionDecisionProperty, value); } }
 
-        public ICommand DrawPositionContextCommand { get; set; }
+        public ICommand DrawPositionContextCommand { get { return (ICommand)GetValue(DrawPositionContextCommandProperty); } set { SetValue(DrawPositionContextCommandProperty, value); } }
 
-        public bool? IsMagazineMenu { get; set; }
+        public bool? IsMagazineMenu { get { return (bool?)GetValue(IsMagazineMenuProperty); } set { SetValue(IsMagazineMenuProperty, value); } }
 
-        public bool IsSelected { get; set; }
+        public bool IsSelected { get { return (bool)GetValue(IsSelectedProperty); } set { SetValue(IsSelectedProperty, value); } }
 
-        public CornerProperties ItemDesign { get; set; }
+        public CornerProperties ItemDesign { get { return (CornerProperties)GetValue(ItemDesignProperty); } set { SetValue(ItemDesignProperty, value); } }
 
-        public BackgroundStructure MenuActiveBackgroundStructure { get; set; }
+        public BackgroundStructure MenuActiveBackgroundStructure { get { return (BackgroundStructure)GetValue(MenuActiveBackgroundStructureProperty); } set { SetValue(MenuActiveBackgroundStructureProperty, value); } }
 
-        public ImageSource MenuActiveBulletImageSource { get; set; }
+        public ImageSource MenuActiveBulletImageSource { get { return (ImageSource)GetValue(MenuActiveBulletImageSourceProperty); } set { SetValue(MenuActiveBulletImageSourceProperty, value); } }
 
-        public TextureStruct MenuActiveTextureStructure { get; set; }
+        public TextureStruct MenuActiveTextureStructure { get { return (TextureStruct)GetValue(MenuActiveTextureStructureProperty); } set { SetValue(MenuActiveTextureStructureProperty, value); } }
 
-        public BackgroundStructure MenuBackgroundStructure { get; set; }
+        public BackgroundStructure MenuBackgroundStructure { get { return (BackgroundStructure)GetValue(MenuBackgroundStructureProperty); } set { SetValue(MenuBackgroundStructureProperty, value); } }
 
-        public BackgroundStructure HamBugMenuBackgroundStructure { get; set; }
+        public BackgroundStructure HamBugMenuBackgroundStructure { get { return (BackgroundStructure)GetValue(HamBugMenuBackgroundStructureProperty); } set { SetValue(HamBugMenuBackgroundStructureProperty, value); } }
 
-        public BorderProperties MenuChildOuterBorder { get; set; }
+        public BorderProperties MenuChildOuterBorder { get { return (BorderProperties)GetValue(MenuChildOuterBorderProperty); } set { SetValue(MenuChildOuterBorderProperty, value); } }
 
-        public BorderProperties MenuFirstLevelChildBorder { get; set; }
+        public BorderProperties MenuFirstLevelChildBorder { get { return (BorderProperties)GetValue(MenuFirstLevelChildBorderProperty); } set { SetValue(MenuFirstLevelChildBorderProperty, value); } }
 
-        public BorderProperties MenuFirstLevelChildHoverBorder { get; set; }
+        public BorderProperties MenuFirstLevelChildHoverBorder { get { return (BorderProperties)GetValue(MenuFirstLevelChildHoverBorderProperty); } set { SetValue(MenuFirstLevelChildHoverBorderProperty, value); } }
 
-        public BorderProperties MenuChildBorder { get; set; }
+        public BorderProperties MenuChildBorder { get { return (BorderProperties)GetValue(MenuChildBorderProperty); } set { SetValue(MenuChildBorderProperty, value); } }
 
-        public BorderProperties MenuChildHoverBorder { get; set; }
+        public BorderProperties MenuChildHoverBorder { get { return (BorderProperties)GetValue(MenuChildHoverBorderProperty); } set { SetValue(MenuChildHoverBorderProperty, value); } }
 
-        public BackgroundStructure MenuChildBackground { get; set; }
+        public BackgroundStructure MenuChildBackground { get { return (BackgroundStructure)GetValue(MenuChildBackgroundProperty); } set { SetValue(MenuChildBackgroundProperty, value); } }
 
-        public double? MenuChildHeight { get; set; }
+        public double? MenuChildHeight { get { return (double?)GetValue(MenuChildHeightProperty); } set { SetValue(MenuChildHeightProperty, value); } }
 
-        public BackgroundStructure MenuChildHoverBackground { get; set; }
+        public BackgroundStructure MenuChildHoverBackground { get { return (BackgroundStructure)GetValue(MenuChildHoverBackgroundProperty); } set { SetValue(MenuChildHoverBackgroundProperty, value); } }
 
-        public BackgroundStructure MenuFirstLevelChildHoverBackgroundStructure { get; set; }
+        public BackgroundStructure MenuFirstLevelChildHoverBackgroundStructure { get { return (BackgroundStructure)GetValue(MenuFirstLevelChildHoverBackgroundStructureProperty); } set { SetValue(MenuFirstLevelChildHoverBackgroundStructureProperty, value); } }
 
-        public BackgroundStructure MenuFirstLevelChildBackgroundStructure { get; set; }
+        public BackgroundStructure MenuFirstLevelChildBackgroundStructure { get { return (BackgroundStructure)GetValue(MenuFirstLevelChildBackgroundStructureProperty); } set { SetValue(MenuFirstLevelChildBackgroundStructureProperty, value); } }
 
-        public double? MenuChildWidth { get; set; }
+        public double? MenuChildWidth { get { return (double?)GetValue(MenuChildWidthProperty); } set { SetValue(MenuChildWidthProperty, value); } }
 
-        public double? MenuHeight { get; set; }
+        public double? MenuHeight { get { return (double?)GetValue(MenuHeightProperty); } set { SetValue(MenuHeightProperty, value); } }
 
-        public ObservableCollection<ImageStructure> MenuForegroundImages { get; set; }
+        public ObservableCollection<ImageStructure> MenuForegroundImages { get { return (ObservableCollection<ImageStructure>)GetValue(MenuForegroundImagesProperty); } set { SetValue(MenuForegroundImagesProperty, value); } }
 
-        public BackgroundStructure MenuHoverBackgroundStructure { get; set; }
+        public BackgroundStructure MenuHoverBackgroundStructure { get { return (BackgroundStructure)GetValue(MenuHoverBackgroundStructureProperty); } set { SetValue(MenuHoverBackgroundStructureProperty, value); } }
 
-        public ImageSource MenuHoverBulletImageSource { get; set; }
+        public ImageSource MenuHoverBulletImageSource { get { return (ImageSource)GetValue(MenuHoverBulletImageSourceProperty); } set { SetValue(MenuHoverBulletImageSourceProperty, value); } }
 
-        public TextureStruct MenuHoverTextureStructure { get; set; }
+        public TextureStruct MenuHoverTextureStructure { get { return (TextureStruct)GetValue(MenuHoverTextureStructureProperty); } set { SetValue(MenuHoverTextureStructureProperty, value); } }
 
-        public BackgroundStructure MenuItemBackgroundStructure { get; set; }
+        public BackgroundStructure MenuItemBackgroundStructure { get { return (BackgroundStructure)GetValue(MenuItemBackgroundStructureProperty); } set { SetValue(MenuItemBackgroundStructureProperty, value); } }
 
-        public BorderProperties MenuItemBorder { get; set; }
+        public BorderProperties MenuItemBorder { get { return (BorderProperties)GetValue(MenuItemBorderProperty); } set { SetValue(MenuItemBorderProperty, value); } }
 
-        public BorderProperties MenuItemActiveBorder { get; set; }
+        public BorderProperties MenuItemActiveBorder { get { return (BorderProperties)GetValue(MenuItemActiveBorderProperty); } set { SetValue(MenuItemActiveBorderProperty, value); } }
 
-        public BorderProperties MenuItemHoverBorder { get; set; }
+        public BorderProperties MenuItemHoverBorder { get { return (BorderProperties)GetValue(MenuItemHoverBorderProperty); } set { SetValue(MenuItemHoverBorderProperty, value); } }
 
-        public DropShadowModel MenuActiveButtonTextShadow { get; set; }
+        public DropShadowModel MenuActiveButtonTextShadow { get { return (DropShadowModel)GetValue(MenuActiveButtonTextShadowProperty); } set { SetValue(MenuActiveButtonTextShadowProperty, value); } }
 
-        public DropShadowModel MenuHoverButtonTextShadow { get; set; }
+        public DropShadowModel MenuHoverButtonTextShadow { get { return (DropShadowModel)GetValue(MenuHoverButtonTextShadowProperty); } set { SetValue(MenuHoverButtonTextShadowProperty, value); } }
 
-        public DropShadowModel MenuItemButtonTextShadow { get; set; }
+        public DropShadowModel MenuItemButtonTextShadow { get { return (DropShadowModel)GetValue(MenuItemButtonTextShadowProperty); } set { SetValue(MenuItemButtonTextShadowProperty, value); } }
 
-        public DropShadowModel ChildNormalButtonTextShadow { get; set; }
+        public DropShadowModel ChildNormalButtonTextShadow { get { return (DropShadowModel)GetValue(ChildNormalButtonTextShadowProperty); } set { SetValue(ChildNormalButtonTextShadowProperty, value); } }
 
-        public DropShadowModel ChildHoverButtonTextShadow { get; set; }
+        public DropShadowModel ChildHoverButtonTextShadow { get { return (DropShadowModel)GetValue(ChildHoverButtonTextShadowProperty); } set { SetValue(ChildHoverButtonTextShadowProperty, value); } }
 
-        public double? MenuItemHeight { get; set; }
+        public double? MenuItemHeight { get { return (double?)GetValue(MenuItemHeightProperty); } set { SetValue(MenuItemHeightProperty, value); } }
 
-        public HorizontalPlacement? MenubuttonHorizontalAlignment { get; set; }
+        public HorizontalPlacement? MenubuttonHorizontalAlignment { get { return (HorizontalPlacement?)GetValue(MenubuttonHorizontalAlignmentProperty); } set { SetValue(MenubuttonHorizontalAlignmentProperty, value); } }
 
-        public Brush MenuItemHoverBorderColor { get; set; }
+        public Brush MenuItemHoverBorderColor { get { return (Brush)GetValue(MenuItemHoverBorderColorProperty); } set { SetValue(MenuItemHoverBorderColorProperty, value); } }
 
-        public BorderProperties MenuChildSeparator { get; set; }
+        public BorderProperties MenuChildSeparator { get { return (BorderProperties)GetValue(MenuChildSeparatorProperty); } set { SetValue(MenuChildSeparatorProperty, value); } }
 
-        public BorderProperties MenuItemSeparator { get; set; }
+        public BorderProperties MenuItemSeparator { get { return (BorderProperties)GetValue(MenuItemSeparatorProperty); } set { SetValue(MenuItemSeparatorProperty, value); } }
 
-        public TextureStruct MenuItemTextureStructure { get; set; }
+        public TextureStruct MenuItemTextureStructure { get { return (TextureStruct)GetValue(MenuItemTextureStructureProperty); } set { SetValue(MenuItemTextureStructureProperty, value); } }
 
-        public GlareStruct MenuSpecialEffectStructure { get; set; }
+        public GlareStruct MenuSpecialEffectStructure { get { return (GlareStruct)GetValue(MenuSpecialEffectStructureProperty); } set { SetValue(MenuSpecialEffectStructureProperty, value); } }
 
-        public TextureStruct MenuTextureStructure { get; set; }
+        public TextureStruct MenuTextureStructure { get { return (TextureStruct)GetValue(MenuTextureStructureProperty); } set { SetValue(MenuTextureStructureProperty, value); } }
 
-        public ControlWidth MenuWidth { get; set; }
+        public ControlWidth MenuWidth { get { return (ControlWidth)GetValue(MenuWidthProperty); } set { SetValue(MenuWidthProperty, value); } }
 
-        public ControlWidth ChildMenuWidth { get; set; }
+        public ControlWidth ChildMenuWidth { get { return (ControlWidth)GetValue(ChildMenuWidthProperty); } set { SetValue(ChildMenuWidthProperty, value); } }
 
-        public Orientation? Orientation { get; set; }
+        public Orientation? Orientation { get { return (Orientation?)GetValue(OrientationProperty); } set { SetValue(OrientationProperty, value); } }
 
-        public ObservableCollection<DrawImage> PositionBarDrawingCollection { get; set; }
+        public ObservableCollection<DrawImage> PositionBarDrawingCollection { get { return (ObservableCollection<DrawImage>)GetValue(PositionBarDrawingCollectionProperty); } set { SetValue(PositionBarDrawingCollectionProperty, value); } }
 
-        public double? SidebarMenuItemWidth { get; set; }
+        public double? SidebarMenuItemWidth { get { return (double?)GetValue(SidebarMenuItemWidthProperty); } set { SetValue(SidebarMenuItemWidthProperty, value); } }
 
-        public string SidebarMenuStyle { get; set; }
+        public string SidebarMenuStyle { get { return (string)GetValue(SidebarMenuStyleProperty); } set { SetValue(SidebarMenuStyleProperty, value); } }
 
-        public MenuOpenMode? MenuOpen { get; set; }
+        public MenuOpenMode? MenuOpen { get { return (MenuOpenMode?)GetValue(MenuOpenProperty); } set { SetValue(MenuOpenProperty, value); } }
 
-        public ResponsiveLayout MenuResponsiveView { get; set; }
+        public ResponsiveLayout MenuResponsiveView { get { return (ResponsiveLayout)GetValue(MenuResponsiveViewProperty); } set { SetValue(MenuResponsiveViewProperty, value); } }
 
-        public BackgroundStructure ToggleButtonBackground { get; set; }
+        public BackgroundStructure ToggleButtonBackground { get { return (BackgroundStructure)GetValue(ToggleButtonBackgroundProperty); } set { SetValue(ToggleButtonBackgroundProperty, value); } }
 
-        public BorderProperties ToggleButtonBorder { get; set; }
+        public BorderProperties ToggleButtonBorder { get { return (BorderProperties)GetValue(ToggleButtonBorderProperty); } set { SetValue(ToggleButtonBorderProperty, value); } }
 
-        public double? PageWidth { get; set; }
+        public double? PageWidth { get { return (double?)GetValue(PageWidthProperty); } set { SetValue(PageWidthProperty, value); } }
 
-        public TextTypography ToggleButtonTypography { get; set; }
+        public TextTypography ToggleButtonTypography { get { return (TextTypography)GetValue(ToggleButtonTypographyProperty); } set { SetValue(ToggleButtonTypographyProperty, value); } }
 
-        public double? BodyWidth { get; set; }
+        public double? BodyWidth { get { return (double?)GetValue(BodyWidthProperty); } set { SetValue(BodyWidthProperty, value); } }
 
-        public BackgroundStructure ToggleButtonHoverBackground { get; set; }
+        public BackgroundStructure ToggleButtonHoverBackground { get { return (BackgroundStructure)GetValue(ToggleButtonHoverBackgroundProperty); } set { SetValue(ToggleButtonHoverBackgroundProperty, value); } }
 
-        public BackgroundStructure ToggleButtonOnHoverBackground { get; set; }
+        public BackgroundStructure ToggleButtonOnHoverBackground { get { return (BackgroundStructure)GetValue(ToggleButtonOnHoverBackgroundProperty); } set { SetValue(ToggleButtonOnHoverBackgroundProperty, value); } }
 
-        public BorderProperties ToggleButtonHoverBorder { get; set; }
+        public BorderProperties ToggleButtonHoverBorder { get { return (BorderProperties)GetValue(ToggleButtonHoverBorderProperty); } set { SetValue(ToggleButtonHoverBorderProperty, value); } }
 
-        public BorderProperties ToggleButtonOnHoverBorder { get; set; }
+        public BorderProperties ToggleButtonOnHoverBorder { get { return (BorderProperties)GetValue(ToggleButtonOnHoverBorderProperty); } set { SetValue(ToggleButtonOnHoverBorderProperty, value); } }
 
-        public TextTypography ToggleButtonHoverTextTypography { get; set; }
+        public TextTypography ToggleButtonHoverTextTypography { get { return (TextTypography)GetValue(ToggleButtonHoverTextTypographyProperty); } set { SetValue(ToggleButtonHoverTextTypographyProperty, value); } }
 
-        public TextTypography ToggleButtonOnHoverTextTypography { get; set; }
+        public TextTypography ToggleButtonOnHoverTextTypography { get { return (TextTypography)GetValue(ToggleButtonOnHoverTextTypographyProperty); } set { SetValue(ToggleButtonOnHoverTextTypographyProperty, value); } }
 
-        public BackgroundStructure ToggleLineColor { get; set; }
+        public BackgroundStructure ToggleLineColor { get { return (BackgroundStructure)GetValue(ToggleLineColorProperty); } set { SetValue(ToggleLineColorProperty, value); } }
 
-        public BackgroundStructure TogglehoverLineColor { get; set; }
+        public BackgroundStructure TogglehoverLineColor { get { return (BackgroundStructure)GetValue(TogglehoverLineColorProperty); } set { SetValue(TogglehoverLineColorProperty, value); } }
 
-        public BackgroundStructure ToggleactiveLineColor { get; set; }
+        public BackgroundStructure ToggleactiveLineColor { get { return (BackgroundStructure)GetValue(ToggleactiveLineColorProperty); } set { SetValue(ToggleactiveLineColorProperty, value); } }
 
-        public double? ToggleLineThickness { get; set; }
+        public double? ToggleLineThickness { get { return (double?)GetValue(ToggleLineThicknessProperty); } set { SetValue(ToggleLineThicknessProperty, value); } }
 
-        public double? TogglehoverLineThickness { get; set; }
+        public double? TogglehoverLineThickness { get { return (double?)GetValue(TogglehoverLineThicknessProperty); } set { SetValue(TogglehoverLineThicknessProperty, value); } }
 
-        public double? ToggleactiveLineThickness { get; set; }
+        public double? ToggleactiveLineThickness { get { return (double?)GetValue(ToggleactiveLineThicknessProperty); } set { SetValue(ToggleactiveLineThicknessProperty, value); } }
 
-        public HorizontalAlignment? ToggleButtonAlignment { get; set; }
+        public HorizontalAlignment? ToggleButtonAlignment { get { return (HorizontalAlignment?)GetValue(ToggleButtonAlignmentProperty); } set { SetValue(ToggleButtonAlignmentProperty, value); } }
 
-        public HorizontalPlacement? ToggleAlignment { get; set; }
+        public HorizontalPlacement? ToggleAlignment { get { return (HorizontalPlacement?)GetValue(ToggleAlignmentProperty); } set { SetValue(ToggleAlignmentProperty, value); } }
 
-        public Layout IsStickyMenu { get; set; }
+        public Layout IsStickyMenu { get { return (Layout)GetValue(IsStickyMenuProperty); } set { SetValue(IsStickyMenuProperty, value); } }
 
-        public bool? IsMenuSticky { get; set; }
+        public bool? IsMenuSticky { get { return (bool?)GetValue(IsMenuStickyProperty); } set { SetValue(IsMenuStickyProperty, value); } }
 
-        public string LogoTargetWindow { get; set; }
+        public string LogoTargetWindow { get { return (string)GetValue(LogoTargetWindowProperty); } set { SetValue(LogoTargetWindowProperty, value); } }
 
-        public string ForegroundtargetWindow { get; set; }
+        public string ForegroundtargetWindow { get { return (string)GetValue(ForegroundtargetWindowProperty); } set { SetValue(ForegroundtargetWindowProperty, value); } }
 
-        public bool IsReadOnlyText { get; set; }
+        public bool IsReadOnlyText { get { return (bool)GetValue(IsReadOnlyTextProperty); } set { SetValue(IsReadOnlyTextProperty, value); } }
 
-        public bool? MenuItemMobileView { get; set; }
+        public bool? MenuItemMobileView { get { return (bool?)GetValue(MenuItemMobileViewProperty); } set { SetValue(MenuItemMobileViewProperty, value); } }
 
-        public BorderProperties ToggleHoverBorder { get; set; }
+        public BorderProperties ToggleHoverBorder { get { return (BorderProperties)GetValue(ToggleHoverBorderProperty); } set { SetValue(ToggleHoverBorderProperty, value); } }
 
-        public BorderProperties ToggleActiveBorder { get; set; }
+        public BorderProperties ToggleActiveBorder { get { return (BorderProperties)GetValue(ToggleActiveBorderProperty); } set { SetValue(ToggleActiveBorderProperty, value); } }
 
-        public BorderProperties ToggleNormalBorder { get; set; }
+        public BorderProperties ToggleNormalBorder { get { return (BorderProperties)GetValue(ToggleNormalBorderProperty); } set { SetValue(ToggleNormalBorderProperty, value); } }
 
-        public LayoutType MenuPanelLayout { get; set; }
+        public LayoutType MenuPanelLayout { get { return (LayoutType)GetValue(MenuPanelLayoutProperty); } set { SetValue(MenuPanelLayoutProperty, value); } }
 
-        public LayoutType HamMenuPanelLayout { get; set; }
+        public LayoutType HamMenuPanelLayout { get { return (LayoutType)GetValue(HamMenuPanelLayoutProperty); } set { SetValue(HamMenuPanelLayoutProperty, value); } }
 
-        public LayoutType ToggleButtonLayout { get; set; }
+        public LayoutType ToggleButtonLayout { get { return (LayoutType)GetValue(ToggleButtonLayoutProperty); } set { SetValue(ToggleButtonLayoutProperty, value); } }
 
         /// <summary>
         /// The command is created on first read and then cached. Later reads return the same
@@ -1146,109 +1146,109 @@ namespace ValteNix.CustomControls
 
         #region Change callbacks and commands
 
-        // Each change callback keeps the CLR property of the same name in step (PropertyMirror).
-        private static void DefaultValuesModelChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleMenuOpenChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuItemOpenCloseChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuTextStyleChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void FirstLevelMenuChildControlLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildControlLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ItemControlLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void BorderControlLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void LogoChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void LogoTextVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void LogoTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void LogoLinkChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuChildHoverTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuChildTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuActiveTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuFirstLevelChildHoverTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void FirstLevelChildSeparatorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuFirstLevelChildHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuFirstLevelChildWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuFirstLevelChildTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuHoverTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuItemTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void BorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void HamMenuBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void AbovePositionBarChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void PositionBarVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ArrowActiveColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ArrowChildColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ArrowChildHoverColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ArrowHoverColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ArrowItemColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ArrowStrokeThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void BelowPositionBarChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildOrientationChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildOuterBorderRadiusChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildOuterBorderWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildStripBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void IsMagazineMenuChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ItemDesignChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuActiveBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuActiveTextureStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void HamBugMenuBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildOuterBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void FirstLevelChildBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void FirstLevelChildHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildHoverBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void FirstLevelChildHoverBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void FirstLevelChildBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void menuHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuForegroundImagesChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuHoverBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuHoverTextureStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuItemBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuItemBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuItemActiveBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuItemHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuActiveButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuHoverButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuItemButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void NormalChildButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void HoverChildButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuItemsButtonsHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenubuttonHorizontalAlignmentChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildSeparatorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuItemSeparatorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuItemTextureStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void GlareChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuTextureStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ChildMenuWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void OrientationChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void SidebarMenuItemWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuOpenChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuResponsiveViewChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleButtonBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleButtonBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleButtonTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleButtonHoverBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleButtonOnHoverBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleButtonHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleButtonOnHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleButtonHoverTextTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleButtonOnHoverTextTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleLineColorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void TogglehoverLineColorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleactiveLineColorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleLineThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void TogglehoverLineThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleactiveLineThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleButtonAlignmentChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleAlignmentChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void IsStickyMenuChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void IsMenuStickyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuItemMobileViewChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void MenuPanelLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
-        private static void ToggleButtonLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => PropertyMirror.Mirror(d, e);
+        // The CLR properties wrap these dependency properties, so the change callbacks have nothing to copy.
+        private static void DefaultValuesModelChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleMenuOpenChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuItemOpenCloseChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuTextStyleChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void FirstLevelMenuChildControlLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildControlLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ItemControlLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void BorderControlLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void LogoChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void LogoTextVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void LogoTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void LogoLinkChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuChildHoverTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuChildTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuActiveTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuFirstLevelChildHoverTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void FirstLevelChildSeparatorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuFirstLevelChildHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuFirstLevelChildWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuFirstLevelChildTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuHoverTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuItemTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void BorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void HamMenuBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void AbovePositionBarChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void PositionBarVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ArrowActiveColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ArrowChildColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ArrowChildHoverColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ArrowHoverColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ArrowItemColor1Changed(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ArrowStrokeThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void BelowPositionBarChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildOrientationChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildOuterBorderRadiusChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildOuterBorderWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildStripBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void IsMagazineMenuChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ItemDesignChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuActiveBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuActiveTextureStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void HamBugMenuBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildOuterBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void FirstLevelChildBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void FirstLevelChildHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildHoverBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void FirstLevelChildHoverBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void FirstLevelChildBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void menuHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuForegroundImagesChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuHoverBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuHoverTextureStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuItemBackgroundStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuItemBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuItemActiveBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuItemHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuActiveButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuHoverButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuItemButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void NormalChildButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void HoverChildButtonTextShadowChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuItemsButtonsHeightChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenubuttonHorizontalAlignmentChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildSeparatorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuItemSeparatorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuItemTextureStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void GlareChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuTextureStructureChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ChildMenuWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void OrientationChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void SidebarMenuItemWidthChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuOpenChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuResponsiveViewChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleButtonBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleButtonBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleButtonTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleButtonHoverBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleButtonOnHoverBackgroundChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleButtonHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleButtonOnHoverBorderChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleButtonHoverTextTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleButtonOnHoverTextTypographyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleLineColorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void TogglehoverLineColorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleactiveLineColorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleLineThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void TogglehoverLineThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleactiveLineThicknessChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleButtonAlignmentChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleAlignmentChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void IsStickyMenuChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void IsMenuStickyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuItemMobileViewChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void MenuPanelLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
+        private static void ToggleButtonLayoutChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { }
 
         /// <summary>
         /// Opens the submenu of a menu item: on hover when the menu opens on hover, and on click
