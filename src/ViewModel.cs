@@ -32,8 +32,8 @@ public class NavigationItemBase : RibbonButtonModel
     /// </summary>
     public HorizontalAlignment ContentALignment
     {
-        get;
-        set;
+        get { return _contentAlignment; }
+        set { _contentAlignment = value; }
     }
     public string MetaDescription
     {
@@ -47,13 +47,13 @@ public class NavigationItemBase : RibbonButtonModel
     }
     public System.Windows.Controls.ContextMenu ItemContextMenu
     {
-        get;
-        set;
+        get { return _TTItemContextMenu; }
+        set { _TTItemContextMenu = value; }
     }
     public int ImageIndex
     {
-        get;
-        set;
+        get { return _imageIndex; }
+        set { _imageIndex = value; }
     }
     public string UniqueId
     {
@@ -81,8 +81,8 @@ public class ArrowButtonStyle : NavigationItemBase
 
     public string Arrowpath
     {
-        get;
-        set;
+        get { return _ArrowButtonPath; }
+        set { _ArrowButtonPath = value; }
     }
     /// <summary>
     /// An ordinal kept apart from ImageIndex on the base class, so the two can hold different
@@ -90,54 +90,54 @@ public class ArrowButtonStyle : NavigationItemBase
     /// </summary>
     public int Index
     {
-        get;
-        set;
+        get { return _ArrowButtonIndex; }
+        set { _ArrowButtonIndex = value; }
     }
     /// <summary>
     /// Named as padding but typed as a Thickness, so each side can be set on its own.
     /// </summary>
     public Thickness ArrowPadding
     {
-        get;
-        set;
+        get { return _ArrowButtonMargin; }
+        set { _ArrowButtonMargin = value; }
     }
     /// <summary>
     /// Fill takes only a solid colour, while Arrowstroke accepts any Brush, such as a gradient.
     /// </summary>
     public SolidColorBrush Arrowbuttonfill
     {
-        get;
-        set;
+        get { return _ArrowButtonFill; }
+        set { _ArrowButtonFill = value; }
     }
     public Brush Arrowstroke
     {
-        get;
-        set;
+        get { return _ArrowButtonStroke; }
+        set { _ArrowButtonStroke = value; }
     }
     public double Arrowbuttonthickness
     {
-        get;
-        set;
+        get { return _ArrowButtonThickness; }
+        set { _ArrowButtonThickness = value; }
     }
     public double ArrowHeight
     {
-        get;
-        set;
+        get { return _Height; }
+        set { _Height = value; }
     }
     public double ArrowWidth
     {
-        get;
-        set;
+        get { return _Width; }
+        set { _Width = value; }
     }
     public BorderProperties Arrowbuttonborder
     {
-        get;
-        set;
+        get { return arrowbuttonborder; }
+        set { arrowbuttonborder = value; }
     }
     public BackgroundStructure Arrowbuttonbackground
     {
-        get;
-        set;
+        get { return arrowbuttonbackground; }
+        set { arrowbuttonbackground = value; }
     }
 }
 
@@ -152,13 +152,21 @@ public class MenuItemViewModel : INotifyPropertyChanged
 
     public Image MenuItemImage
     {
-        get;
-        set;
+        get { return _MenuItemImage; }
+        set
+        {
+            _MenuItemImage = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("MenuItemImage"));
+        }
     }
     public System.Windows.Input.ICommand Command
     {
-        get;
-        set;
+        get { return _Command; }
+        set
+        {
+            _Command = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Command"));
+        }
     }
     public event PropertyChangedEventHandler PropertyChanged;
 }
@@ -177,28 +185,28 @@ public class BreadcrumbStyle : NavigationItemBase
 
     public TextTypography BreadcrumbNormalTypography
     { 
-        get;
-        set;
+        get { return breadcrumbNormalTypography; }
+        set { breadcrumbNormalTypography = value; }
     }
     public TextTypography BreadcrumbHoverTypography
     {
-        get;
-        set;
+        get { return breadcrumbHoverTypography; }
+        set { breadcrumbHoverTypography = value; }
     }
     public TextTypography BreadcrumbActiveTypography
     {
-        get;
-        set;
+        get { return breadcrumbActiveTypography; }
+        set { breadcrumbActiveTypography = value; }
     }
     public BorderProperties BreadcrumbBorder
     {
-        get;
-        set;
+        get { return breadcrumbBorder; }
+        set { breadcrumbBorder = value; }
     }
     public BackgroundStructure BreadcrumbBackground
     {
-        get;
-        set;
+        get { return breadcrumbBackground; }
+        set { breadcrumbBackground = value; }
     }
 }
 
@@ -213,13 +221,21 @@ public class ImageCommandItem : INotifyPropertyChanged
 
     public Image MenuItemImage
     {
-        get;
-        set;
+        get { return _MenuItemImage; }
+        set
+        {
+            _MenuItemImage = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("MenuItemImage"));
+        }
     }
     public System.Windows.Input.ICommand Command
     {
-        get;
-        set;
+        get { return _Command; }
+        set
+        {
+            _Command = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Command"));
+        }
     }
     public event PropertyChangedEventHandler PropertyChanged;
 }
@@ -257,98 +273,98 @@ public class PostStyle : NavigationItemBase
 
     public BackgroundStructure ContentOuterBorderBackgroundBrush
     {
-        get;
-        set;
+        get { return contentOuterBorderBackgroundBrush; }
+        set { contentOuterBorderBackgroundBrush = value; }
     }
     public BackgroundStructure MetaDataBackground
     {
-        get;
-        set;
+        get { return metaDataBackground; }
+        set { metaDataBackground = value; }
     }
     public LayoutType PostControlLayout
     {
-        get;
-        set;
+        get { return postControlLayout; }
+        set { postControlLayout = value; }
     }
     public BackgroundStructure PostMetaDataContentBackgroundStructure
     {
-        get;
-        set;
+        get { return postMetaDataContentBackgroundStructure; }
+        set { postMetaDataContentBackgroundStructure = value; }
     }
     public LayoutType PostMetaDataContentControlLayout
     {
-        get;
-        set;
+        get { return postMetaDataContentControlLayout; }
+        set { postMetaDataContentControlLayout = value; }
     }
     public BorderProperties PostOuterBorder
     {
-        get;
-        set;
+        get { return postOuterBorder; }
+        set { postOuterBorder = value; }
     }
     public BackgroundStructure ContentPostBorderBackgroundBrush
     {
-        get;
-        set;
+        get { return contentPostBorderBackgroundBrush; }
+        set { contentPostBorderBackgroundBrush = value; }
     }
     public LayoutType PostHeadlineControlLayout
     {
-        get;
-        set;
+        get { return postHeadlineControlLayout; }
+        set { postHeadlineControlLayout = value; }
     }
     public BorderProperties PostInnerBorder
     {
-        get;
-        set;
+        get { return postInnerBorder; }
+        set { postInnerBorder = value; }
     }
     public BorderProperties MetaDataBorder
     {
-        get;
-        set;
+        get { return metaDataBorder; }
+        set { metaDataBorder = value; }
     }
     public BorderProperties PostMetaDataContentBorder
     {
-        get;
-        set;
+        get { return postMetaDataContentBorder; }
+        set { postMetaDataContentBorder = value; }
     }
     public TextTypography PostHeadlineTypography
     {
-        get;
-        set;
+        get { return postHeadlineTypography; }
+        set { postHeadlineTypography = value; }
     }
     public TextTypography PostHeadlineFocusTypography
     {
-        get;
-        set;
+        get { return postHeadlineFocusTypography; }
+        set { postHeadlineFocusTypography = value; }
     }
     public TextTypography MetaDataTypography
     {
-        get;
-        set;
+        get { return metaDataTypography; }
+        set { metaDataTypography = value; }
     }
     public TextTypography MetaLinkTypography
     {
-        get;
-        set;
+        get { return metaLinkTypography; }
+        set { metaLinkTypography = value; }
     }
     public TextTypography MetaLinkHoverTypography
     {
-        get;
-        set;
+        get { return metaLinkHoverTypography; }
+        set { metaLinkHoverTypography = value; }
     }
     public TextTypography PostContentTypography
     {
-        get;
-        set;
+        get { return postContentTypography; }
+        set { postContentTypography = value; }
     }
     public BorderProperties ContentBorder
     {
-        get;
-        set;
+        get { return contentBorder; }
+        set { contentBorder = value; }
     }
     public BackgroundStructure ContentBackground
     {
-        get;
-        set;
+        get { return contentBackground; }
+        set { contentBackground = value; }
     }
 
     /// <summary>
@@ -368,8 +384,8 @@ public class PostStyle : NavigationItemBase
     [System.ComponentModel.DefaultValue(TypographyTarget.Headline)]
     public System.Nullable<TypographyTarget> PostBorderLayout  
     {
-        get;
-        set;
+        get { return _PostBorderAxesLayout; }
+        set { _PostBorderAxesLayout = value; }
     }
 }
 
@@ -386,48 +402,48 @@ public class FooterStyle : NavigationItemBase
     private TextTypography footerLinkTypography = new TextTypography();
     public BorderProperties FooterStyleBorder
     {
-        get;
-        set;
+        get { return footerStyleBorder; }
+        set { footerStyleBorder = value; }
     }
     public BackgroundStructure FooterStyleBackground
     {
-        get;
-        set;
+        get { return footerStyleBackground; }
+        set { footerStyleBackground = value; }
     }
     public double Left
     {
-        get;
-        set;
+        get { return _Left; }
+        set { _Left = value; }
     }
     public double Left1
     {
-        get;
-        set;
+        get { return _Left1; }
+        set { _Left1 = value; }
     }
     public double Top
     {
-        get;
-        set;
+        get { return _Top; }
+        set { _Top = value; }
     }
     public double Top1
     {
-        get;
-        set;
+        get { return _Top1; }
+        set { _Top1 = value; }
     }
     public TextTypography FooterStyleCopyrightTypography
     {
-        get;
-        set;
+        get { return footerStyleCopyrightTypography; }
+        set { footerStyleCopyrightTypography = value; }
     }
     public TextTypography FooterStyleDesignedByTypography
     {
-        get;
-        set;
+        get { return footerStyleDesignedByTypography; }
+        set { footerStyleDesignedByTypography = value; }
     }
     public TextTypography FooterLinkTypography
     {
-        get;
-        set;
+        get { return footerLinkTypography; }
+        set { footerLinkTypography = value; }
     }
 }
 
@@ -446,34 +462,34 @@ public class HeaderStyle : NavigationItemBase
 
     public BorderProperties HeaderBorder
     {
-        get;
-        set;
+        get { return headerBorder; }
+        set { headerBorder = value; }
     }
 
     public ImageStructure HeaderSloganPos
     {
-        get;
-        set;
+        get { return headerSloganPos; }
+        set { headerSloganPos = value; }
     }
     public TextTypography HeaderSloganTypography
     {
-        get;
-        set;
+        get { return headerSloganTypography; }
+        set { headerSloganTypography = value; }
     }
     public ImageStructure HeaderTitlePos
     {
-        get;
-        set;
+        get { return headerTitlePos; }
+        set { headerTitlePos = value; }
     }
     public TextTypography HeaderTitleTypography
     {
-        get;
-        set;
+        get { return headerTitleTypography; }
+        set { headerTitleTypography = value; }
     }
     public BackgroundStructure HeaderBackgroundStructure
     {
-        get;
-        set;
+        get { return headerBackgroundStructure; }
+        set { headerBackgroundStructure = value; }
     }
 }
 
@@ -484,13 +500,21 @@ public class MenuCommandItem : INotifyPropertyChanged
 
     public Image MenuItemImage
     {
-        get;
-        set;
+        get { return _MenuItemImage; }
+        set
+        {
+            _MenuItemImage = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("MenuItemImage"));
+        }
     }
     public System.Windows.Input.ICommand Command
     {
-        get;
-        set;
+        get { return _Command; }
+        set
+        {
+            _Command = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Command"));
+        }
     }
     public event PropertyChangedEventHandler PropertyChanged;
 }
@@ -508,8 +532,12 @@ public class MediaItem : INotifyPropertyChanged
 
     public string Header
     {
-        get;
-        set;
+        get { return _header; }
+        set
+        {
+            _header = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Header"));
+        }
     }
     /// <summary>
     /// A relative Uri resolves against the application's pack base when it is used as an image
@@ -517,26 +545,42 @@ public class MediaItem : INotifyPropertyChanged
     /// </summary>
     public Uri ListImage
     {
-        get;
-        set;
+        get { return _image; }
+        set
+        {
+            _image = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("ListImage"));
+        }
     }
     public string Notation
     {
-        get;
-        set;
+        get { return _notation; }
+        set
+        {
+            _notation = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Notation"));
+        }
     }
     public Thickness Margin
     {
-        get;
-        set;
+        get { return _margin; }
+        set
+        {
+            _margin = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Margin"));
+        }
     }
     /// <summary>
     /// Collapsed hides the entry and frees its layout space, while Hidden keeps the space.
     /// </summary>
     public Visibility Visibility
     {
-        get;
-        set;
+        get { return _visibility; }
+        set
+        {
+            _visibility = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Visibility"));
+        }
     }
     public event PropertyChangedEventHandler PropertyChanged;
 }
@@ -560,20 +604,20 @@ public class MenuStyle : NavigationItemBase
 
     public BackgroundStructure MenuBackgroundStructure
     {
-        get;
-        set;
+        get { return menuBackgroundStructure; }
+        set { menuBackgroundStructure = value; }
     }
 
     public LayoutType MenuLayoutType
     {
-        get;
-        set;
+        get { return menuLayoutType; }
+        set { menuLayoutType = value; }
     }
 
     public BorderProperties MenuBorder
     {
-        get;
-        set;
+        get { return menuBorder; }
+        set { menuBorder = value; }
     }
 
     /// <summary>
@@ -581,44 +625,44 @@ public class MenuStyle : NavigationItemBase
     /// </summary>
     public BorderProperties Seprator
     {
-        get;
-        set;
+        get { return seprator; }
+        set { seprator = value; }
     }
 
     public BackgroundStructure MenuActiveBackgroundStructure
     {
-        get;
-        set;
+        get { return menuActiveBackgroundStructure; }
+        set { menuActiveBackgroundStructure = value; }
     }
 
     public TextTypography MenuActiveTypography
     {
-        get;
-        set;
+        get { return menuActiveTypography; }
+        set { menuActiveTypography = value; }
     }
 
     public BorderProperties MenuItemActiveBorder
     {
-        get;
-        set;
+        get { return menuItemActiveBorder; }
+        set { menuItemActiveBorder = value; }
     }
 
     public BackgroundStructure MenuItemBackgroundStructure
     {
-        get;
-        set;
+        get { return menuItemBackgroundStructure; }
+        set { menuItemBackgroundStructure = value; }
     }
 
     public TextTypography MenuItemTypography
     {
-        get;
-        set;
+        get { return menuItemTypography; }
+        set { menuItemTypography = value; }
     }
 
     public BorderProperties MenuItemBorder
     {
-        get;
-        set;
+        get { return menuItemBorder; }
+        set { menuItemBorder = value; }
     }
 }
 
@@ -648,43 +692,43 @@ public class BlockStyle : NavigationItemBase
     }
     public BorderProperties BlockContentBorder
     {
-        get;
-        set;
+        get { return blockContentBorder; }
+        set { blockContentBorder = value; }
     }
     public BorderProperties BlockContainerBorder
     {
-        get;
-        set;
+        get { return blockContainerBorder; }
+        set { blockContainerBorder = value; }
     }
     public BorderProperties HeaderBorder
     {
-        get;
-        set;
+        get { return headerBorder; }
+        set { headerBorder = value; }
     }
     public BackgroundStructure BlockContentBackground
     {
-        get;
-        set;
+        get { return blockContentBackground; }
+        set { blockContentBackground = value; }
     }
     public BackgroundStructure BlockContainerBackground
     {
-        get;
-        set;
+        get { return blockContainerBackground; }
+        set { blockContainerBackground = value; }
     }
     public BackgroundStructure HeaderBackground
     {
-        get;
-        set;
+        get { return headerBackground; }
+        set { headerBackground = value; }
     }
     public TextTypography HeaderTypography
     {
-        get;
-        set;
+        get { return headerTypography; }
+        set { headerTypography = value; }
     }
     public TextTypography ContentTypography
     {
-        get;
-        set;
+        get { return contentTypography; }
+        set { contentTypography = value; }
     }
 }
 
@@ -702,33 +746,33 @@ public class PaginationStyle : NavigationItemBase
 
     public BorderProperties PaginationButtonBorder
     {
-        get;
-        set;
+        get { return paginationButtonBorder; }
+        set { paginationButtonBorder = value; }
     }
     public BorderProperties PaginationActiveButtonBorder
     {
-        get;
-        set;
+        get { return paginationActiveButtonBorder; }
+        set { paginationActiveButtonBorder = value; }
     }
     public BackgroundStructure PaginationNormalBackground
     {
-        get;
-        set;
+        get { return paginationNormalBackground; }
+        set { paginationNormalBackground = value; }
     }
     public BackgroundStructure PaginationActiveBackground
     {
-        get;
-        set;
+        get { return paginationActiveBackground; }
+        set { paginationActiveBackground = value; }
     }
     public TextTypography PaginationTypography
     {
-        get;
-        set;
+        get { return paginationTypography; }
+        set { paginationTypography = value; }
     }
     public TextTypography PaginationActiveTypography
     {
-        get;
-        set;
+        get { return paginationActiveTypography; }
+        set { paginationActiveTypography = value; }
     }
 }
 
@@ -747,41 +791,41 @@ public class ButtonStyle : NavigationItemBase
 
     public TextTypography ButtonTypography
     {
-        get;
-        set;
+        get { return buttonTypography; }
+        set { buttonTypography = value; }
     }
     public BorderProperties ButtonBorder
     {
-        get;
-        set;
+        get { return buttonBorder; }
+        set { buttonBorder = value; }
     }
     public BackgroundStructure ButtonBackgroundStructure
     {
-        get;
-        set;
+        get { return buttonBackgroundStructure; }
+        set { buttonBackgroundStructure = value; }
     }
     public BackgroundStructure ButtonHoverBackground
     {
-        get;
-        set;
+        get { return buttonHoverBackground; }
+        set { buttonHoverBackground = value; }
     }
     /// <summary>
     /// Measured in WPF device-independent units, where 96 units equal one inch.
     /// </summary>
     public double ButtonHeight
     {
-        get;
-        set;
+        get { return _ButtonHeight; }
+        set { _ButtonHeight = value; }
     }
     public BorderProperties ButtonHoverBorder
     {
-        get;
-        set;
+        get { return buttonHoverBorder; }
+        set { buttonHoverBorder = value; }
     }
     public TextTypography ButtonHoverTypography
     {
-        get;
-        set;
+        get { return buttonHoverTypography; }
+        set { buttonHoverTypography = value; }
     }
 }
 
@@ -797,21 +841,21 @@ public class ColorPickerItem : RibbonButtonModel
 
     public ColorControlRole ControlRole
     {
-        get;
-        set;
+        get { return _ControlRole; }
+        set { _ControlRole = value; }
     }
     public Color SelectedColor
     {
-        get;
-        set;
+        get { return _StaticColor; }
+        set { _StaticColor = value; }
     }
     /// <summary>
     /// Tells whether the picked colour is meant to be used as a brush.
     /// </summary>
     public bool IsBrush
     {
-        get;
-        set;
+        get { return _IsBrush; }
+        set { _IsBrush = value; }
     }
 }
 
@@ -834,43 +878,43 @@ public class ThemePreview : RibbonButtonModel
 
     public SolidColorBrush BaseColor1
     {
-        get;
-        set;
+        get { return _BaseColor1; }
+        set { _BaseColor1 = value; }
     }
     public SolidColorBrush BaseColor2
     {
-        get;
-        set;
+        get { return _BaseColor2; }
+        set { _BaseColor2 = value; }
     }
     public SolidColorBrush BaseColor3
     {
-        get;
-        set;
+        get { return _BaseColor3; }
+        set { _BaseColor3 = value; }
     }
     public SolidColorBrush BaseColor4
     {
-        get;
-        set;
+        get { return _BaseColor4; }
+        set { _BaseColor4 = value; }
     }
     public SolidColorBrush BaseColor5
     {
-        get;
-        set;
+        get { return _BaseColor5; }
+        set { _BaseColor5 = value; }
     }
     public SolidColorBrush BaseColor6
     {
-        get;
-        set;
+        get { return _BaseColor6; }
+        set { _BaseColor6 = value; }
     }
     public string ColorScheme
     {
-        get;
-        set;
+        get { return _ColorScheme; }
+        set { _ColorScheme = value; }
     }
     public int Combination
     {
-        get;
-        set;
+        get { return _Combination; }
+        set { _Combination = value; }
     }
     public int Index
     {
