@@ -13,9 +13,25 @@ public class CheckableItem : NotifyBase
 
     #region public
 
-    public string Text { get; set; }
+    public string Text
+    {
+        get { return text; }
+        set
+        {
+            text = value;
+            OnPropertyChanged("Text");
+        }
+    }
 
-    public bool IsChecked { get; set; }
+    public bool IsChecked
+    {
+        get { return isChecked; }
+        set
+        {
+            isChecked = value;
+            OnPropertyChanged("IsChecked");
+        }
+    }
 
     #endregion
 }

@@ -3,5 +3,11 @@
 /// </summary>
 public class CheckableViewModel : RibbonButtonModel
 {
-    public bool IsChecked { get; set; }
+    private bool isChecked;
+
+    public bool IsChecked
+    {
+        get { return isChecked; }
+        set { SetProperty(ref isChecked, value); }
+    }
 }

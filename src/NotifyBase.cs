@@ -14,4 +14,15 @@ public class NotifyBase : INotifyPropertyChanged
     public event PropertyChangedEventHandler PropertyChanged;
 
     #endregion
+    #region protected
+
+    /// <summary>
+    /// Raises PropertyChanged for the named property.
+    /// </summary>
+    protected void OnPropertyChanged(string propertyName)
+    {
+        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+    }
+
+    #endregion
 }
