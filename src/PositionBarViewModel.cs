@@ -576,7 +576,7 @@ public partial class PositionBarViewModel : RibbonTabModel
 				if (null != newElem)
 				{
 					
-					((BlockElement)newElem).Elements.AddRange(((BlockElement)blockElem).Elements);
+					((BlockElement)newElem).Elements.AddRange(blockElem.Elements.Select(x => x.Copy()));
 					((BlockElement)newElem).Attributes.AddRange(blockElem.Attributes);
 
 					// The copy is placed directly after the original row.

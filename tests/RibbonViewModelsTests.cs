@@ -36,24 +36,30 @@ public class RibbonViewModelsTests
     }
 
     [Fact]
-    public void ARowCopiedAsCopyHtmlRowDoes_KeepsItsTagClassAndArrangement_AndTheSharedChildrenKeepTheirParent()
+    public void ARowCopiedAsCopyHtmlRowDoes_KeepsItsTagClassAndArrangement_AndCopiesItsChildrenAtEveryDepth()
     {
         var page = new Design("index");
         var row = new BlockElement(page.Body.Scope) { HtmlTag = "SECTION", HtmlClass = "row", ArrangementType = "columns" };
         var cell = new BlockElement(null);
+        cell.Elements.Add(new TextElement(null) { HtmlTag = "P", DataSource = "News" });
         row.Elements.Add(cell);
         page.Body.Elements.Add(row);
 
         var copy = new BlockElement(row.Scope);
-        copy.Elements.AddRange(row.Elements);
+        copy.Elements.AddRange(row.Elements.Select(x => x.Copy()));
         copy.Attributes.AddRange(row.Attributes);
         page.Body.Elements.Add(copy);
+        ((BlockElement)copy.Elements[0]).HtmlClass = "moved";
         page.UpdateDocument();
 
-        Assert.Equal("<body><section class=\"row\"><div></div></section><section class=\"row\"><div></div></section></body>",
-            page.Document);
+        Assert.Equal("<body><section class=\"row\"><div><p></p></div></section>"
+            + "<section class=\"row\"><div class=\"moved\"><p></p></div></section></body>", page.Document);
         Assert.Equal("columns", copy.ArrangementType);
         Assert.Same(row, cell.Parent);
+        Assert.Same(copy, copy.Elements[0].Parent);
+        var copiedText = (TextElement)((BlockElement)copy.Elements[0]).Elements[0];
+        Assert.Same(copy.Elements[0], copiedText.Parent);
+        Assert.Equal("News", copiedText.DataSource);
     }
 
     [Fact]

@@ -26,5 +26,18 @@ namespace ValteNix.TT
             get { return Attributes.HtmlClass; }
             set { Attributes.HtmlClass = value; }
         }
+
+        /// <summary>
+        /// The copy holds a copy of each child, so that it shares no element with this block.
+        /// </summary>
+        public override Element Copy()
+        {
+            var copy = (BlockElement)base.Copy();
+            foreach (var element in Elements)
+            {
+                copy.Elements.Add(element.Copy());
+            }
+            return copy;
+        }
     }
 }

@@ -33,5 +33,15 @@ namespace ValteNix.TT
         {
             get { return scope ?? Parent?.Scope; }
         }
+
+        /// <summary>
+        /// A new element of the same type and scope, with the same attributes and no parent.
+        /// </summary>
+        public virtual Element Copy()
+        {
+            var copy = (Element)System.Activator.CreateInstance(GetType(), scope);
+            copy.Attributes.AddRange(Attributes);
+            return copy;
+        }
     }
 }

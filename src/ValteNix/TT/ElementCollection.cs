@@ -5,8 +5,7 @@ namespace ValteNix.TT
 {
     /// <summary>
     /// The child elements of a block; an element put in without a parent gets the block as its
-    /// Parent, and loses it when taken out. One put in that has a parent, as a copy's children do,
-    /// keeps it.
+    /// Parent, and loses it when taken out. One put in that has a parent keeps it.
     /// </summary>
     public class ElementCollection : Collection<Element>
     {

@@ -10,5 +10,12 @@ namespace ValteNix.TT
         }
 
         public string DataSource { get; set; }
+
+        public override Element Copy()
+        {
+            var copy = (TextElement)base.Copy();
+            copy.DataSource = DataSource;
+            return copy;
+        }
     }
 }
